@@ -359,6 +359,7 @@ namespace TimeTracker
             ref bool cancelDefault)
         {
             LogFileViewForm logForm = new LogFileViewForm();
+            logForm.Show();
         }
         /// <summary>
         /// Open new bug report mail with log file attached.
@@ -429,6 +430,7 @@ namespace TimeTracker
         ref bool cancelDefault)
         {
             SettingsForm fSetting = new SettingsForm();
+            fSetting.FormClosed += delegate { LoadAllPSTask(); };
             fSetting.Show();
         }
 

@@ -495,6 +495,7 @@ namespace TimeTracker
                         }
                     }
                 }
+                OpenProjectTasks();
                 Log.AddLog(LogType.Information, "Begin serialize");
                 // выполняем сериализацию в файл
                 List<TreeNode> PSPrjListCont = new List<TreeNode>();

@@ -715,19 +715,19 @@ namespace TimeTracker
                 if (Application.LanguageSettings.get_LanguagePreferredForEditing(Microsoft.Office.Core.MsoLanguageID.msoLanguageIDEnglishUK) || Application.LanguageSettings.get_LanguagePreferredForEditing(Microsoft.Office.Core.MsoLanguageID.msoLanguageIDEnglishUS))
                 {
                     Log.AddLog(2, "Language: " + Microsoft.Office.Core.MsoLanguageID.msoLanguageIDEnglishUS);
-                    searchCategoryWord = "[Categories]";
+                    searchCategoryQuery = "[Categories]";
                     languageResult = true;
                 }
                 else if (Application.LanguageSettings.get_LanguagePreferredForEditing(Microsoft.Office.Core.MsoLanguageID.msoLanguageIDRussian))
                 {
                     Log.AddLog(2, "Language: " + Microsoft.Office.Core.MsoLanguageID.msoLanguageIDRussian);
-                    searchCategoryWord = "[Категории]";
+                    searchCategoryQuery = "[Категории]";
                     languageResult = true;
                 }
                 else if (Application.LanguageSettings.get_LanguagePreferredForEditing(Microsoft.Office.Core.MsoLanguageID.msoLanguageIDUkrainian))
                 {
                     Log.AddLog(2, "Language: " + Microsoft.Office.Core.MsoLanguageID.msoLanguageIDUkrainian);
-                    searchCategoryWord = "[Категорії]";
+                    searchCategoryQuery = "[Категорії]";
                     languageResult = true;
                 }
             }

@@ -17,7 +17,6 @@ using System.Data;
 //For read from file
 using System.Runtime.Serialization.Formatters.Binary;
 
-using TimeTracker.WebReader;
 using TimeTracker.WebStatusing;
 
 using TimeTracker.Licencing;
@@ -585,7 +584,7 @@ namespace TimeTracker
                             }
                             if (todoFolder.UserDefinedProperties.Find(item.UserProperties[i].Name) == null)
                             {
-                                tasksFolder.UserDefinedProperties.Add(item.UserProperties[i].Name,
+                                todoFolder.UserDefinedProperties.Add(item.UserProperties[i].Name,
                                     item.UserProperties[i].Type,
                                     Outlook.OlUserPropertyType.olText,
                                     item.UserProperties[i].Formula);//придётся по всем папкам

@@ -598,7 +598,7 @@ namespace TimeTracker
 
         protected override Office.IRibbonExtensibility CreateRibbonExtensibilityObject()
         {
-            return new Ribbon(Application);
+            return ribbon ?? (ribbon = new Ribbon(Application));
         }
     }
 }

@@ -197,44 +197,44 @@ namespace TimeTracker.WebStatusing {
             public event TasksRowChangeEventHandler TasksRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.jm += value;
+                    this.tasksRowChanging += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.jm -= value;
+                    this.tasksRowChanging -= value;
                 }
             }
             
             public event TasksRowChangeEventHandler TasksRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.jn += value;
+                    this.tasksRowChanged += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.jn -= value;
+                    this.tasksRowChanged -= value;
                 }
             }
             
             public event TasksRowChangeEventHandler TasksRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.jo += value;
+                    this.tasksRowDeleting += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.jo -= value;
+                    this.tasksRowDeleting -= value;
                 }
             }
             
             public event TasksRowChangeEventHandler TasksRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.jp += value;
+                    this.tasksRowDeleted += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.jp -= value;
+                    this.tasksRowDeleted -= value;
                 }
             }
             
