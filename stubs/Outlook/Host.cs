@@ -111,13 +111,14 @@ namespace OutlookHost
         }
 
         // What the control's getVisible callback last returned (at opening or at an invalidation); null when
-        // the control has none; throws when that call failed.
+        // the control has none or was not asked (its group is hidden); throws when that call failed.
         public bool? RibbonVisible(Inspector inspector, string controlId)
         {
             return ribbonHost.State(OpenInspector(inspector), controlId, "getVisible");
         }
 
-        // What the control's getPressed callback last returned (or the state a click left); null when none.
+        // What the control's getPressed callback last returned (or the state a click left); null when none
+        // or not asked.
         public bool? RibbonPressed(Inspector inspector, string controlId)
         {
             return ribbonHost.State(OpenInspector(inspector), controlId, "getPressed");
@@ -323,7 +324,7 @@ namespace OutlookHost
         {
             foreach (RibbonView view in views.Values.ToList())
                 foreach (XElement control in view.UI.Controls)
-                    if (controlId == null || IdOf(control) == controlId)
+                    if (controlId == null || IdOf(control) == controlId || control.Ancestors().Any(a => IdOf(a) == controlId))
                         Evaluate(view, control);
         }
 
@@ -337,7 +338,10 @@ namespace OutlookHost
             System.Exception error;
             if (view.Errors.TryGetValue(key, out error))
                 throw new InvalidOperationException(callback + " of '" + controlId + "' failed: " + error.Message, error);
-            return Convert.ToBoolean(view.Values[key]);
+            object value;
+            if (!view.Values.TryGetValue(key, out value))
+                return null;
+            return Convert.ToBoolean(value);
         }
 
         internal void Press(InspectorObject inspector, string controlId, bool pressed)
@@ -411,8 +415,11 @@ namespace OutlookHost
             return ui;
         }
 
+        // Office asks a control for its state only while the groups and tab around it show.
         private void Evaluate(RibbonView view, XElement control)
         {
+            if (control.Parent != null && IdOf(control.Parent) != null && !Shown(view, control.Parent))
+                return;
             string id = IdOf(control);
             foreach (XAttribute attribute in control.Attributes().Where(a => a.Name.LocalName.StartsWith("get")))
             {

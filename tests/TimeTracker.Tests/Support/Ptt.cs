@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Configuration;
 using System.IO;
 using System.Linq;
@@ -36,7 +37,12 @@ namespace TimeTracker.Tests
             foreach (string file in Directory.GetFiles(Path.Combine(AppData, "PTT"), "*.dat"))
                 File.Delete(file);
             WriteIni(server.Url, "localhost", "localhost", ProjectServer.FreePort().ToString());
-            Settings.Reset();
+            foreach (SettingsProperty property in Settings.Properties)
+            {
+                if (property.Attributes[typeof(UserScopedSettingAttribute)] != null)
+                    Settings[property.Name] = TypeDescriptor.GetConverter(property.PropertyType).ConvertFromInvariantString((string)property.DefaultValue);
+            }
+            Settings.Save();
             watcher.Interval = 50;
             watcher.Tick += Watch;
             watcher.Start();
