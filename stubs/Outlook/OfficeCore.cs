@@ -326,8 +326,12 @@ namespace Microsoft.Office.Core
     {
         internal static Action<Exception> Failed;
 
+        private static readonly Queue<Action> posted = new Queue<Action>();
+        private static int running;
+
         internal static void Run(Action call)
         {
+            running++;
             try
             {
                 call();
@@ -338,6 +342,23 @@ namespace Microsoft.Office.Core
                     throw;
                 Failed(e);
             }
+            finally
+            {
+                running--;
+            }
+            while (running == 0 && posted.Count > 0)
+                posted.Dequeue()();
+        }
+
+        // A folder's item notifications (Items.ItemChange) come from Outlook's message loop: a change the
+        // add-in makes inside one of its handlers or callbacks is raised once that call has returned, to the
+        // handlers subscribed then. A change made outside the add-in is raised at once.
+        internal static void Post(Action raise)
+        {
+            if (running == 0)
+                raise();
+            else
+                posted.Enqueue(raise);
         }
     }
 

@@ -177,7 +177,10 @@ namespace Microsoft.Office.Interop.Outlook
         internal void RaiseItemChange(OutlookItem item)
         {
             foreach (ItemsObject listener in itemChangeListeners.ToArray())
-                listener.RaiseItemChange(item);
+            {
+                ItemsObject target = listener;
+                AddInCall.Post(delegate { target.RaiseItemChange(item); });
+            }
         }
 
         // Returns true when a handler cancelled the move. moveTo null means the item is removed for good.
