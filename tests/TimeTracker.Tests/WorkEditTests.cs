@@ -1,0 +1,341 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
+using Microsoft.Office.Interop.Outlook;
+using Microsoft.Vbe.Interop.Forms;
+using Xunit;
+
+namespace TimeTracker.Tests
+{
+    /// <summary>
+    /// The user edits the work figures or the dates of a PS task, or the hours of a tracked appointment
+    /// </summary>
+    [Collection("PTT")]
+    public class WorkEditTests
+    {
+        private const string NotUpdated = "Task isn't updated to PS";
+        private readonly ProjectServer server;
+
+        public WorkEditTests(ProjectServer server)
+        {
+            this.server = server;
+        }
+
+        [Fact]
+        public void EditedWorkOfTheSelectedTaskIsReSpreadOverItsDays()
+        {
+            Ptt.Run(server, p =>
+            {
+                p.Press("Update PS Tasks");
+                TaskItem task = p.PSTask("Wireframes");
+                double actual = Num(task, "TTActualWork"), total = Num(task, "TTTotalWork");
+                p.Host.Select(task);
+
+                task.UserProperties["TTActualWork"].Value = actual + 2;
+                task.Save();
+                Assert.Equal(total, Num(task, "TTTotalWork"));
+                Assert.Equal(total - actual - 2, Num(task, "TTRemainingWork"));
+                int percent = Convert.ToInt32((actual + 2) / total * 100);
+                Assert.Equal(percent, Num(task, "TTPercComplete"));
+                Assert.Equal(percent, task.PercentComplete);
+                Assert.Equal("Website Relaunch;" + NotUpdated, task.Categories);
+                DateTime day = WorkDayFrom(DateTime.Today);
+                AppointmentItem logged = p.Appointments(Assn1).Single(a => a.Start.Date == day);
+                Assert.Equal(day.AddHours(9), logged.Start);
+                Assert.Equal(120, logged.Duration);
+                Assert.Equal(new[] { 2.0, 2.0 }, Day(task, day).Take(2));
+                Assert.Equal(total, Points(task).Sum(d => d.Value[0]));
+
+                // a second edit of the same selected task
+                task.UserProperties["TTTotalWork"].Value = total + 10;
+                task.Save();
+                Assert.Equal(total + 10 - actual - 2, Num(task, "TTRemainingWork"));
+                Assert.Equal(Convert.ToInt32((actual + 2) / (total + 10) * 100), task.PercentComplete);
+                Assert.Equal(total + 10, Points(task).Sum(d => d.Value[0]));
+                Assert.Equal(Points(task).Last(d => d.Value[0] > 0).Key, task.DueDate);
+                Assert.Equal("Website Relaunch;" + NotUpdated, task.Categories);
+            });
+        }
+
+        [Fact]
+        public void NegativeWorkAndPercentOutsideTheRangeAreRolledBack()
+        {
+            Ptt.Run(server, p =>
+            {
+                p.Press("Update PS Tasks");
+                TaskItem task = p.PSTask("Wireframes");
+                double actual = Num(task, "TTActualWork"), total = Num(task, "TTTotalWork");
+                int percent = task.PercentComplete;
+                object days = Ptt.Prop(task, "PSTaskDays");
+                p.Host.Select(task);
+                p.Messages.Clear();
+
+                task.UserProperties["TTActualWork"].Value = -1;
+                task.UserProperties["TTTotalWork"].Value = -1;
+                task.UserProperties["TTRemainingWork"].Value = -1;
+                task.UserProperties["TTPercComplete"].Value = 150;
+                Assert.Equal(new[]
+                {
+                    "IWPTT - Error in actual work: Value should be more then 0",
+                    "IWPTT - Error in total work: Value should be more then 0",
+                    "IWPTT - Error in remaining work: Value should be more then 0",
+                    "IW PTT: Percent Complete must be a number between 0 and 100"
+                }, p.Messages);
+                Assert.Equal(actual, Num(task, "TTActualWork"));
+                Assert.Equal(total, Num(task, "TTTotalWork"));
+                Assert.Equal(total - actual, Num(task, "TTRemainingWork"));
+                Assert.Equal(percent, Num(task, "TTPercComplete"));
+                Assert.Equal(days, Ptt.Prop(task, "PSTaskDays"));
+                Assert.Equal("Website Relaunch", task.Categories);
+            });
+        }
+
+        [Fact]
+        public void PercentCompleteSetInOutlookMovesTheActualWork()
+        {
+            Ptt.Run(server, p =>
+            {
+                p.Press("Update PS Tasks");
+                TaskItem task = p.PSTask("Inventory");
+                double total = Num(task, "TTTotalWork");
+                p.Host.Select(task);
+                task.PercentComplete = 50;
+                Assert.Equal(total / 2, Num(task, "TTActualWork"));
+                Assert.Equal(total / 2, Num(task, "TTRemainingWork"));
+                Assert.Equal(50, Num(task, "TTPercComplete"));
+                Assert.Equal(OlTaskStatus.olTaskInProgress, task.Status);
+                Assert.Equal(total / 2, Points(task).Sum(d => d.Value[1]));
+                Assert.Equal(total, Points(task).Sum(d => d.Value[0]));
+                Assert.Equal(total / 2, p.Appointments("40000000-0000-0000-0000-000000000005").Sum(a => a.Duration) / 60.0);
+                Assert.Equal("Data Center Move;" + NotUpdated, task.Categories);
+
+                // not selected: the PS Tasks folder's item change after the explorer shows it
+                p.Host.SwitchFolder(p.PSTasks);
+                TaskItem other = p.PSTask("Visual design");
+                double otherTotal = Num(other, "TTTotalWork");
+                other.PercentComplete = 100;
+                other.Save();
+                Assert.Equal(otherTotal, Num(other, "TTActualWork"));
+                Assert.Equal(0.0, Num(other, "TTRemainingWork"));
+                Assert.Equal(100.0, Num(other, "TTPercComplete"));
+                Assert.True(other.Complete);
+                Assert.Equal(otherTotal, p.Appointments("40000000-0000-0000-0000-000000000002").Sum(a => a.Duration) / 60.0);
+            });
+        }
+
+        [Fact]
+        public void ActualWorkTypedIntoTheTaskFormRecalculatesTheTask()
+        {
+            Ptt.Run(server, p =>
+            {
+                p.Press("Update PS Tasks");
+                TaskItem task = p.PSTask("Wireframes");
+                double actual = Num(task, "TTActualWork"), total = Num(task, "TTTotalWork");
+                Inspector inspector = p.Host.Open(task);
+                UserForm page = (UserForm)((Pages)inspector.ModifiedFormPages)["Task"];
+
+                p.Host.TypeInto(inspector, "tbActWork", (actual + 2).ToString());
+                Assert.Equal(actual + 2, Num(task, "TTActualWork"));
+                Assert.Equal(total - actual - 2, Num(task, "TTRemainingWork"));
+                Assert.Equal((total - actual - 2).ToString(), Box(page, "tbRemWork").Text);
+                Assert.Equal(((actual + 2) / total * 100).ToString(), Box(page, "tbPercComplete").Text);
+                AppointmentItem logged = p.Appointments(Assn1).Single(a => a.Start.Date == WorkDayFrom(DateTime.Today));
+                Assert.Equal(120, logged.Duration);
+
+                p.Messages.Clear();
+                p.Host.TypeInto(inspector, "tbActWork", "-3");
+                p.Host.TypeInto(inspector, "tbActWork", "many");
+                Assert.Equal("Error in actual work: Value should be more then 0", p.Messages[0]);
+                Assert.StartsWith("Error in actual work: ", p.Messages[1]);
+                Assert.Equal(2, p.Messages.Count);
+                Assert.Equal((actual + 2).ToString(), Box(page, "tbActWork").Text);
+                Assert.Equal(actual + 2, Num(task, "TTActualWork"));
+            });
+        }
+
+        [Fact]
+        public void MovingTheStartMovesTheWorkDaysAndTheirAppointments()
+        {
+            Ptt.Run(server, p =>
+            {
+                p.Press("Update PS Tasks");
+                TaskItem task = p.PSTask("Inventory");
+                List<DateTime> days = Points(task).Keys.ToList();
+                List<DateTime> moved = days.Skip(1).Concat(new[] { WorkDayFrom(days.Last().AddDays(1)) }).ToList();
+                p.Host.Select(task);
+
+                task.UserProperties["TTStartDate"].Value = days[1];
+                task.Save();
+                Assert.Equal(moved, Points(task).Keys);
+                Assert.All(Points(task).Values, d => Assert.Equal(new[] { 2.0, 2.0, 1.0 }, d));
+                Assert.Equal(days[1], task.StartDate);
+                Assert.Equal(moved.Last(), task.DueDate);
+                Assert.Equal(moved.Last(), Convert.ToDateTime(Ptt.Prop(task, "TTFinishDate")));
+                List<AppointmentItem> apps = p.Appointments("40000000-0000-0000-0000-000000000005");
+                Assert.Equal(moved, apps.Select(a => a.Start.Date).OrderBy(d => d));
+                Assert.All(apps, a => Assert.Equal(120, a.Duration));
+                Assert.Equal("Data Center Move;" + NotUpdated, task.Categories);
+            });
+        }
+
+        [Fact]
+        public void DatesOutsideTheProjectOrOnADayOffAreRolledBack()
+        {
+            Ptt.Run(server, p =>
+            {
+                p.Press("Update PS Tasks");
+                // a task tracked from the project list carries its project's schedule direction
+                TaskItem fromStart = p.PSTask("Wireframes");
+                fromStart.UserProperties["PSProjectSchedFrom"].Value = true;
+                fromStart.Save();
+                TaskItem fromFinish = p.PSTask("Inventory");
+                DateTime start = fromFinish.StartDate, finish = fromFinish.DueDate;
+                object days = Ptt.Prop(fromFinish, "PSTaskDays");
+                p.Host.Select(fromFinish);
+                p.Messages.Clear();
+
+                fromFinish.UserProperties["TTFinishDate"].Value = DateTime.Today.AddDays(100);
+                fromFinish.UserProperties["TTStartDate"].Value = DateTime.Today.AddDays(90);
+                fromFinish.UserProperties["TTStartDate"].Value = Saturday(start);
+                fromFinish.UserProperties["TTFinishDate"].Value = DateTime.Today.AddDays(-5);
+                Assert.Equal(start, Convert.ToDateTime(Ptt.Prop(fromFinish, "TTStartDate")));
+                Assert.Equal(finish, Convert.ToDateTime(Ptt.Prop(fromFinish, "TTFinishDate")));
+                Assert.Equal(days, Ptt.Prop(fromFinish, "PSTaskDays"));
+                Assert.Equal("Data Center Move", fromFinish.Categories);
+
+                p.Host.Select(fromStart);
+                start = fromStart.StartDate;
+                finish = fromStart.DueDate;
+                fromStart.UserProperties["TTStartDate"].Value = DateTime.Today.AddDays(-50);
+                fromStart.UserProperties["TTFinishDate"].Value = DateTime.Today.AddDays(-45);
+                Assert.Equal(start, Convert.ToDateTime(Ptt.Prop(fromStart, "TTStartDate")));
+                Assert.Equal(finish, Convert.ToDateTime(Ptt.Prop(fromStart, "TTFinishDate")));
+                Assert.Equal(new[]
+                {
+                    "Error in finish date: Task finish date can't be after project finish date",
+                    "Error in start date: Task finish date can't be after project finish date",
+                    "Error in start date: Task start date can't be at day off",
+                    "Error in finish date: Task finish date can't be at day off",
+                    "Error in start date: Task start date can't be before project start date",
+                    "Error in finish date: Task start date can't be before project start date"
+                }, p.Messages);
+            });
+        }
+
+        [Fact]
+        public void EditingATrackedAppointmentReDerivesItsDayAndTheTask()
+        {
+            Ptt.Run(server, p =>
+            {
+                p.Press("Update PS Tasks");
+                TaskItem task = p.PSTask("Wireframes");
+                double actual = Num(task, "TTActualWork"), total = Num(task, "TTTotalWork");
+                AppointmentItem app = p.Appointments(Assn1).First(a => a.Duration == 240 && a.Start.Hour == 9);
+                DateTime day = app.Start.Date;
+
+                app.End = app.End.AddHours(1);
+                app.Save();
+                Assert.Equal(actual + 1, Num(task, "TTActualWork"));
+                Assert.Equal(total, Num(task, "TTTotalWork"));
+                Assert.Equal(total - actual - 1, Num(task, "TTRemainingWork"));
+                Assert.Equal(Math.Round((actual + 1) / total * 100, 2), Num(task, "TTPercComplete"));
+                Assert.Equal(new[] { 5.0, 5.0 }, Day(task, day).Take(2));
+                Assert.Equal(1.0, Day(task, day)[2]);
+                Assert.Equal(total, Points(task).Sum(d => d.Value[0]));
+                Assert.Equal("Website Relaunch;" + NotUpdated, task.Categories);
+
+                // with rounding up to half hours, 5 h 20 min is logged as 5.5 h
+                Ptt.Settings["PTT_NoRound"] = false;
+                Ptt.Settings["PTT_RoundMultiple"] = 0.5;
+                Ptt.Settings["PTT_RoundMode"] = 0;
+                app.End = app.End.AddMinutes(20);
+                app.Save();
+                Assert.Equal(330, app.Duration);
+                Assert.Equal(actual + 1.5, Num(task, "TTActualWork"));
+                Assert.Equal(new[] { 5.5, 5.5 }, Day(task, day).Take(2));
+            });
+        }
+
+        [Fact]
+        public void AnAppointmentOverMidnightOrOnADayOffIsPutBack()
+        {
+            Ptt.Run(server, p =>
+            {
+                p.Press("Update PS Tasks");
+                TaskItem task = p.PSTask("Wireframes");
+                double actual = Num(task, "TTActualWork");
+                object days = Ptt.Prop(task, "PSTaskDays");
+                AppointmentItem app = p.Appointments(Assn1).First(a => a.Duration == 240 && a.Start.Hour == 9);
+                DateTime start = app.Start;
+                p.Messages.Clear();
+
+                DateTime end = start.AddDays(1).AddHours(1);
+                app.End = end;
+                app.Save();
+                Assert.Equal(new[]
+                {
+                    "IW:PTT: Track in PS appointment can't start and end in different days.\r\nStart: " + start.ToShortDateString() + " " +
+                    start.ToShortTimeString() + "\r\nEnd: " + end.ToShortDateString() + " " + end.ToShortTimeString()
+                }, p.Messages);
+                Assert.Equal(start, app.Start);
+                Assert.Equal(240, app.Duration);
+
+                app.Start = Saturday(start).AddHours(9);
+                app.Save();
+                Assert.Equal(start, app.Start);
+                Assert.Equal(240, app.Duration);
+                Assert.Single(p.Messages);
+                Assert.Contains("add task actual work to day off.", File.ReadAllText(Ptt.LogPath));
+                Assert.Equal(actual, Num(task, "TTActualWork"));
+                Assert.Equal(days, Ptt.Prop(task, "PSTaskDays"));
+            });
+        }
+
+        internal const string Assn1 = "40000000-0000-0000-0000-000000000001";
+
+        internal static double Num(object item, string name)
+        {
+            return Convert.ToDouble(Ptt.Prop(item, name));
+        }
+
+        /// <summary>PSTaskDays by day: work and actual work in hours, and the number of appointments</summary>
+        internal static SortedDictionary<DateTime, double[]> Points(TaskItem task)
+        {
+            SortedDictionary<DateTime, double[]> points = new SortedDictionary<DateTime, double[]>();
+            foreach (XElement point in XElement.Parse((string)Ptt.Prop(task, "PSTaskDays")).Elements("point"))
+                points[DateTime.Parse(point.Element("date").Value)] = new[]
+                {
+                    double.Parse(point.Element("work").Value) / 60000, double.Parse(point.Element("actual_work").Value) / 60000,
+                    point.Element("app_list").Elements("eid").Count()
+                };
+            return points;
+        }
+
+        internal static double[] Day(TaskItem task, DateTime day)
+        {
+            return Points(task)[day.Date];
+        }
+
+        /// <summary>The first working day of the data file (no weekend, no day off) on or after day</summary>
+        internal static DateTime WorkDayFrom(DateTime day)
+        {
+            int[] daysOff = { -5, 9, 30 };
+            while (day.DayOfWeek == DayOfWeek.Saturday || day.DayOfWeek == DayOfWeek.Sunday || daysOff.Contains((day.Date - DateTime.Today).Days))
+                day = day.AddDays(1);
+            return day.Date;
+        }
+
+        /// <summary>The Saturday after day</summary>
+        internal static DateTime Saturday(DateTime day)
+        {
+            return day.Date.AddDays(7 - ((int)day.DayOfWeek + 1) % 7);
+        }
+
+        private static TextBox Box(UserForm page, string name)
+        {
+            return (TextBox)page.Controls._GetItemByName(name);
+        }
+    }
+}
