@@ -67,6 +67,7 @@ namespace TimeTracker
             double taAW = Convert.ToDouble(taskItem.UserProperties["TTActualWork"].Value.ToString());
             if (newDTW_orig < taAW)
             {
+                newDTW += taAW - newDTW_orig;
                 newDTW_orig = taAW;
             }
             // Percent complete is actual over total times 100, rounded by Convert.ToInt32, with a

@@ -56,6 +56,16 @@ namespace TimeTracker.Tests
                 Assert.Equal(total + 10, Points(task).Sum(d => d.Value[0]));
                 Assert.Equal(Points(task).Last(d => d.Value[0] > 0).Key, task.DueDate);
                 Assert.Equal("Website Relaunch;" + NotUpdated, task.Categories);
+
+                // a total below the actual work becomes the actual work: no work is left to plan
+                task.UserProperties["TTTotalWork"].Value = 1;
+                task.Save();
+                Assert.Equal(actual + 2, Num(task, "TTTotalWork"));
+                Assert.Equal(0.0, Num(task, "TTRemainingWork"));
+                Assert.Equal(100, task.PercentComplete);
+                Assert.True(task.Complete);
+                Assert.All(Points(task).Values, d => Assert.Equal(d[1], d[0]));
+                Assert.Equal(day, task.DueDate);
             });
         }
 
@@ -177,6 +187,14 @@ namespace TimeTracker.Tests
                 Assert.Equal(moved, apps.Select(a => a.Start.Date).OrderBy(d => d));
                 Assert.All(apps, a => Assert.Equal(120, a.Duration));
                 Assert.Equal("Data Center Move;" + NotUpdated, task.Categories);
+
+                // moving the finish back brings the days and their appointments back
+                task.UserProperties["TTFinishDate"].Value = days.Last();
+                task.Save();
+                Assert.Equal(days, Points(task).Keys);
+                Assert.Equal(days[0], task.StartDate);
+                Assert.Equal(days.Last(), task.DueDate);
+                Assert.Equal(days, apps.Select(a => a.Start.Date).OrderBy(d => d));
             });
         }
 
