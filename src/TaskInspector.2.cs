@@ -34,7 +34,7 @@ namespace TimeTracker
 
                 // Typing a new actual work recalculates the task
                 if (_tbActWork != null)
-                    ((MdcTextEvents_Event)_tbActWork).Change += TTActWorkChange;
+                    ((MdcTextEvents_Event)_tbActWork).Change += ActWorkChange;
             }
 
             ((Office.InspectorEvents_10_Event)_inspector).Close += Inspector_Close;
@@ -64,9 +64,17 @@ namespace TimeTracker
         {
             ((Office.InspectorEvents_10_Event)_inspector).Close -= Inspector_Close;
             if (_tbActWork != null)
-                ((MdcTextEvents_Event)_tbActWork).Change -= TTActWorkChange;
+                ((MdcTextEvents_Event)_tbActWork).Change -= ActWorkChange;
             if (Close != null)
                 Close(this, EventArgs.Empty);
+        }
+
+        // The recalculation writes the task with the explorer not following its property changes
+        // (see the Set methods below); it follows them again afterwards
+        private void ActWorkChange()
+        {
+            TTActWorkChange();
+            Globals.ThisAddIn.Activate_TasksPropertyChange();
         }
 
         // Set fields of the form and task properties. The explorer stops following the task's

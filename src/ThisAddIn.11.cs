@@ -168,7 +168,7 @@ namespace TimeTracker
         /// <summary>
         /// Follows the property changes of the selected PS task
         /// </summary>
-        private void Activate_TasksPropertyChange()
+        internal void Activate_TasksPropertyChange()
         {
             if (_expSelectedTask == null || _PSTaskPropertyChangeEvent != null)
                 return;

@@ -49,13 +49,12 @@ namespace TimeTracker.Tests
                 Assert.Equal(total, Points(task).Sum(d => d.Value[0]));
 
                 // a second edit of the same selected task
-                task.UserProperties["TTTotalWork"].Value = total + 10;
+                task.UserProperties["TTRemainingWork"].Value = total - actual + 6;
                 task.Save();
-                Assert.Equal(total + 10 - actual - 2, Num(task, "TTRemainingWork"));
-                Assert.Equal(Convert.ToInt32((actual + 2) / (total + 10) * 100), task.PercentComplete);
-                Assert.Equal(total + 10, Points(task).Sum(d => d.Value[0]));
+                Assert.Equal(total + 8, Num(task, "TTTotalWork"));
+                Assert.Equal(Convert.ToInt32((actual + 2) / (total + 8) * 100), task.PercentComplete);
+                Assert.Equal(total + 8, Points(task).Sum(d => d.Value[0]));
                 Assert.Equal(Points(task).Last(d => d.Value[0] > 0).Key, task.DueDate);
-                Assert.Equal("Website Relaunch;" + NotUpdated, task.Categories);
 
                 // a total below the actual work becomes the actual work: no work is left to plan
                 task.UserProperties["TTTotalWork"].Value = 1;
@@ -143,16 +142,20 @@ namespace TimeTracker.Tests
                 p.Press("Update PS Tasks");
                 TaskItem task = p.PSTask("Wireframes");
                 double actual = Num(task, "TTActualWork"), total = Num(task, "TTTotalWork");
+                p.Host.Select(task);
                 Inspector inspector = p.Host.Open(task);
                 UserForm page = (UserForm)((Pages)inspector.ModifiedFormPages)["Task"];
 
-                p.Host.TypeInto(inspector, "tbActWork", (actual + 2).ToString());
-                Assert.Equal(actual + 2, Num(task, "TTActualWork"));
-                Assert.Equal(total - actual - 2, Num(task, "TTRemainingWork"));
-                Assert.Equal((total - actual - 2).ToString(), Box(page, "tbRemWork").Text);
-                Assert.Equal(((actual + 2) / total * 100).ToString(), Box(page, "tbPercComplete").Text);
-                AppointmentItem logged = p.Appointments(Assn1).Single(a => a.Start.Date == WorkDayFrom(DateTime.Today));
-                Assert.Equal(120, logged.Duration);
+                // more than the total work: the total grows with it
+                p.Host.TypeInto(inspector, "tbActWork", (total + 1).ToString());
+                Assert.Equal(total + 1, Num(task, "TTActualWork"));
+                Assert.Equal(total + 1, Num(task, "TTTotalWork"));
+                Assert.Equal(0.0, Num(task, "TTRemainingWork"));
+                Assert.Equal(new[] { (total + 1).ToString(), "0", "100" }, new[] { "tbTotalWork", "tbRemWork", "tbPercComplete" }.Select(b => Box(page, b).Text));
+                Assert.True(task.Complete);
+                Assert.Equal(total + 1, Points(task).Sum(d => d.Value[1]));
+                Assert.Equal(total + 1, Points(task).Sum(d => d.Value[0]));
+                Assert.Equal(total + 1, p.Appointments(Assn1).Sum(a => a.Duration) / 60.0);
 
                 p.Messages.Clear();
                 p.Host.TypeInto(inspector, "tbActWork", "-3");
@@ -160,8 +163,14 @@ namespace TimeTracker.Tests
                 Assert.Equal("Error in actual work: Value should be more then 0", p.Messages[0]);
                 Assert.StartsWith("Error in actual work: ", p.Messages[1]);
                 Assert.Equal(2, p.Messages.Count);
-                Assert.Equal((actual + 2).ToString(), Box(page, "tbActWork").Text);
-                Assert.Equal(actual + 2, Num(task, "TTActualWork"));
+                Assert.Equal((total + 1).ToString(), Box(page, "tbActWork").Text);
+                Assert.Equal(total + 1, Num(task, "TTActualWork"));
+
+                // the explorer still follows the selected task's edits after the form is closed
+                p.Host.PressRibbon(inspector, "btSaveClose");
+                task.UserProperties["TTRemainingWork"].Value = 5;
+                task.Save();
+                Assert.Equal(total + 6, Num(task, "TTTotalWork"));
             });
         }
 
