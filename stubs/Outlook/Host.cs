@@ -167,6 +167,12 @@ namespace OutlookHost
             application.ExplorerObject.SwitchFolder((FolderObject)folder);
         }
 
+        // File > Work Offline: the session is offline until this is called again with false.
+        public void WorkOffline(bool offline)
+        {
+            application.MapiObject.OfflineValue = offline;
+        }
+
         // Quits Outlook: open inspectors close, then the add-in's Shutdown.
         public void Shutdown()
         {

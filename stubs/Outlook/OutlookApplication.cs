@@ -139,10 +139,13 @@ namespace Microsoft.Office.Interop.Outlook
             get { return categories; }
         }
 
+        // File > Work Offline (Host.WorkOffline)
         public bool Offline
         {
-            get { return false; }
+            get { return OfflineValue; }
         }
+
+        internal bool OfflineValue { get; set; }
 
         public OlExchangeConnectionMode ExchangeConnectionMode
         {

@@ -119,6 +119,7 @@ namespace OutlookHost
             "harddelete <folder> <n>              delete an item for good\n" +
             "recur <folder> <n>                   make an appointment a recurring master\n" +
             "switch <folder>                      show a folder in the explorer\n" +
+            "offline on|off                       work offline or online again\n" +
             "quit                                 quit Outlook";
 
         private readonly Host host;
@@ -236,6 +237,9 @@ namespace OutlookHost
                     break;
                 case "switch":
                     host.SwitchFolder(Folder(words, 1));
+                    break;
+                case "offline":
+                    host.WorkOffline(words.Count > 1 && words[1].ToLowerInvariant() == "on");
                     break;
                 case "quit":
                     host.Shutdown();
