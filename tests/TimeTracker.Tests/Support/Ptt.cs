@@ -219,12 +219,16 @@ namespace TimeTracker.Tests
                 FieldInfo textField = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                 if (textField == null)
                 {
-                    foreach (Func<Form, bool> handler in formHandlers)
-                    {
-                        if (handler(form))
-                            break;
-                    }
+                    // Handled after this tick, so that the message boxes the handler leads to are seen by the next ones
                     seen[form] = DateTime.Now;
+                    form.BeginInvoke((MethodInvoker)delegate
+                    {
+                        foreach (Func<Form, bool> handler in formHandlers)
+                        {
+                            if (handler(form))
+                                break;
+                        }
+                    });
                     continue;
                 }
                 seen[form] = DateTime.Now;
