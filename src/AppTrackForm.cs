@@ -225,10 +225,11 @@ namespace TimeTracker
                 //Create new task with uniqual Global Unic ID
                 if (rbNewTask.Checked)
                 {
-                    // Both GUIDs are parsed from the selected node's Name. A Name that is not a
-                    // GUID makes the constructor throw, which the catch reports.
-                    string _parentPrjUid = selectedNode.Name;
-                    string _taskUid = selectedNode.Name;
+                    // Both GUIDs are parsed from the selected node's Name, "PROJ_UID\TASK_UID" (a
+                    // bare PROJ_UID while the project's tasks are not loaded).
+                    string[] _uids = selectedNode.Name.Split('\\');
+                    string _parentPrjUid = _uids[0];
+                    string _taskUid = _uids[_uids.Length - 1];
                     Guid parentPrjUidguid = new Guid(_parentPrjUid);
                     Guid selectedNodeUisguid = new Guid(_taskUid);
 
