@@ -43,7 +43,7 @@ namespace TimeTracker
 
         private static readonly object _lock = new object();
         private static readonly Stack<string> _functions = new Stack<string>();
-        private static bool _started = false;
+        private static ThisAddIn _startedBy = null;
 
         /// <summary>
         /// Element name of the innermost open function, empty when none is open
@@ -198,11 +198,11 @@ namespace TimeTracker
                 if (!Directory.Exists(folder))
                     Directory.CreateDirectory(folder);
                 string path = folder + "\\" + LOG_FILE_NAME;
-                if (!_started)
+                if (_startedBy != Globals.ThisAddIn)
                 {
                     File.WriteAllText(path, "<?xml version=\"1.0\" encoding=\"utf-8\"?>" + Environment.NewLine + "<Log_file>");
                     _functions.Clear();
-                    _started = true;
+                    _startedBy = Globals.ThisAddIn;
                 }
                 File.AppendAllText(path, Environment.NewLine + line);
                 return true;
