@@ -48,6 +48,9 @@ namespace TimeTracker
                     }
                 }
                 ReadResourceCapacity(fromPS, userUID);
+                // A failed read leaves no working days at all: the weekends are taken instead
+                if (ResCapacity == null)
+                    ReadResourceCapacity(false, userUID);
                 if (!ReadResourceProjectListfromFile() && fromPS)
                     ReadResourceProjectListfromPS();
 
