@@ -925,6 +925,17 @@ namespace Microsoft.Office.Interop.Outlook
             get { return attachments; }
         }
 
+        public int Count
+        {
+            get { return attachments.Count; }
+        }
+
+        // A 1-based position.
+        public Attachment this[object Index]
+        {
+            get { return attachments[Convert.ToInt32(Index) - 1]; }
+        }
+
         // The file's content is copied into the mail at once, so the file may be deleted afterwards.
         public Attachment Add(object Source, object Type, object Position, object DisplayName)
         {
@@ -943,8 +954,13 @@ namespace Microsoft.Office.Interop.Outlook
 
     internal class AttachmentObject : Attachment
     {
-        public string FileName;
-        public string DisplayName;
+        public string FileName { get; set; }
+        public string DisplayName { get; set; }
         public byte[] Content;
+
+        public void SaveAsFile(string Path)
+        {
+            File.WriteAllBytes(OutlookItem.LocalPath(Path), Content);
+        }
     }
 }

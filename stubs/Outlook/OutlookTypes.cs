@@ -257,11 +257,16 @@ namespace Microsoft.Office.Interop.Outlook
 
     public interface Attachments
     {
+        int Count { get; }
+        Attachment this[object Index] { get; }
         Attachment Add(object Source, [Optional] object Type, [Optional] object Position, [Optional] object DisplayName);
     }
 
     public interface Attachment
     {
+        string DisplayName { get; }
+        string FileName { get; }
+        void SaveAsFile(string Path);
     }
 
     public interface AppointmentItem : ItemEvents_10_Event
