@@ -1004,9 +1004,9 @@ namespace TimeTracker
         }
  
         /// <summary>
-        /// Rebuilds both grid rows from the arrays, with the handler detached while clearing. A day
-        /// column becomes read-only when TPCheckDay rejects the day, unless the setting allows work
-        /// on days off.
+        /// Rebuilds both grid rows from the arrays, with the handler detached while clearing and
+        /// refilling. A day column becomes read-only when TPCheckDay rejects the day, unless the
+        /// setting allows work on days off.
         /// </summary>
         private void SetDataGridRows()
         {
@@ -1016,13 +1016,13 @@ namespace TimeTracker
 
                 dgvTask.Rows.Clear();
 
-                dgvTask.CellValueChanged += new DataGridViewCellEventHandler(dgvTask_CellValueChanged);
-
                 String[] rowWork = { "Work", _totalWork[0].ToString(), _totalWork[1].ToString(), _totalWork[2].ToString(), _totalWork[3].ToString(), _totalWork[4].ToString(), _totalWork[5].ToString(), _totalWork[6].ToString() };
                 String[] rowActWork = { "Actual Work", _actWork[0].ToString(), _actWork[1].ToString(), _actWork[2].ToString(), _actWork[3].ToString(), _actWork[4].ToString(), _actWork[5].ToString(), _actWork[6].ToString() };
 
                 dgvTask.Rows.Add(rowWork);
                 dgvTask.Rows.Add(rowActWork);
+
+                dgvTask.CellValueChanged += new DataGridViewCellEventHandler(dgvTask_CellValueChanged);
                 
                 String resCap = Globals.ThisAddIn.ResCapacity;
 
