@@ -125,7 +125,20 @@ namespace TimeTracker
             Office.CommandBarButton button = (Office.CommandBarButton)controls.Add(Office.MsoControlType.msoControlButton, Type.Missing, Type.Missing, Type.Missing, true);
             button.Style = Office.MsoButtonStyle.msoButtonCaption;
             button.Caption = caption;
-            button.Click += click;
+            // What the add-in itself writes to the selected PS task while a button runs is not the
+            // user's edit, so the task's property changes are not followed meanwhile
+            button.Click += delegate(Office.CommandBarButton ctrl, ref bool cancelDefault)
+            {
+                Deactivate_TasksPropertyChange();
+                try
+                {
+                    click(ctrl, ref cancelDefault);
+                }
+                finally
+                {
+                    Activate_TasksPropertyChange();
+                }
+            };
             return button;
         }
 
