@@ -174,6 +174,8 @@ namespace TimeTracker
                 if (task == null)
                     return;
 
+                // The add-in's own writes to a selected task are not the user's edits
+                Deactivate_TasksPropertyChange();
                 task.UserProperties["PSStartTask"].Value = false;
                 task.UserProperties["PSAppID"].Value = "";
                 if (task.Categories != null)
@@ -188,6 +190,15 @@ namespace TimeTracker
                 app.UserProperties["PSStop"].Value = true;
                 app.Save();
                 Activate_CalendarItemsChangeEvent();
+                // An open inspector of the appointment shows it stopped
+                foreach (AppointmentInspector inspector in _appInspectors)
+                {
+                    if (inspector.CurrentItem.EntryID == app.EntryID)
+                    {
+                        inspector.Press_StopTask = true;
+                        inspector.RaiseInvalidateControl("tbtStopTask");
+                    }
+                }
                 AppUpdateTask(task, app);
             }
             catch (Exception ex)
@@ -196,6 +207,7 @@ namespace TimeTracker
             }
             finally
             {
+                Activate_TasksPropertyChange();
                 Log.AddLog(12, MethodBase.GetCurrentMethod().Name);
             }
         }
