@@ -1,0 +1,136 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml;
+using Microsoft.Office.Interop.Outlook;
+using Xunit;
+
+namespace TimeTracker.Tests
+{
+    [Collection("PTT")]
+    public class ProgressTests
+    {
+        private const string Wireframes = "40000000-0000-0000-0000-000000000001";
+        private readonly ProjectServer server;
+
+        public ProgressTests(ProjectServer server)
+        {
+            this.server = server;
+        }
+
+        [Fact]
+        public void SetProgressWritesTheEditedDayToTheTask()
+        {
+            Ptt.Run(server, p =>
+            {
+                p.Press("Update PS Tasks");
+                TaskItem task = p.PSTask("Wireframes");
+                DateTime start = task.StartDate.Date;
+                object shown = null;
+                p.OnForm<TaskProgressForm>(form =>
+                {
+                    DataGridView grid = Ptt.Control<DataGridView>(form, "dgvTask");
+                    shown = grid.Rows[1].Cells[Column(start)].Value;
+                    Type(grid, 1, Column(start), "6");
+                    Ptt.Click(form, "OK");
+                });
+                p.Host.Select(task);
+                p.Press("Set progress");
+                Assert.Equal("4", shown);
+                Assert.Equal(36.0, Convert.ToDouble(Ptt.Prop(task, "TTActualWork")));
+                Assert.Equal(66.0, Convert.ToDouble(Ptt.Prop(task, "TTTotalWork")));
+                Assert.Equal(30.0, Convert.ToDouble(Ptt.Prop(task, "TTRemainingWork")));
+                Assert.Equal(36.0 / 66 * 100, Convert.ToDouble(Ptt.Prop(task, "TTPercComplete")), 6);
+                Assert.Equal(54, task.PercentComplete);
+                Assert.Equal(OlTaskStatus.olTaskInProgress, task.Status);
+                Assert.Equal("Website Relaunch;Task isn't updated to PS", task.Categories);
+                XmlDocument days = new XmlDocument();
+                days.LoadXml((string)Ptt.Prop(task, "PSTaskDays"));
+                XmlNode day = days.SelectSingleNode("/points/point[date='" + start.ToShortDateString() + "']");
+                Assert.Equal("360000", day["work"].InnerText);
+                Assert.Equal("360000", day["actual_work"].InnerText);
+                AppointmentItem app = p.Appointments(Wireframes).Single(a => a.Start.Date == start);
+                Assert.Equal(day["app_list"].InnerText, app.EntryID);
+                Assert.Equal(6 * 60, app.Duration);
+            });
+        }
+
+        [Fact]
+        public void ProgressGridKeepsDaysOffAndRefusesWrongFormat()
+        {
+            Ptt.Run(server, p =>
+            {
+                p.Press("Update PS Tasks");
+                TaskItem task = p.PSTask("Wireframes");
+                string days = (string)Ptt.Prop(task, "PSTaskDays");
+                DateTime monday = task.StartDate.Date.AddDays(1 - Column(task.StartDate));
+                DateTime dayOff = DateTime.Today.AddDays(-5);
+                bool[] firstWeek = null;
+                bool dayOffReadOnly = false;
+                string typed = null, kept = null;
+                // The steps run after the form has opened, where the message boxes they raise get answered
+                p.OnForm<TaskProgressForm>(form => form.BeginInvoke((MethodInvoker)delegate
+                {
+                    DataGridView grid = Ptt.Control<DataGridView>(form, "dgvTask");
+                    firstWeek = grid.Columns.Cast<DataGridViewColumn>().Skip(1).Select(c => c.ReadOnly).ToArray();
+                    for (int week = 0; week < (dayOff - monday).Days / 7; week++)
+                        Ptt.Click(form, ">");
+                    dayOffReadOnly = grid.Columns[Column(dayOff)].ReadOnly;
+                    int column = Enumerable.Range(1, 7).First(c => !grid.Columns[c].ReadOnly);
+                    typed = grid.Rows[1].Cells[column].Value.ToString();
+                    Type(grid, 1, column, "abc");
+                    kept = grid.Rows[1].Cells[column].Value.ToString();
+                    grid.CurrentCell = grid.Rows[0].Cells[0];
+                    grid.BeginEdit(true);
+                    grid.CancelEdit();
+                    Ptt.Click(form, "Cancel");
+                }));
+                p.Host.PressRibbon(p.Host.Open(task), "btProgressTask");
+                Assert.Equal(new[] { false, false, false, false, false, true, true }, firstWeek);
+                Assert.True(dayOffReadOnly);
+                Assert.Equal(typed, kept);
+                Assert.Equal(2, p.Messages.Count(m => m == "IW:PTT: Wrong format."));
+                Assert.Equal(days, Ptt.Prop(task, "PSTaskDays"));
+                Assert.Equal(34.0, Convert.ToDouble(Ptt.Prop(task, "TTActualWork")));
+            });
+        }
+
+        [Fact]
+        public void ProgressOfARunningTaskIsRefused()
+        {
+            Ptt.Run(server, p =>
+            {
+                p.Press("Update PS Tasks");
+                TaskItem task = p.PSTask("Wireframes");
+                p.Host.Select(task);
+                p.Press("Start task");
+                bool opened = false;
+                p.OnForm<TaskProgressForm>(form =>
+                {
+                    opened = true;
+                    form.Close();
+                });
+                p.Press("Set progress");
+                p.Host.PressRibbon(p.Host.Open(task), "btProgressTask");
+                Assert.False(opened);
+                Assert.Equal(2, p.Messages.Count(m => m == "Task running!: Current task 'Wireframes' running! Stop task to view task progress."));
+                Assert.Equal("Website Relaunch;Task started", task.Categories);
+            });
+        }
+
+        /// <summary>Grid column of the day: 1 for Monday to 7 for Sunday</summary>
+        private static int Column(DateTime day)
+        {
+            return ((int)day.DayOfWeek + 6) % 7 + 1;
+        }
+
+        /// <summary>Types text into a cell of the grid as the user does</summary>
+        private static void Type(DataGridView grid, int row, int column, string text)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells[column];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+            grid.EndEdit();
+        }
+    }
+}
