@@ -71,6 +71,7 @@ public class Data
     public FormsUser FormsUser { get; set; }
     public double HoursPerDay { get; set; } = 8;
     public List<int> DaysOff { get; set; } = new();
+    public List<int> WorkingDays { get; set; } = new();
     public List<Project> Projects { get; set; } = new();
     public List<Assignment> Assignments { get; set; } = new();
 
@@ -84,6 +85,7 @@ public class Data
     public IEnumerable<ProjectTask> AllTasks => Projects.SelectMany(p => p.Tasks);
 
     public bool IsWorkingDay(DateTime day) =>
+        WorkingDays.Contains((int)(day.Date - Today).TotalDays) ||
         day.DayOfWeek != DayOfWeek.Saturday && day.DayOfWeek != DayOfWeek.Sunday && !DaysOff.Contains((int)(day.Date - Today).TotalDays);
 
     public double Hours(DateTime day) => IsWorkingDay(day) ? HoursPerDay : 0;
