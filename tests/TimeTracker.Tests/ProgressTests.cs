@@ -18,6 +18,19 @@ namespace TimeTracker.Tests
             this.server = server;
         }
 
+        /// <summary>A working day of the data file: no weekend and none of its days off</summary>
+        private static bool Working(int offset)
+        {
+            DayOfWeek day = DateTime.Today.AddDays(offset).DayOfWeek;
+            return day != DayOfWeek.Saturday && day != DayOfWeek.Sunday && offset != -5 && offset != 9 && offset != 30;
+        }
+
+        /// <summary>Work of Wireframes from day from to day to: 4 hours a working day, 6 on day -2</summary>
+        private static double WireframesWork(int from, int to)
+        {
+            return Enumerable.Range(from, to - from + 1).Sum(d => d == -2 ? 6 : Working(d) ? 4 : 0);
+        }
+
         [Fact]
         public void SetProgressWritesTheEditedDayToTheTask()
         {
@@ -25,11 +38,16 @@ namespace TimeTracker.Tests
             {
                 p.Press("Update PS Tasks");
                 TaskItem task = p.PSTask("Wireframes");
-                DateTime start = task.StartDate.Date;
+                // The form opens on the week of the task's start; its first working day may be in the next week
+                DateTime start = WorkEditTests.WorkDayFrom(task.StartDate);
+                int weeks = (start - task.StartDate.Date.AddDays(1 - Column(task.StartDate))).Days / 7;
+                double actual = WireframesWork(-12, -1) + 2, total = WireframesWork(-12, 10);
                 object shown = null;
                 p.OnForm<TaskProgressForm>(form =>
                 {
                     DataGridView grid = Ptt.Control<DataGridView>(form, "dgvTask");
+                    for (int week = 0; week < weeks; week++)
+                        Ptt.Click(form, ">");
                     shown = grid.Rows[1].Cells[Column(start)].Value;
                     Type(grid, 1, Column(start), "6");
                     Ptt.Click(form, "OK");
@@ -37,11 +55,11 @@ namespace TimeTracker.Tests
                 p.Host.Select(task);
                 p.Press("Set progress");
                 Assert.Equal("4", shown);
-                Assert.Equal(36.0, Convert.ToDouble(Ptt.Prop(task, "TTActualWork")));
-                Assert.Equal(66.0, Convert.ToDouble(Ptt.Prop(task, "TTTotalWork")));
-                Assert.Equal(30.0, Convert.ToDouble(Ptt.Prop(task, "TTRemainingWork")));
-                Assert.Equal(36.0 / 66 * 100, Convert.ToDouble(Ptt.Prop(task, "TTPercComplete")), 6);
-                Assert.Equal(54, task.PercentComplete);
+                Assert.Equal(actual, Convert.ToDouble(Ptt.Prop(task, "TTActualWork")));
+                Assert.Equal(total, Convert.ToDouble(Ptt.Prop(task, "TTTotalWork")));
+                Assert.Equal(total - actual, Convert.ToDouble(Ptt.Prop(task, "TTRemainingWork")));
+                Assert.Equal(actual / total * 100, Convert.ToDouble(Ptt.Prop(task, "TTPercComplete")), 6);
+                Assert.Equal((int)(actual / total * 100), task.PercentComplete);
                 Assert.Equal(OlTaskStatus.olTaskInProgress, task.Status);
                 Assert.Equal("Website Relaunch;Task isn't updated to PS", task.Categories);
                 XmlDocument days = new XmlDocument();
@@ -91,31 +109,38 @@ namespace TimeTracker.Tests
                 Assert.Equal(typed, kept);
                 Assert.Equal(2, p.Messages.Count(m => m == "IW:PTT: Wrong format."));
                 Assert.Equal(days, Ptt.Prop(task, "PSTaskDays"));
-                Assert.Equal(34.0, Convert.ToDouble(Ptt.Prop(task, "TTActualWork")));
+                Assert.Equal(WireframesWork(-12, -1), Convert.ToDouble(Ptt.Prop(task, "TTActualWork")));
             });
         }
 
         [Fact]
         public void ProgressOfARunningTaskIsRefused()
         {
-            Ptt.Run(server, p =>
+            try
             {
-                p.Press("Update PS Tasks");
-                TaskItem task = p.PSTask("Wireframes");
-                p.Host.Select(task);
-                p.Press("Start task");
-                bool opened = false;
-                p.OnForm<TaskProgressForm>(form =>
+                Ptt.Run(server, p =>
                 {
-                    opened = true;
-                    form.Close();
-                });
-                p.Press("Set progress");
-                p.Host.PressRibbon(p.Host.Open(task), "btProgressTask");
-                Assert.False(opened);
-                Assert.Equal(2, p.Messages.Count(m => m == "Task running!: Current task 'Wireframes' running! Stop task to view task progress."));
-                Assert.Equal("Website Relaunch;Task started", task.Categories);
-            });
+                    p.Press("Update PS Tasks");
+                    TaskItem task = p.PSTask("Wireframes");
+                    p.Host.Select(task);
+                    p.Press("Start task");
+                    bool opened = false;
+                    p.OnForm<TaskProgressForm>(form =>
+                    {
+                        opened = true;
+                        form.Close();
+                    });
+                    p.Press("Set progress");
+                    p.Host.PressRibbon(p.Host.Open(task), "btProgressTask");
+                    Assert.False(opened);
+                    Assert.Equal(2, p.Messages.Count(m => m == "Task running!: Current task 'Wireframes' running! Stop task to view task progress."));
+                    Assert.Equal("Website Relaunch;Task started", task.Categories);
+                }, before: p => server.Edit(json => json.Replace("\"workingDays\": [ ]", "\"workingDays\": [ 0 ]")));
+            }
+            finally
+            {
+                server.Restore();
+            }
         }
 
         /// <summary>Grid column of the day: 1 for Monday to 7 for Sunday</summary>

@@ -17,10 +17,36 @@ namespace TimeTracker.Tests
             this.server = server;
         }
 
+        /// <summary>A working day of the data file with today made one: no weekend and none of its days off</summary>
+        private static bool Working(int offset)
+        {
+            DayOfWeek day = DateTime.Today.AddDays(offset).DayOfWeek;
+            return offset == 0 || day != DayOfWeek.Saturday && day != DayOfWeek.Sunday && offset != -5 && offset != 9 && offset != 30;
+        }
+
+        /// <summary>Work of Wireframes from day from to day to: 4 hours a working day, 6 on day -2</summary>
+        private static double WireframesWork(int from, int to)
+        {
+            return Enumerable.Range(from, to - from + 1).Sum(d => d == -2 ? 6 : Working(d) ? 4 : 0);
+        }
+
+        /// <summary>Runs body in a session where the server's calendar has today as a working day</summary>
+        private void RunOnWorkingDay(Action<Ptt> body)
+        {
+            try
+            {
+                Ptt.Run(server, body, before: p => server.Edit(json => json.Replace("\"workingDays\": [ ]", "\"workingDays\": [ 0 ]")));
+            }
+            finally
+            {
+                server.Restore();
+            }
+        }
+
         [Fact]
         public void StartTaskRunsAnAppointmentForTheSelectedTask()
         {
-            Ptt.Run(server, p =>
+            RunOnWorkingDay(p =>
             {
                 p.Press("Update PS Tasks");
                 TaskItem task = p.PSTask("Wireframes");
@@ -67,7 +93,7 @@ namespace TimeTracker.Tests
         [Fact]
         public void StopTaskLogsTheRunningHoursToTheTask()
         {
-            Ptt.Run(server, p =>
+            RunOnWorkingDay(p =>
             {
                 p.Press("Update PS Tasks");
                 TaskItem task = p.PSTask("Wireframes");
@@ -75,17 +101,17 @@ namespace TimeTracker.Tests
                 p.Press("Start task");
                 AppointmentItem app = StartedEarlier(p);
                 p.Press("Stop task");
-                double hours = app.Duration / 60.0;
+                double hours = app.Duration / 60.0, actual = WireframesWork(-12, -1) + hours, total = WireframesWork(-12, 10);
                 Assert.InRange(app.End, DateTime.Now.AddMinutes(-1), DateTime.Now.AddMinutes(1));
                 Assert.Equal("Wireframes", app.Subject);
                 Assert.Equal(true, Ptt.Prop(app, "PSStop"));
                 Assert.Equal(false, Ptt.Prop(task, "PSStartTask"));
                 Assert.Equal("", Ptt.Prop(task, "PSAppID"));
                 Assert.Equal("Website Relaunch;Task isn't updated to PS", task.Categories);
-                Assert.Equal(34 + hours, Convert.ToDouble(Ptt.Prop(task, "TTActualWork")), 6);
-                Assert.Equal(66.0, Convert.ToDouble(Ptt.Prop(task, "TTTotalWork")), 6);
-                Assert.Equal(32 - hours, Convert.ToDouble(Ptt.Prop(task, "TTRemainingWork")), 6);
-                Assert.Equal((34 + hours) / 66 * 100, Convert.ToDouble(Ptt.Prop(task, "TTPercComplete")), 6);
+                Assert.Equal(actual, Convert.ToDouble(Ptt.Prop(task, "TTActualWork")), 6);
+                Assert.Equal(total, Convert.ToDouble(Ptt.Prop(task, "TTTotalWork")), 6);
+                Assert.Equal(total - actual, Convert.ToDouble(Ptt.Prop(task, "TTRemainingWork")), 6);
+                Assert.Equal(actual / total * 100, Convert.ToDouble(Ptt.Prop(task, "TTPercComplete")), 6);
                 Assert.Equal(OlTaskStatus.olTaskInProgress, task.Status);
                 XmlNode today = Day(task, DateTime.Today);
                 Assert.Equal(((int)Math.Round(hours * 60000)).ToString(), today["actual_work"].InnerText);
@@ -96,7 +122,7 @@ namespace TimeTracker.Tests
         [Fact]
         public void TaskRibbonStartsAndStopsTheTimer()
         {
-            Ptt.Run(server, p =>
+            RunOnWorkingDay(p =>
             {
                 p.Press("Update PS Tasks");
                 TaskItem task = p.PSTask("Wireframes");
@@ -126,7 +152,7 @@ namespace TimeTracker.Tests
         [Fact]
         public void AppointmentRibbonStopsTheRunningTaskOnce()
         {
-            Ptt.Run(server, p =>
+            RunOnWorkingDay(p =>
             {
                 p.Press("Update PS Tasks");
                 TaskItem task = p.PSTask("Wireframes");
@@ -138,7 +164,7 @@ namespace TimeTracker.Tests
                 Assert.Equal(false, p.Host.RibbonPressed(inspector, "tbtStopTask"));
 
                 p.Host.PressRibbon(inspector, "tbtStopTask");
-                double actual = 34 + app.Duration / 60.0;
+                double actual = WireframesWork(-12, -1) + app.Duration / 60.0;
                 Assert.Equal(true, p.Host.RibbonPressed(inspector, "tbtStopTask"));
                 Assert.Equal(true, Ptt.Prop(app, "PSStop"));
                 Assert.Equal(false, Ptt.Prop(task, "PSStartTask"));
