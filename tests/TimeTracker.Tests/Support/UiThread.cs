@@ -12,13 +12,12 @@ namespace TimeTracker.Tests
     internal static class UiThread
     {
         private static readonly Control invoker;
-        private static readonly Thread thread;
 
         static UiThread()
         {
             ManualResetEvent ready = new ManualResetEvent(false);
             Control created = null;
-            thread = new Thread(() =>
+            Thread thread = new Thread(() =>
             {
                 created = new Control();
                 created.CreateControl();
@@ -31,12 +30,6 @@ namespace TimeTracker.Tests
             thread.Start();
             ready.WaitOne();
             invoker = created;
-            // The message loop ends before the test domain unloads; Mono can't abort it while it runs.
-            AppDomain.CurrentDomain.DomainUnload += delegate
-            {
-                invoker.BeginInvoke((MethodInvoker)Application.ExitThread);
-                thread.Join(10000);
-            };
         }
 
         public static void Run(Action action)
