@@ -69,26 +69,24 @@ namespace TimeTracker
                 Close(this, EventArgs.Empty);
         }
 
-        // The recalculation writes the task with the explorer not following its property changes
-        // (see the Set methods below); it follows them again afterwards
+        // The recalculation writes the task with the explorer not following its property changes,
+        // so these writes are not processed a second time; it follows them again afterwards
         private void ActWorkChange()
         {
+            Globals.ThisAddIn.Deactivate_TasksPropertyChange();
             TTActWorkChange();
             Globals.ThisAddIn.Activate_TasksPropertyChange();
         }
 
-        // Set fields of the form and task properties. The explorer stops following the task's
-        // property changes first, so these writes are not processed a second time.
+        // Set fields of the form and task properties
         private void SetTotalWork(double totalWork)
         {
-            Globals.ThisAddIn.Deactivate_TasksPropertyChange();
             _tbTotalWork.Text = totalWork.ToString();
             _task.UserProperties["TTTotalWork"].Value = totalWork;
         }
 
         private void SetPercComplete(double percComplete)
         {
-            Globals.ThisAddIn.Deactivate_TasksPropertyChange();
             _tbPercComplete.Text = percComplete.ToString();
             _task.UserProperties["TTPercComplete"].Value = percComplete;
             _task.PercentComplete = Convert.ToInt32(percComplete);
@@ -96,14 +94,12 @@ namespace TimeTracker
 
         private void SetRemWork(double remWork)
         {
-            Globals.ThisAddIn.Deactivate_TasksPropertyChange();
             _tbRemWork.Text = remWork.ToString();
             _task.UserProperties["TTRemainingWork"].Value = remWork;
         }
 
         private void SetActWork(double actWork)
         {
-            Globals.ThisAddIn.Deactivate_TasksPropertyChange();
             _tbActWork.Text = actWork.ToString();
             _task.UserProperties["TTActualWork"].Value = actWork;
         }
