@@ -328,7 +328,7 @@ namespace TimeTracker
                         TreeNode _tn = new TreeNode(outputCategory.Name);
 
                         //find all tasks for category
-                        string category_query = Globals.ThisAddIn.searchCategoryQuery + " = '" + outputCategory.Name + "'";
+                        string category_query = Globals.ThisAddIn.searchCategoryQuery + " = '" + outputCategory.Name.Replace("'", "''") + "'";
                         OS.Items outputItems = psTaskFolder.Items.Restrict(category_query);
                         // Empty categories are skipped before any date filtering is done.
                         if (outputItems.Count.Equals(0)) continue;

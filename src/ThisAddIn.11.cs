@@ -51,8 +51,10 @@ namespace TimeTracker
                 // A failed read leaves no working days at all: the weekends are taken instead
                 if (ResCapacity == null)
                     ReadResourceCapacity(false, userUID);
-                if (!ReadResourceProjectListfromFile() && fromPS)
+                if (fromPS)
                     ReadResourceProjectListfromPS();
+                else
+                    ReadResourceProjectListfromFile();
 
                 ((ExplorerEvents_10_Event)_explorer).SelectionChange += Explorer_SelectionChange;
                 ((ExplorerEvents_10_Event)_explorer).Activate += ThisAddIn_Activate;

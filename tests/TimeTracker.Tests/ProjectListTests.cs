@@ -66,31 +66,42 @@ namespace TimeTracker.Tests
         }
 
         [Fact]
-        public void FormsUserAddsSummaryTasksAndTheFilesServeTheNextStart()
+        public void FormsUserAddsSummaryTasksAndTheFilesServeAStartWithoutPS()
         {
+            string expected =
+                WebsiteRelaunch + "\\30000000-0000-0000-0001-000000000000=Website Relaunch\n" +
+                "  " + WebsiteRelaunch + "\\30000000-0000-0000-0001-000000000001=Design\n" +
+                "  " + WebsiteRelaunch + "\\30000000-0000-0000-0001-000000000004=Build\n" +
+                "    " + WebsiteRelaunch + "\\30000000-0000-0000-0001-000000000005=Frontend\n" +
+                DataCenterMove + "\\30000000-0000-0000-0002-000000000000=Data Center Move\n" +
+                "  " + DataCenterMove + "\\30000000-0000-0000-0002-000000000002=Migration\n" +
+                MobileAppPilot + "\\30000000-0000-0000-0003-000000000000=Mobile App Pilot\n" +
+                "  " + MobileAppPilot + "\\30000000-0000-0000-0003-000000000001=Prototype\n";
             Ptt.Run(server, p =>
             {
-                Assert.Equal(
-                    WebsiteRelaunch + "\\30000000-0000-0000-0001-000000000000=Website Relaunch\n" +
-                    "  " + WebsiteRelaunch + "\\30000000-0000-0000-0001-000000000001=Design\n" +
-                    "  " + WebsiteRelaunch + "\\30000000-0000-0000-0001-000000000004=Build\n" +
-                    "    " + WebsiteRelaunch + "\\30000000-0000-0000-0001-000000000005=Frontend\n" +
-                    DataCenterMove + "\\30000000-0000-0000-0002-000000000000=Data Center Move\n" +
-                    "  " + DataCenterMove + "\\30000000-0000-0000-0002-000000000002=Migration\n" +
-                    MobileAppPilot + "\\30000000-0000-0000-0003-000000000000=Mobile App Pilot\n" +
-                    "  " + MobileAppPilot + "\\30000000-0000-0000-0003-000000000001=Prototype\n",
-                    Tree(p.AddIn.PSPrjList.Nodes));
+                Assert.Equal(expected, Tree(p.AddIn.PSPrjList.Nodes));
                 p.Host.Shutdown();
 
                 Host next = null;
                 try
                 {
+                    // with Project Server reachable the next start reads the list from it again
                     server.Edit(json => json.Replace("Website Relaunch", "Website Redesign"));
                     next = Host.Start();
                     ThisAddIn addIn = (ThisAddIn)next.AddIn;
-                    Assert.Equal(new[] { "Website Relaunch", "Data Center Move", "Mobile App Pilot" }, Texts(addIn.PSPrjList.Nodes));
-                    Assert.Equal(p.AddIn.PSPrjInfoList.ToArray(), addIn.PSPrjInfoList.ToArray());
+                    Assert.Equal(expected.Replace("Website Relaunch", "Website Redesign"), Tree(addIn.PSPrjList.Nodes));
+                    object[] info = addIn.PSPrjInfoList.ToArray();
+                    next.Shutdown();
+                    next = null;
+
+                    // without it the files that start wrote fill the list
+                    Ptt.WriteIni("http://127.0.0.1:" + ProjectServer.FreePort() + "/pwa/", "localhost", "localhost", ProjectServer.FreePort().ToString());
+                    next = Host.Start();
+                    addIn = (ThisAddIn)next.AddIn;
+                    Assert.Equal(new[] { "Website Redesign", "Data Center Move", "Mobile App Pilot" }, Texts(addIn.PSPrjList.Nodes));
+                    Assert.Equal(info, addIn.PSPrjInfoList.ToArray());
                     Assert.Empty(next.AddInErrors);
+                    Assert.Empty(p.Messages);
                 }
                 finally
                 {

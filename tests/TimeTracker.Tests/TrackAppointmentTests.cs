@@ -111,10 +111,21 @@ namespace TimeTracker.Tests
                 double total = Convert.ToDouble(Ptt.Prop(task, "TTTotalWork"));
                 DateTime day = WorkingDay(1);
                 AppointmentItem app = Appointment(p, "Wireframe walkthrough", day.AddHours(14), 2);
-                Answer(p, Choose("Website Relaunch->Wireframes", true));
+                TaskItem pending = p.PSTask("Landing page");
+                pending.Categories += ";" + p.AddIn.TASK_ISNT_UPDATE_TO_PS;
+                pending.Save();
+                string[] pendingListed = null;
+                Answer(p, form =>
+                {
+                    // a status category whose name holds an apostrophe is listed too
+                    Ptt.Control<RadioButton>(form, "rbAddToTask").Checked = true;
+                    pendingListed = TrackTaskTests.Node(form, p.AddIn.TASK_ISNT_UPDATE_TO_PS).Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray();
+                    Choose("Website Relaunch->Wireframes", true)(form);
+                });
                 p.Host.Select(app);
                 p.Press("Track PS appointment");
 
+                Assert.Equal(new[] { "Landing page" }, pendingListed);
                 Assert.Equal("Wireframes", app.Subject);
                 Assert.Equal(Wireframes, Ptt.Prop(app, "PSAssnUID"));
                 Assert.Equal("Website Relaunch", app.Categories);
