@@ -23,7 +23,7 @@ namespace TimeTracker.Tests
             this.server = server;
         }
 
-        private static string[] Texts(TreeNodeCollection nodes)
+        internal static string[] Texts(TreeNodeCollection nodes)
         {
             return nodes.Cast<TreeNode>().Select(n => n.Text).ToArray();
         }

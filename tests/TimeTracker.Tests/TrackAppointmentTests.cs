@@ -119,7 +119,7 @@ namespace TimeTracker.Tests
                 {
                     // a status category whose name holds an apostrophe is listed too
                     Ptt.Control<RadioButton>(form, "rbAddToTask").Checked = true;
-                    pendingListed = TrackTaskTests.Node(form, p.AddIn.TASK_ISNT_UPDATE_TO_PS).Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray();
+                    pendingListed = ProjectListTests.Texts(TrackTaskTests.Node(form, p.AddIn.TASK_ISNT_UPDATE_TO_PS).Nodes);
                     Choose("Website Relaunch->Wireframes", true)(form);
                 });
                 p.Host.Select(app);
