@@ -61,6 +61,13 @@ namespace TimeTracker
             }
             IComparer myComparer = new MyCompClass();
             _tpList.Sort(myComparer);
+            // A task without points starts from an empty point on its start date.
+            if (_tpList.Count == 0)
+            {
+                TPStruct firstTP = new TPStruct();
+                firstTP.day = Convert.ToDateTime(taskItem.UserProperties["TTStartDate"].Value).Date;
+                _tpList.Add(firstTP);
+            }
 
 
             int RemoveDayIndex = _tpList.Count - 1;
@@ -113,24 +120,29 @@ namespace TimeTracker
                     _tpList.Sort(myComparer);
                 }
                 // delay counts calendar days after the chosen day; it only grows, so each new
-                // portion lands on a later day that TPCheckDay accepts. If no later day qualifies,
-                // TPCheckDay keeps returning false and the inner loop never ends.
+                // portion lands on a later day that TPCheckDay accepts. Once no later day can be
+                // accepted, the portions go to the following calendar days one by one.
                 int delay = 1;
                 while (delta > 0)
                 {
                     TPStruct newTP = new TPStruct();
                     DateTime cDate = remTP.day.AddDays(delay);
-                    while (!TPCheckDay(psResCapacity, psSchedFrom, psStartDate, psFinishDate, cDate))
+                    while (!TPCheckDay(psResCapacity, psSchedFrom, psStartDate, psFinishDate, cDate) && TPCheckDaysLeft(psSchedFrom, psStartDate, psFinishDate, cDate, true))
                     {
                         delay++;
                         cDate = remTP.day.AddDays(delay);
                     }
-                    // An existing entry for that date is reused and overwritten, its planned work
-                    // replaced rather than added to, and its actual work set to zero.
+                    // An existing entry for that date is reused and its planned work replaced; a
+                    // day with actual work recorded is left as it is and skipped.
                     int findedDate = FindDayInList(cDate);
                     if (findedDate != -1)
                     {
                         newTP = (TPStruct)_tpList[findedDate];
+                        if (!newTP.actual_work.Equals(0))
+                        {
+                            delay++;
+                            continue;
+                        }
                     }
                     else
                     {
@@ -338,8 +350,14 @@ namespace TimeTracker
             }
             
             int Last_ToZeroWork_TPIndex = 0;
-            // Indexing [0] throws when PSTaskDays has no points. If no day has actuals, index 0 is
-            // the default and later steps start from the first day.
+            // A task without points starts from an empty point on its start date. If no day has
+            // actuals, index 0 is the default and later steps start from the first day.
+            if (_tpList.Count == 0)
+            {
+                TPStruct firstTP = new TPStruct();
+                firstTP.day = Convert.ToDateTime(taskItem.UserProperties["TTStartDate"].Value).Date;
+                _tpList.Add(firstTP);
+            }
             TPStruct Last_toZeroWork_TPItem = (TPStruct)_tpList[0];
             TPStruct tmpTP;
             for (i = _tpList.Count - 1; i >= 0; i--)
@@ -374,7 +392,7 @@ namespace TimeTracker
                 {
                     TPStruct toPlanTP = new TPStruct();
                     DateTime cDate = Last_toZeroWork_TPItem.day.AddDays(delay);
-                    while (!TPCheckDay(psResCapacity, psSchedFrom, psStartDate, psFinishDate, cDate))
+                    while (!TPCheckDay(psResCapacity, psSchedFrom, psStartDate, psFinishDate, cDate) && TPCheckDaysLeft(psSchedFrom, psStartDate, psFinishDate, cDate, true))
                     {
                         delay++;
                         cDate = Last_toZeroWork_TPItem.day.AddDays(delay);
@@ -457,7 +475,7 @@ namespace TimeTracker
                     {
                         TPStruct newTP = new TPStruct();
                         DateTime cDate = Last_toZeroWork_TPItem.day.AddDays(delay);
-                        while (!TPCheckDay(psResCapacity, psSchedFrom, psStartDate, psFinishDate, cDate))
+                        while (!TPCheckDay(psResCapacity, psSchedFrom, psStartDate, psFinishDate, cDate) && TPCheckDaysLeft(psSchedFrom, psStartDate, psFinishDate, cDate, true))
                         {
                             delay++;
                             cDate = Last_toZeroWork_TPItem.day.AddDays(delay);
@@ -621,16 +639,18 @@ namespace TimeTracker
                                     // entry that ends latest; for example d = 0.5 adds 30 minutes.
                                     lastApp.Duration = lastApp.Duration + (int)(d * 60);
                                     lastApp.Save();
-                                    sb.AppendFormat("<eid>{0}</eid>", lastApp.EntryID);
+                                    foreach (XmlNode elem in nOldPoint["app_list"].ChildNodes)
+                                    {
+                                        sb.AppendFormat("<eid>{0}</eid>", elem.InnerText);
+                                    }
                                 }
                                 else
                                 {
                                     // If the actuals shrank, the latest-ending entries are handled
                                     // first. Each entry that fits completely inside the excess is
-                                    // deleted; the first one that does not fit is shortened, and
-                                    // the loop stops there. Only that shortened entry's ID is
-                                    // written for the day, so entries not reached are dropped from
-                                    // the list without being deleted.
+                                    // deleted and taken off the list; the first one that does not
+                                    // fit is shortened, and the loop stops there. The entries left
+                                    // on the list are written for the day.
                                     d *= -1;
                                     IComparer myAppComparer = new MyAppCompClass();
                                     apps.Sort(myAppComparer);
@@ -656,9 +676,12 @@ namespace TimeTracker
                                         {
                                             ap.Duration = ap.Duration - (int)(d * 60);
                                             ap.Save();
-                                            sb.AppendFormat("<eid>{0}</eid>", ap.EntryID);
                                             break;
                                         }
+                                    }
+                                    foreach (XmlNode elem in nOldPoint["app_list"].ChildNodes)
+                                    {
+                                        sb.AppendFormat("<eid>{0}</eid>", elem.InnerText);
                                     }
                                 }
                             }
@@ -838,45 +861,39 @@ namespace TimeTracker
                 // one goes to the next accepted day.
                 if (Properties.Settings.Default.PTT_AllowTaskDayOff || TPCheckDay(Globals.ThisAddIn.ResCapacity, psSchedFrom, psStartDate, psFinishDate, st.day))
                 {
-                    int finite=0;
                     if (!Properties.Settings.Default.PTT_AllowTaskDayOff)
                     {
-                        // The search for an accepted target day gives up after 10 steps. In that
-                        // case the source day is dropped from the result and newStart is not moved
-                        // forward, so a long stretch of unavailable days stops days from being
-                        // carried over.
-                        while (!TPCheckDay(Globals.ThisAddIn.ResCapacity, psSchedFrom, psStartDate, psFinishDate, newStart) && finite < 10)
+                        // The search for an accepted target day skips any stretch of unavailable
+                        // days; once no later day can be accepted, the days go to the following
+                        // calendar days one by one.
+                        while (!TPCheckDay(Globals.ThisAddIn.ResCapacity, psSchedFrom, psStartDate, psFinishDate, newStart) && TPCheckDaysLeft(psSchedFrom, psStartDate, psFinishDate, newStart, true))
                         {
                             newStart = newStart.AddDays(1);
-                            finite++;
                         }
                     }
-                    if (finite != 10)
+                    XmlNode nOldPoint = psTaskDaysNode.SelectSingleNode("descendant::point[date='" +st.day.Date.ToShortDateString() + "']");
+                    // The old point is looked up by the original date before st.day is
+                    // overwritten; doing it in the other order would find the wrong point.
+                    st.day = newStart;
+                    if (nOldPoint != null)
                     {
-                        XmlNode nOldPoint = psTaskDaysNode.SelectSingleNode("descendant::point[date='" +st.day.Date.ToShortDateString() + "']");
-                        // The old point is looked up by the original date before st.day is
-                        // overwritten; doing it in the other order would find the wrong point.
-                        st.day = newStart;
-                        if (nOldPoint != null)
+                        if (nOldPoint["app_list"].HasChildNodes)
                         {
-                            if (nOldPoint["app_list"].HasChildNodes)
+                            foreach (XmlNode elem in nOldPoint["app_list"].ChildNodes)
                             {
-                                foreach (XmlNode elem in nOldPoint["app_list"].ChildNodes)
-                                {
-                                    Outlook.AppointmentItem app = (Outlook.AppointmentItem)Globals.ThisAddIn.Application.ActiveExplorer().Session.GetItemFromID(elem.InnerText, olCalendar.StoreID);
+                                Outlook.AppointmentItem app = (Outlook.AppointmentItem)Globals.ThisAddIn.Application.ActiveExplorer().Session.GetItemFromID(elem.InnerText, olCalendar.StoreID);
 
-                                    if (app != null)
-                                    {
-                                        app.Start = new DateTime(st.day.Date.Year, st.day.Date.Month, st.day.Date.Day, app.Start.Hour, app.Start.Minute, app.Start.Second);
-                                        app.End = new DateTime(st.day.Date.Year, st.day.Date.Month, st.day.Date.Day, app.End.Hour, app.End.Minute, app.End.Second);
-                                        app.Save();
-                                    }
+                                if (app != null)
+                                {
+                                    app.Start = new DateTime(st.day.Date.Year, st.day.Date.Month, st.day.Date.Day, app.Start.Hour, app.Start.Minute, app.Start.Second);
+                                    app.End = new DateTime(st.day.Date.Year, st.day.Date.Month, st.day.Date.Day, app.End.Hour, app.End.Minute, app.End.Second);
+                                    app.Save();
                                 }
                             }
                         }
-                        newStart = newStart.AddDays(1);
-                        _newTpList.Add(st);
                     }
+                    newStart = newStart.AddDays(1);
+                    _newTpList.Add(st);
                 }
             }
 
@@ -976,38 +993,33 @@ namespace TimeTracker
                 TPStruct st = (TPStruct)_tpList[r];
                 if (Properties.Settings.Default.PTT_AllowTaskDayOff || TPCheckDay(Globals.ThisAddIn.ResCapacity, psSchedFrom, psStartDate, psFinishDate, st.day))
                 {
-                    int finite = 0;
                     if (!Properties.Settings.Default.PTT_AllowTaskDayOff)
                     {
-                        while (!TPCheckDay(Globals.ThisAddIn.ResCapacity, psSchedFrom, psStartDate, psFinishDate, newFinish) && finite < 10)
+                        while (!TPCheckDay(Globals.ThisAddIn.ResCapacity, psSchedFrom, psStartDate, psFinishDate, newFinish) && TPCheckDaysLeft(psSchedFrom, psStartDate, psFinishDate, newFinish, false))
                         {
                             newFinish = newFinish.AddDays(-1);
-                            finite++;
                         }
                     }
-                    if (finite != 10)
+                    XmlNode nOldPoint = psTaskDaysNode.SelectSingleNode("descendant::point[date='" + st.day.Date.ToShortDateString() + "']");
+                    st.day = newFinish;
+                    if (nOldPoint != null)
                     {
-                        XmlNode nOldPoint = psTaskDaysNode.SelectSingleNode("descendant::point[date='" + st.day.Date.ToShortDateString() + "']");
-                        st.day = newFinish;
-                        if (nOldPoint != null)
+                        if (nOldPoint["app_list"].HasChildNodes)
                         {
-                            if (nOldPoint["app_list"].HasChildNodes)
+                            foreach (XmlNode elem in nOldPoint["app_list"].ChildNodes)
                             {
-                                foreach (XmlNode elem in nOldPoint["app_list"].ChildNodes)
+                                Outlook.AppointmentItem app = (Outlook.AppointmentItem)Globals.ThisAddIn.Application.ActiveExplorer().Session.GetItemFromID(elem.InnerText, olCalendar.StoreID);
+                                if (app != null)
                                 {
-                                    Outlook.AppointmentItem app = (Outlook.AppointmentItem)Globals.ThisAddIn.Application.ActiveExplorer().Session.GetItemFromID(elem.InnerText, olCalendar.StoreID);
-                                    if (app != null)
-                                    {
-                                        app.Start = new DateTime(st.day.Date.Year, st.day.Date.Month, st.day.Date.Day, app.Start.Hour, app.Start.Minute, app.Start.Second);
-                                        app.End = new DateTime(st.day.Date.Year, st.day.Date.Month, st.day.Date.Day, app.End.Hour, app.End.Minute, app.End.Second);
-                                        app.Save();
-                                    }
+                                    app.Start = new DateTime(st.day.Date.Year, st.day.Date.Month, st.day.Date.Day, app.Start.Hour, app.Start.Minute, app.Start.Second);
+                                    app.End = new DateTime(st.day.Date.Year, st.day.Date.Month, st.day.Date.Day, app.End.Hour, app.End.Minute, app.End.Second);
+                                    app.Save();
                                 }
                             }
                         }
-                        newFinish = newFinish.AddDays(-1);
-                        _newTpList.Add(st);
                     }
+                    newFinish = newFinish.AddDays(-1);
+                    _newTpList.Add(st);
                 }
             }
 
@@ -1261,6 +1273,22 @@ namespace TimeTracker
                 return false;
             }
             return true;
+        }
+
+        /// <summary>
+        /// Whether TPCheckDay may still accept date or a day after it (forward) or before it
+        /// (backward): false once date is outside the capacity window or, going away from the
+        /// date the project is scheduled from, outside the project's bounds. Searches for an
+        /// accepted day stop there.
+        /// </summary>
+        private static bool TPCheckDaysLeft(bool sched, DateTime beginDate, DateTime endDate, DateTime date, bool forward)
+        {
+            DateTime firstDate = Globals.ThisAddIn.beginCapacityDate.Date;
+            if (forward)
+            {
+                return (sched || date.Date <= endDate.Date) && date.Date <= firstDate.AddYears(2) && (date.Date - firstDate).Days < Globals.ThisAddIn.ResCapacity.Length;
+            }
+            return (!sched || date.Date >= beginDate.Date) && date.Date >= firstDate;
         }
 
         /// <summary>

@@ -11,6 +11,7 @@ using System.Reflection;
 using System.IO;
 using System.Collections;
 using System.Globalization;
+using System.Linq;
 
 using TimeTracker;
 
@@ -591,7 +592,7 @@ namespace TimeTracker
                             ArrayList appFromCalendar = new ArrayList();
                             AppointmentItem tempApp;
 
-                            foreach (XmlNode app in dayNode["app_list"].ChildNodes)
+                            foreach (XmlNode app in dayNode["app_list"].ChildNodes.Cast<XmlNode>().ToList())
                             {
                                 tempApp = Get_PSAppointment(app.InnerText, nodeDate);
                                 if (tempApp == null)
@@ -698,7 +699,7 @@ namespace TimeTracker
                         {
                             AppointmentItem tempApp;
 
-                            foreach (XmlNode app in dayNode["app_list"].ChildNodes)
+                            foreach (XmlNode app in dayNode["app_list"].ChildNodes.Cast<XmlNode>().ToList())
                             {
                                 tempApp = Get_PSAppointment(app.InnerText, nodeDate);
                                 if (tempApp == null)

@@ -74,6 +74,38 @@ namespace TimeTracker.Tests
         }
 
         [Fact]
+        public void SetProgressPassesOverAppointmentsGoneFromTheCalendar()
+        {
+            Ptt.Run(server, p =>
+            {
+                p.Press("Update PS Tasks");
+                TaskItem task = p.PSTask("Wireframes");
+                XmlDocument days = new XmlDocument();
+                days.LoadXml((string)Ptt.Prop(task, "PSTaskDays"));
+                XmlNodeList logged = days.SelectNodes("/points/point[actual_work!='0']");
+                XmlNode kept = logged[0], emptied = logged[1];
+                AppointmentItem keptApp = p.Appointments(Wireframes).Single(a => a.EntryID == kept["app_list"].InnerText);
+                AppointmentItem emptiedApp = p.Appointments(Wireframes).Single(a => a.EntryID == emptied["app_list"].InnerText);
+                // each day first lists an appointment deleted from the calendar; the second day has no actual work left
+                kept["app_list"].InnerXml = "<eid>gone1</eid>" + kept["app_list"].InnerXml;
+                emptied["app_list"].InnerXml = "<eid>gone2</eid>" + emptied["app_list"].InnerXml;
+                emptied["work"].InnerText = emptied["actual_work"].InnerText = "0";
+                task.UserProperties["PSTaskDays"].Value = days.OuterXml;
+                task.Save();
+                int count = p.Appointments(Wireframes).Count;
+                p.OnForm<TaskProgressForm>(form => Ptt.Click(form, "OK"));
+                p.Host.Select(task);
+                p.Press("Set progress");
+
+                days.LoadXml((string)Ptt.Prop(task, "PSTaskDays"));
+                Assert.Equal(keptApp.EntryID, days.SelectSingleNode("/points/point[date='" + kept["date"].InnerText + "']/app_list").InnerXml.Replace("<eid>", "").Replace("</eid>", ""));
+                Assert.Equal(240, keptApp.Duration);
+                Assert.Equal(count - 1, p.Appointments(Wireframes).Count);
+                Assert.Equal(Guid.Empty.ToString(), Ptt.Prop(emptiedApp, "PSAssnUID"));
+            });
+        }
+
+        [Fact]
         public void ProgressGridKeepsDaysOffAndRefusesWrongFormat()
         {
             Ptt.Run(server, p =>

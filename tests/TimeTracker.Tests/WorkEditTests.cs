@@ -69,6 +69,130 @@ namespace TimeTracker.Tests
         }
 
         [Fact]
+        public void HoursThatNoWorkingDayCanTakeGoToTheDaysAfter()
+        {
+            Ptt.Run(server, p =>
+            {
+                p.Press("Update PS Tasks");
+                TaskItem task = p.PSTask("Wireframes");
+                double total = Num(task, "TTTotalWork");
+                DateTime finish = Convert.ToDateTime(Ptt.Prop(task, "PSProjectFinishDate")).Date;
+                // a later day with actual work and no plan is left as it is
+                DateTime later = WorkDayFrom(Points(task).Keys.Last().AddDays(1));
+                task.UserProperties["PSTaskDays"].Value = ((string)Ptt.Prop(task, "PSTaskDays")).Replace("</points>",
+                    "<point><date>" + later.ToShortDateString() + "</date><work>0</work><actual_work>180000</actual_work><app_list></app_list></point></points>");
+                task.Save();
+                p.Host.Select(task);
+
+                // the project is scheduled from its finish: no working day after it
+                task.UserProperties["TTTotalWork"].Value = total + 1000;
+                task.Save();
+                Assert.Equal(total + 1000, Points(task).Sum(d => d.Value[0]));
+                Assert.Equal(new[] { 0.0, 3.0, 0 }, Day(task, later));
+                List<DateTime> after = Points(task).Keys.Where(d => d > finish).ToList();
+                Assert.Equal(Enumerable.Range(1, after.Count).Select(n => finish.AddDays(n)), after);
+
+                // from its start: no working day past the resource's calendar, a year ahead
+                task.UserProperties["PSProjectSchedFrom"].Value = true;
+                task.UserProperties["TTTotalWork"].Value = total + 3000;
+                task.Save();
+                Assert.Equal(total + 3000, Points(task).Sum(d => d.Value[0]));
+                Assert.True(task.DueDate > DateTime.Today.AddYears(1));
+
+                // actual work past the project's finish
+                TaskItem visual = p.PSTask("Visual design");
+                p.Host.Select(visual);
+                visual.UserProperties["TTActualWork"].Value = 700;
+                visual.Save();
+                Assert.Equal(700, Points(visual).Sum(d => d.Value[1]));
+                Assert.Equal(700, p.Appointments("40000000-0000-0000-0000-000000000002").Sum(a => a.Duration) / 60.0);
+                after = Points(visual).Keys.Where(d => d > finish).ToList();
+                Assert.Equal(Enumerable.Range(1, after.Count).Select(n => finish.AddDays(n)), after);
+            });
+        }
+
+        [Fact]
+        public void ActualWorkOfADayWithSeveralAppointmentsKeepsThemAll()
+        {
+            Ptt.Run(server, p =>
+            {
+                p.Press("Update PS Tasks");
+                TaskItem task = p.PSTask("Wireframes");
+                DateTime day = WorkDayFrom(DateTime.Today.AddDays(1));
+                p.OnForm<AppTrackForm>(form =>
+                {
+                    Ptt.Control<System.Windows.Forms.RadioButton>(form, "rbAddToTask").Checked = true;
+                    Ptt.Control<System.Windows.Forms.TreeView>(form, "twTaskTree").SelectedNode = TrackTaskTests.Node(form, "Website Relaunch->Wireframes");
+                    Ptt.Click(form, "OK");
+                });
+                AppointmentItem[] apps = new[] { 9, 14 }.Select(hour =>
+                {
+                    AppointmentItem app = (AppointmentItem)p.Calendar.Items.Add("IPM.Appointment");
+                    app.Subject = "Walkthrough";
+                    app.Start = day.AddHours(hour);
+                    app.End = day.AddHours(hour + 2);
+                    app.Save();
+                    p.Host.Select(app);
+                    p.Press("Track PS appointment");
+                    return app;
+                }).ToArray();
+                double actual = Num(task, "TTActualWork");
+                string[] both = apps.Select(a => a.EntryID).ToArray();
+                Assert.Equal(both, Eids(task, day));
+                p.Host.Select(task);
+
+                // an hour less comes off the appointment that ends last
+                task.UserProperties["TTActualWork"].Value = actual - 1;
+                task.Save();
+                Assert.Equal(new[] { 120, 60 }, apps.Select(a => a.Duration));
+                Assert.Equal(both, Eids(task, day));
+
+                // a day with more actual work than its appointments: the one that ends last takes the rest
+                task.UserProperties["PSTaskDays"].Value = ((string)Ptt.Prop(task, "PSTaskDays")).Replace("<actual_work>180000</actual_work><app_list><eid>" + both[0],
+                    "<actual_work>240000</actual_work><app_list><eid>" + both[0]);
+                task.UserProperties["TTActualWork"].Value = actual;
+                task.Save();
+                Assert.Equal(new[] { 120, 120 }, apps.Select(a => a.Duration));
+                Assert.Equal(both, Eids(task, day));
+            });
+        }
+
+        [Fact]
+        public void ActualWorkOfATaskWithoutWorkDaysStartsOnItsStart()
+        {
+            try
+            {
+                Ptt.Run(server, p =>
+                {
+                    p.Press("Update PS Tasks");
+                    TaskItem task = p.PSTask("Landing page");
+                    Assert.Empty(Points(task));
+                    p.Host.Select(task);
+
+                    task.UserProperties["TTActualWork"].Value = 3;
+                    task.Save();
+                    Assert.Equal(3.0, Num(task, "TTActualWork"));
+                    Assert.Equal(new[] { 3.0, 3.0, 1 }, Day(task, task.StartDate));
+                    Assert.Equal(180, p.Appointments("40000000-0000-0000-0000-000000000003").Single().Duration);
+
+                    // a task with work and no days yet
+                    TaskItem visual = p.PSTask("Visual design");
+                    visual.UserProperties["PSTaskDays"].Value = "<points></points>";
+                    visual.Save();
+                    p.Host.Select(visual);
+                    visual.UserProperties["TTActualWork"].Value = 2;
+                    visual.Save();
+                    Assert.Equal(new[] { 2.0, 2.0, 1 }, Day(visual, visual.StartDate));
+                    Assert.Equal(Num(visual, "TTTotalWork"), Points(visual).Sum(d => d.Value[0]));
+                }, before: p => server.Edit(json => json.Replace("\"workPerDay\": 8, \"managerUpdated\": true", "\"workPerDay\": 0, \"managerUpdated\": true")));
+            }
+            finally
+            {
+                server.Restore();
+            }
+        }
+
+        [Fact]
         public void NegativeWorkAndPercentOutsideTheRangeAreRolledBack()
         {
             Ptt.Run(server, p =>
@@ -208,6 +332,31 @@ namespace TimeTracker.Tests
         }
 
         [Fact]
+        public void MovingTheStartOverAStretchOfDaysOffKeepsEveryDay()
+        {
+            try
+            {
+                Ptt.Run(server, p =>
+                {
+                    p.Press("Update PS Tasks");
+                    TaskItem task = p.PSTask("Inventory");
+                    List<DateTime> days = Points(task).Keys.ToList();
+                    p.Host.Select(task);
+
+                    task.UserProperties["TTStartDate"].Value = days[1];
+                    task.Save();
+                    Assert.Equal(days.Skip(1).Concat(new[] { WorkDayFrom(DateTime.Today.AddDays(7)) }), Points(task).Keys);
+                    Assert.Equal(days.Count * 2.0, Points(task).Sum(d => d.Value[1]));
+                    Assert.Equal(WorkDayFrom(DateTime.Today.AddDays(7)), task.DueDate);
+                }, before: p => server.Edit(json => json.Replace("\"daysOff\": [ -5,", "\"daysOff\": [ " + string.Join(", ", Enumerable.Range(-7, 14)) + ",")));
+            }
+            finally
+            {
+                server.Restore();
+            }
+        }
+
+        [Fact]
         public void DatesOutsideTheProjectOrOnADayOffAreRolledBack()
         {
             Ptt.Run(server, p =>
@@ -338,6 +487,12 @@ namespace TimeTracker.Tests
                     point.Element("app_list").Elements("eid").Count()
                 };
             return points;
+        }
+
+        private static string[] Eids(TaskItem task, DateTime day)
+        {
+            return XElement.Parse((string)Ptt.Prop(task, "PSTaskDays")).Elements("point").Single(e => (string)e.Element("date") == day.ToShortDateString())
+                .Element("app_list").Elements("eid").Select(e => e.Value).ToArray();
         }
 
         internal static double[] Day(TaskItem task, DateTime day)
