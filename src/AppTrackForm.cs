@@ -339,7 +339,7 @@ namespace TimeTracker
                         {
                             // Keeps tasks due on or after the cutoff, so "two months" lists tasks
                             // due no earlier than today minus two months.
-                            filteredItems = outputItems.Restrict("[DueDate] >= '" + _filterDate.ToString("dd/MM/yyyy") + "'");
+                            filteredItems = outputItems.Restrict("[DueDate] >= '" + _filterDate.ToShortDateString() + "'");
                         }
                         else
                         {

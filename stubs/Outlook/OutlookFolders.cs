@@ -396,13 +396,12 @@ namespace Microsoft.Office.Interop.Outlook
     // An Outlook (Jet) filter: conditions "[Property] op 'value'" joined by AND. The property is a built-in
     // property of the item or one of its user properties; [Categories] (also by its Russian and Ukrainian
     // names) is true for "=" when the value is one of the item's categories. Quotes inside a value are doubled.
-    // Dates are written day first (dd/MM/yyyy, optionally with a time) and compared as dates; Outlook's
-    // "None" date (4501-01-01) means no value, so it matches no comparison.
+    // Dates are read in the current culture's format (Outlook reads them by the regional settings) and
+    // compared as dates; Outlook's "None" date (4501-01-01) means no value, so it matches no comparison.
     internal class ItemFilter
     {
         private static readonly string[] Operators = { ">=", "<=", "<>", "=", ">", "<" };
         private static readonly string[] CategoryWords = { "Categories", "Категории", "Категорії" };
-        private static readonly string[] DateFormats = { "dd/MM/yyyy", "dd/MM/yyyy HH:mm", "dd/MM/yyyy H:mm", "dd/MM/yyyy HH:mm:ss", "dd/MM/yyyy H:mm:ss" };
 
         private readonly List<Condition> conditions = new List<Condition>();
 
@@ -556,8 +555,6 @@ namespace Microsoft.Office.Interop.Outlook
         private static DateTime ParseDate(string text)
         {
             DateTime date;
-            if (DateTime.TryParseExact(text, DateFormats, CultureInfo.InvariantCulture, DateTimeStyles.None, out date))
-                return date;
             if (DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.None, out date))
                 return date;
             throw new COMException("Cannot parse the date '" + text + "' in the condition.");

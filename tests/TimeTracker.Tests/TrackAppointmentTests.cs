@@ -114,18 +114,32 @@ namespace TimeTracker.Tests
                 TaskItem pending = p.PSTask("Landing page");
                 pending.Categories += ";" + p.AddIn.TASK_ISNT_UPDATE_TO_PS;
                 pending.Save();
-                string[] pendingListed = null;
+                // tasks due on and a day before the cutoffs of "one month" and "two months"
+                foreach (int months in new[] { 1, 2 })
+                    foreach (int before in new[] { 0, 1 })
+                    {
+                        TaskItem due = (TaskItem)p.PSTasks.Items.Add("IPM.Task.TTForm");
+                        due.Subject = "Due " + months + "/" + before;
+                        due.DueDate = DateTime.Today.AddMonths(-months).AddDays(-before);
+                        due.Categories = p.AddIn.TASK_ISNT_UPDATE_TO_PS;
+                        due.UserProperties["PSTrackInPS"].Value = true;
+                        due.UserProperties["PSAssnUID"].Value = Guid.NewGuid().ToString();
+                        due.Save();
+                    }
+                List<string[]> pendingListed = new List<string[]>();
                 Answer(p, form =>
                 {
                     // a status category whose name holds an apostrophe is listed too
                     Ptt.Control<RadioButton>(form, "rbAddToTask").Checked = true;
-                    pendingListed = ProjectListTests.Texts(TrackTaskTests.Node(form, p.AddIn.TASK_ISNT_UPDATE_TO_PS).Nodes);
+                    pendingListed.Add(ProjectListTests.Texts(TrackTaskTests.Node(form, p.AddIn.TASK_ISNT_UPDATE_TO_PS).Nodes));
+                    Ptt.Control<ComboBox>(form, "cbAddToTask").SelectedIndex = 1;
+                    pendingListed.Add(ProjectListTests.Texts(TrackTaskTests.Node(form, p.AddIn.TASK_ISNT_UPDATE_TO_PS).Nodes));
                     Choose("Website Relaunch->Wireframes", true)(form);
                 });
                 p.Host.Select(app);
                 p.Press("Track PS appointment");
 
-                Assert.Equal(new[] { "Landing page" }, pendingListed);
+                Assert.Equal(new[] { new[] { "Due 1/0", "Landing page" }, new[] { "Due 1/0", "Due 1/1", "Due 2/0", "Landing page" } }, pendingListed);
                 Assert.Equal("Wireframes", app.Subject);
                 Assert.Equal(Wireframes, Ptt.Prop(app, "PSAssnUID"));
                 Assert.Equal("Website Relaunch", app.Categories);
