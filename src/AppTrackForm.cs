@@ -396,6 +396,7 @@ namespace TimeTracker
             }
             catch (Exception ex)
             {
+                twTaskTree.EndUpdate();
                 MessageBox.Show(ex.Message + Environment.NewLine + "See log file.", "ZX:PTT", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 Log.AddLog(MethodBase.GetCurrentMethod().Name, ex.ToString());
             }

@@ -407,6 +407,7 @@ namespace TimeTracker
                             MessageBox.Show("You can't add actual work at current day!",
                                              "IW:PTT",
                                                 MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                            inspector.RaiseInvalidateControl("tbtStartTask");
                             return;
                         }
                         // The started category is appended with a ';' separator. An empty
@@ -604,6 +605,7 @@ namespace TimeTracker
                             MessageBox.Show("You can't attach appointment that more than one day",
                                 "IW:PTT",
                                 MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                            inspector.RaiseInvalidateControl("tbtTrackInPS");
                             return;
                         }
                         // A recurring series master cannot be tracked; the user must open a single
@@ -611,6 +613,7 @@ namespace TimeTracker
                         if (_app.RecurrenceState == OlRecurrenceState.olApptMaster)
                         {
                             MessageBox.Show("You can't track in PS recurring appointment. Open current appointment as occurrence.");
+                            inspector.RaiseInvalidateControl("tbtTrackInPS");
                             return;
                         }
 
@@ -642,6 +645,7 @@ namespace TimeTracker
                                 MessageBox.Show("You can't attach appointment that more than one day",
                                     "Error",
                                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                                inspector.RaiseInvalidateControl("tbtTrackInPS");
                                 return;
                             }
                             AppTrackForm _aForm = new AppTrackForm(_app, true);
