@@ -339,7 +339,7 @@ namespace TimeTracker
                         {
                             // Keeps tasks due on or after the cutoff, so "two months" lists tasks
                             // due no earlier than today minus two months.
-                            filteredItems = outputItems.Restrict("[DueDate] >= '" + _filterDate.ToString("dd/MM/yyyy") + "'");
+                            filteredItems = outputItems.Restrict("[DueDate] >= '" + _filterDate.ToShortDateString() + "'");
                         }
                         else
                         {
@@ -396,6 +396,7 @@ namespace TimeTracker
             }
             catch (Exception ex)
             {
+                twTaskTree.EndUpdate();
                 MessageBox.Show(ex.Message + Environment.NewLine + "See log file.", "ZX:PTT", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 Log.AddLog(MethodBase.GetCurrentMethod().Name, ex.ToString());
             }
