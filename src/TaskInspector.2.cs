@@ -89,7 +89,7 @@ namespace TimeTracker
         {
             _tbPercComplete.Text = percComplete.ToString();
             _task.UserProperties["TTPercComplete"].Value = percComplete;
-            _task.PercentComplete = Convert.ToInt32(percComplete);
+            _task.PercentComplete = (int)percComplete;
         }
 
         private void SetRemWork(double remWork)

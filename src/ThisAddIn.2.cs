@@ -233,7 +233,7 @@ namespace TimeTracker
         {
             TaskItem item = Item as TaskItem;
             // TTPercComplete is truncated toward an integer here, so 51.25 compares equal to 51.
-            if (!Convert.ToInt32(item.UserProperties["TTPercComplete"].Value).Equals(item.PercentComplete))
+            if (!((int)Convert.ToDouble(item.UserProperties["TTPercComplete"].Value)).Equals(item.PercentComplete))
             {
                 ChangePercComplete(item, item.PercentComplete);
                 return;
@@ -338,7 +338,7 @@ namespace TimeTracker
                     case "PercentComplete":
                         // A percent change in Outlook's own field is pushed into the custom work
                         // fields.
-                        int perc = Convert.ToInt32(_expSelectedTask.UserProperties["TTPercComplete"].Value);
+                        int perc = (int)Convert.ToDouble(_expSelectedTask.UserProperties["TTPercComplete"].Value);
                         if (!_expSelectedTask.PercentComplete.Equals(perc))
                             ChangePercComplete(_expSelectedTask, _expSelectedTask.PercentComplete);
                         break;

@@ -282,6 +282,17 @@ namespace TimeTracker.Tests
                 Assert.Equal(330, app.Duration);
                 Assert.Equal(actual + 1.5, Num(task, "TTActualWork"));
                 Assert.Equal(new[] { 5.5, 5.5 }, Day(task, day).Take(2));
+
+                // a percent with a fraction of a half or more, the PS Tasks folder's changes followed
+                p.Host.SwitchFolder(p.PSTasks);
+                p.Host.SwitchFolder(p.Calendar);
+                int minutes = 30;
+                while ((actual + 1.5 + minutes / 60.0) / total * 100 % 1 < 0.6)
+                    minutes += 30;
+                app.End = app.End.AddMinutes(minutes);
+                app.Save();
+                Assert.Equal(actual + 1.5 + minutes / 60.0, Num(task, "TTActualWork"));
+                Assert.Equal((int)Num(task, "TTPercComplete"), task.PercentComplete);
             });
         }
 
