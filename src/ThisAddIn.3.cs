@@ -333,16 +333,19 @@ namespace TimeTracker
             // The shift is in whole calendar days, with time of day ignored.
             TimeSpan delta = startDate.Date - startDateTask.Date;
             int daysOff = 0;
-            // This counts non-working days from the old start through the finish, both ends
-            // included.
-            for (DateTime counter = startDateTask.Date; counter <= finishDate.Date; counter = counter.AddDays(1))
+            // This counts the non-working days the start moves over, from the old start up to but
+            // not including the new one, less those over as many days from the finish the same way.
+            for (DateTime counter = startDateTask.Date; counter != startDate.Date; counter = counter.AddDays(Math.Sign(delta.Days)))
             {
                 Boolean workDay = PSRecalculating.TPCheckDay(taskItem.UserProperties["PSResCapacity"].Value.ToString(), schF, startProj, endProj, counter);
                 if (!workDay)
                     daysOff++;
+                if (!PSRecalculating.TPCheckDay(taskItem.UserProperties["PSResCapacity"].Value.ToString(), schF, startProj, endProj, finishDate.Date.Add(counter - startDateTask.Date).AddDays(Math.Sign(delta.Days))))
+                    daysOff--;
             }
-            // The finish moves by working days. For example, a shift of +3 with 1 day off in the
-            // span moves the finish by 2. A shift of -3 with 1 day off moves it by -2.
+            // The finish moves by as many working days as the start. For example, a shift of +3
+            // with 1 day off where the start moves and none where the finish moves moves the
+            // finish by 2. A shift of -3 with 1 day off the same way moves it by -2.
             int deltaWorkDay = (delta.Days > 0) ? delta.Days - daysOff : delta.Days + daysOff;
             DateTime realFinishDate = finishDate.AddDays(deltaWorkDay);
             // A project scheduled from start is limited by its start date. Otherwise the shifted

@@ -204,6 +204,20 @@ namespace TimeTracker.Tests
                 Assert.Equal(days[0], task.StartDate);
                 Assert.Equal(days.Last(), task.DueDate);
                 Assert.Equal(days, apps.Select(a => a.Start.Date).OrderBy(d => d));
+
+                // a few days earlier in a project scheduled from its finish, which is the task's finish
+                TaskItem last = p.PSTask("Wireframes");
+                last.UserProperties["PSProjectSchedFrom"].Value = false;
+                last.UserProperties["PSProjectFinishDate"].Value = last.DueDate;
+                last.Save();
+                DateTime earlier = WorkDayFrom(last.StartDate.AddDays(-4));
+                p.Host.Select(last);
+                p.Messages.Clear();
+                last.UserProperties["TTStartDate"].Value = earlier;
+                last.Save();
+                Assert.Empty(p.Messages);
+                Assert.Equal(earlier, Convert.ToDateTime(Ptt.Prop(last, "TTStartDate")));
+                Assert.Equal(earlier, Points(last).Keys.First());
             });
         }
 
