@@ -339,15 +339,15 @@ namespace TimeTracker
             Microsoft.Office.Interop.Outlook.MAPIFolder tasksFolder = Application.ActiveExplorer().Session.GetDefaultFolder(Microsoft.Office.Interop.Outlook.OlDefaultFolders.olFolderCalendar);
             if (moveTo == null)
             {
-                // Outlook passes a null moveTo when an item is deleted permanently. Such a delete
-                // is allowed here without updating the task.
-                return;
+                // Outlook passes a null moveTo when an item is deleted permanently. It is handled
+                // the same way as a move to Deleted Items.
+                isNotDeleted = true;
             }
-            if (deletedItemsFolder.EntryID.Equals(moveTo.EntryID))
+            if (moveTo != null && deletedItemsFolder.EntryID.Equals(moveTo.EntryID))
                 isNotDeleted = true;
             // A move back into the Calendar itself is not a deletion, so the work is not
             // subtracted.
-            if (tasksFolder.EntryID.Equals(moveTo.EntryID))
+            if (moveTo != null && tasksFolder.EntryID.Equals(moveTo.EntryID))
                 isNotDeleted = false;
             AppointmentItem appItem = (AppointmentItem)item;
             if (appItem == null)

@@ -84,11 +84,15 @@ namespace TimeTracker.Tests
                     Assert.Contains(running, Ptt.Items(p.Calendar));
                     Assert.Contains(dayOff, Ptt.Items(p.Calendar));
 
+                    // deleted for good: as a move to Deleted Items
+                    p.Answer(Confirm, "Yes");
+                    p.Host.HardDelete(running);
                     p.Host.HardDelete(dayOff);
+                    Assert.Contains(running, Ptt.Items(p.Calendar));
                     Assert.DoesNotContain(dayOff, Ptt.Items(p.Calendar));
-                    Assert.Equal(2, p.Messages.Count);
-                    Assert.Equal(actual, WorkEditTests.Num(task, "TTActualWork"));
-                    Assert.Equal(new[] { 3.0, 3.0, 1.0 }, WorkEditTests.Day(task, DateTime.Today.AddDays(-5)));
+                    Assert.Equal(new[] { "IW:PTT: Current appointment is running - you can't delete item", "IW:PTT: " + Confirm }, p.Messages.Skip(2));
+                    Assert.Equal(actual - 3, WorkEditTests.Num(task, "TTActualWork"));
+                    Assert.Equal(new[] { 3.0, 0.0, 0.0 }, WorkEditTests.Day(task, DateTime.Today.AddDays(-5)));
                 });
             }
             finally
