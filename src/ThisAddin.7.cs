@@ -498,7 +498,8 @@ namespace TimeTracker
 
                 //add new user property 'PSAssnUID'
                 Outlook.MAPIFolder calendar_fld = explorer.Session.GetDefaultFolder(Outlook.OlDefaultFolders.olFolderCalendar);
-                calendar_fld.UserDefinedProperties.Add("PSAssnUID", Outlook.OlUserPropertyType.olText, Outlook.OlUserPropertyType.olText, null);
+                if (calendar_fld.UserDefinedProperties.Find("PSAssnUID") == null)
+                    calendar_fld.UserDefinedProperties.Add("PSAssnUID", Outlook.OlUserPropertyType.olText, Outlook.OlUserPropertyType.olText, null);
 
                 success = true;
             }

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Microsoft.Office.Interop.Outlook;
@@ -42,6 +43,8 @@ namespace TimeTracker.Tests
                     Assert.NotNull(folder.UserDefinedProperties.Find("PSTaskDays"));
                 TaskItem task = (TaskItem)p.PSTasks.Items.Add("IPM.Task.TTForm");
                 Assert.NotNull(task.UserProperties["PSTaskDays"]);
+                // as at the next start-up, with the folder and its fields already there
+                Assert.Equal(true, typeof(ThisAddIn).GetMethod("CreatePSTasksFolder", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(p.AddIn, null));
 
                 Assert.Equal(server.Url, Ptt.Settings["TimeTracker_ProjectServerURL"]);
                 Assert.Equal("localhost", Ptt.Settings["PTT_NLBServerName1"]);
