@@ -440,11 +440,11 @@ namespace TimeTracker
 			string projectName = "";
 			try
 			{
-				// If the lookup fails, projectName stays empty and the task is still created, with
-				// an empty project category.
+				// If the lookup fails, the name the project list holds for the project is taken. A
+				// project missing from that list stops the creation with an error.
 				projectName = projectSvc.GetProjectNameFromProjectUid(PrjUID, WebProject.DataStoreEnum.PublishedStore);
 			}
-			catch (Exception) { }
+			catch (Exception) { projectName = ((prjSt)PSPrjInfoList[FindPrjList(PrjUID, PSPrjInfoList)]).prjName; }
 
 			#region New task creation
 			Task.Subject = tName;

@@ -97,6 +97,13 @@ namespace TimeTracker.Tests
                     + string.Format(point, thursday.AddDays(4).ToShortDateString(), 420000) + "</points>", Ptt.Prop(task, "PSTaskDays"));
                 Assert.Equal("IPM.Task", plain.MessageClass);
                 Assert.Single(Ptt.Items(p.PSTasks));
+
+                // a project the server hasn't published: its name comes from the project list
+                p.Host.Select(PlainTask(p, "Store listing", thursday, thursday));
+                p.Press("Track PS task");
+                Track(Ptt.OpenForm<TaskTrackForm>(), "Mobile App Pilot->Prototype", "");
+                Assert.Equal("Mobile App Pilot;" + p.AddIn.TASK_CREATED_AND_ISNT_SENT_TO_PS, p.PSTask("Store listing").Categories);
+                Assert.Equal("Mobile App Pilot", Ptt.Prop(p.PSTask("Store listing"), "PSProjectName"));
             }, before: FormsUser);
         }
 
