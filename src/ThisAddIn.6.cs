@@ -487,7 +487,7 @@ namespace TimeTracker
 
             WebResource.ResourceDataSet.ResourcesRow resRow = data.Resources.FindByRES_UID(resUID);
 
-            if (!String.IsNullOrEmpty(resRow.RES_NAME))
+            if (resRow != null && !String.IsNullOrEmpty(resRow.RES_NAME))
             {
                 return resRow.RES_NAME;
             }
