@@ -234,6 +234,7 @@ namespace TimeTracker
                             {
                                 MessageBox.Show("Failed to add new task." + Environment.NewLine + "Task: " + rAssignmentsRow.TASK_NAME + Environment.NewLine + "Project: " + rAssignmentsRow.PROJ_NAME);
                                 Log.AddLog(3, "Failed to add new task. Task: '" + rAssignmentsRow.TASK_NAME + "'. Project: '" + rAssignmentsRow.PROJ_NAME + "'. Error: " + ex.Message);
+                                continue;
                             }
 
                             #endregion
@@ -383,9 +384,11 @@ namespace TimeTracker
                                 getNote = tstr;
                             }
 
-                            RichTextBox rtb1 = new RichTextBox();
-                            rtb1.Rtf = getNote;
-                            olNewTask.UserProperties["PSNotes"].Value = rtb1.Text;
+                            using (RichTextBox rtb1 = new RichTextBox())
+                            {
+                                rtb1.Rtf = getNote;
+                                olNewTask.UserProperties["PSNotes"].Value = rtb1.Text;
+                            }
                         }
                         catch (Exception ex)
                         {
@@ -497,7 +500,7 @@ namespace TimeTracker
                     }
                     catch (Exception ex)
                     {
-                        Log.AddLog(3, "Task: '" + fTask.Subject + "'. Project: '" + fTask.UserProperties["PSProjectName"].Value.ToString() +
+                        Log.AddLog(3, "Task: '" + fTask.Subject + "'. Project: '" + (fTask.UserProperties["PSProjectName"] == null ? "" : fTask.UserProperties["PSProjectName"].Value) +
                                    "'. Error: " + ex.Message);
                     }
 
