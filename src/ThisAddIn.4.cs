@@ -520,6 +520,7 @@ namespace TimeTracker
                 catch (Exception serializeExept)
                 {
                     Log.AddLog(LogType.Error, "Failed to serialize project list. Error: " + serializeExept.Message);
+                    ProdListStream.Close();
                     File.Delete(applicationPath + "\\PTT\\TT_ProjectList.dat");
                 }
                 finally
@@ -539,6 +540,7 @@ namespace TimeTracker
                 catch (Exception serializeExept)
                 {
                     Log.AddLog(LogType.Error, "Failed to serialize project info list. Error: " + serializeExept.Message);
+                    ProdListStream.Close();
                     File.Delete(applicationPath + "\\PTT\\TT_ProjectInfoList.dat");
                 }
                 finally
