@@ -269,11 +269,10 @@ namespace TimeTracker
 								//delete flag
 								if (psApp.Categories != null)
 								{
-									// Only the first occurrence of the project name is cut from
-									// the category string.
-									int index = psApp.Categories.IndexOf(projName);
-									if (index != -1)
-										psApp.Categories = psApp.Categories.Remove(index, projName.Length);
+									// Only the category named after the project is taken out of
+									// the category list, with its separator.
+									string[] appCats = psApp.Categories.Split(';', ',');
+									psApp.Categories = String.Join(";", Array.FindAll(appCats, c => c.Trim() != projName));
 								}
 								//save app before finish
 								psApp.Save();
