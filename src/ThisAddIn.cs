@@ -521,10 +521,12 @@ namespace TimeTracker
                     }
                 }
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
-                // Any failure while reading or writing the task lets the appointment be deleted,
-                // even if the task's totals were only partly updated.
+                // Any failure while reading or writing the task is logged and keeps the
+                // appointment, so its hours are not left in the task without it.
+                Log.AddLog(System.Reflection.MethodBase.GetCurrentMethod().Name, "Task: " + appItem.Subject + ". " + ex.ToString());
+                cancel = true;
                 return;
             }
         }
