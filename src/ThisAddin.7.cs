@@ -428,7 +428,7 @@ namespace TimeTracker
                 TimeTracker.WebStatusing.StatusingDataSet ds = statusingSvc.ReadStatus(assn_uid, startDate, startDate.AddDays(7));
                 TimeTracker.WebStatusing.StatusingDataSet.TasksRow tr = ds.Tasks.FindByPROJ_UIDTASK_UID(prj_uid, task_uid);
 
-                if (!tr.IsTASK_CAL_UIDNull())
+                if (tr != null && !tr.IsTASK_CAL_UIDNull())
                 {
                     if (tr.TASK_CAL_UID.ToString() == UID48Hours.ToString())
                     {
