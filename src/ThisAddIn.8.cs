@@ -269,11 +269,10 @@ namespace TimeTracker
 								//delete flag
 								if (psApp.Categories != null)
 								{
-									// Only the first occurrence of the project name is cut from
-									// the category string.
-									int index = psApp.Categories.IndexOf(projName);
-									if (index != -1)
-										psApp.Categories = psApp.Categories.Remove(index, projName.Length);
+									// Only the category named after the project is taken out of
+									// the category list, with its separator.
+									string[] appCats = psApp.Categories.Split(';', ',');
+									psApp.Categories = String.Join(";", Array.FindAll(appCats, c => c.Trim() != projName));
 								}
 								//save app before finish
 								psApp.Save();
@@ -440,11 +439,11 @@ namespace TimeTracker
 			string projectName = "";
 			try
 			{
-				// If the lookup fails, projectName stays empty and the task is still created, with
-				// an empty project category.
+				// If the lookup fails, the name the project list holds for the project is taken. A
+				// project missing from that list stops the creation with an error.
 				projectName = projectSvc.GetProjectNameFromProjectUid(PrjUID, WebProject.DataStoreEnum.PublishedStore);
 			}
-			catch (Exception) { }
+			catch (Exception) { projectName = ((prjSt)PSPrjInfoList[FindPrjList(PrjUID, PSPrjInfoList)]).prjName; }
 
 			#region New task creation
 			Task.Subject = tName;

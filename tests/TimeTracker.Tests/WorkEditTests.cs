@@ -328,6 +328,20 @@ namespace TimeTracker.Tests
                 Assert.Equal(days[0], task.StartDate);
                 Assert.Equal(days.Last(), task.DueDate);
                 Assert.Equal(days, apps.Select(a => a.Start.Date).OrderBy(d => d));
+
+                // a few days earlier in a project scheduled from its finish, which is the task's finish
+                TaskItem last = p.PSTask("Wireframes");
+                last.UserProperties["PSProjectSchedFrom"].Value = false;
+                last.UserProperties["PSProjectFinishDate"].Value = last.DueDate;
+                last.Save();
+                DateTime earlier = WorkDayFrom(last.StartDate.AddDays(-4));
+                p.Host.Select(last);
+                p.Messages.Clear();
+                last.UserProperties["TTStartDate"].Value = earlier;
+                last.Save();
+                Assert.Empty(p.Messages);
+                Assert.Equal(earlier, Convert.ToDateTime(Ptt.Prop(last, "TTStartDate")));
+                Assert.Equal(earlier, Points(last).Keys.First());
             });
         }
 
@@ -431,6 +445,17 @@ namespace TimeTracker.Tests
                 Assert.Equal(330, app.Duration);
                 Assert.Equal(actual + 1.5, Num(task, "TTActualWork"));
                 Assert.Equal(new[] { 5.5, 5.5 }, Day(task, day).Take(2));
+
+                // a percent with a fraction of a half or more, the PS Tasks folder's changes followed
+                p.Host.SwitchFolder(p.PSTasks);
+                p.Host.SwitchFolder(p.Calendar);
+                int minutes = 30;
+                while ((actual + 1.5 + minutes / 60.0) / total * 100 % 1 < 0.6)
+                    minutes += 30;
+                app.End = app.End.AddMinutes(minutes);
+                app.Save();
+                Assert.Equal(actual + 1.5 + minutes / 60.0, Num(task, "TTActualWork"));
+                Assert.Equal((int)Num(task, "TTPercComplete"), task.PercentComplete);
             });
         }
 
