@@ -61,13 +61,7 @@ namespace TimeTracker
             }
             IComparer myComparer = new MyCompClass();
             _tpList.Sort(myComparer);
-            // A task without points starts from an empty point on its start date.
-            if (_tpList.Count == 0)
-            {
-                TPStruct firstTP = new TPStruct();
-                firstTP.day = Convert.ToDateTime(taskItem.UserProperties["TTStartDate"].Value).Date;
-                _tpList.Add(firstTP);
-            }
+            TPAddStartDay(taskItem);
 
 
             int RemoveDayIndex = _tpList.Count - 1;
@@ -350,14 +344,9 @@ namespace TimeTracker
             }
             
             int Last_ToZeroWork_TPIndex = 0;
-            // A task without points starts from an empty point on its start date. If no day has
-            // actuals, index 0 is the default and later steps start from the first day.
-            if (_tpList.Count == 0)
-            {
-                TPStruct firstTP = new TPStruct();
-                firstTP.day = Convert.ToDateTime(taskItem.UserProperties["TTStartDate"].Value).Date;
-                _tpList.Add(firstTP);
-            }
+            // If no day has actuals, index 0 is the default and later steps start from the first
+            // day.
+            TPAddStartDay(taskItem);
             TPStruct Last_toZeroWork_TPItem = (TPStruct)_tpList[0];
             TPStruct tmpTP;
             for (i = _tpList.Count - 1; i >= 0; i--)
@@ -618,20 +607,12 @@ namespace TimeTracker
                             // minutes give a sum of 2.0.
                             double d = tmpTP.actual_work - sum;
                             
-                            if (d.Equals(0))
-                            {
-                                foreach (XmlNode elem in nOldPoint["app_list"].ChildNodes)
-                                {
-                                    sb.AppendFormat("<eid>{0}</eid>", elem.InnerText);
-                                }
-                            }
-                            else
+                            if (!d.Equals(0))
                             {
                                 if (nOldPoint["app_list"].ChildNodes.Count == 1)
                                 {
                                     lastApp.Duration = (int)(tmpTP.actual_work * 60);
                                     lastApp.Save();
-                                    sb.AppendFormat("<eid>{0}</eid>", lastApp.EntryID);
                                 }
                                 else if (d >= 0)
                                 {
@@ -639,18 +620,13 @@ namespace TimeTracker
                                     // entry that ends latest; for example d = 0.5 adds 30 minutes.
                                     lastApp.Duration = lastApp.Duration + (int)(d * 60);
                                     lastApp.Save();
-                                    foreach (XmlNode elem in nOldPoint["app_list"].ChildNodes)
-                                    {
-                                        sb.AppendFormat("<eid>{0}</eid>", elem.InnerText);
-                                    }
                                 }
                                 else
                                 {
                                     // If the actuals shrank, the latest-ending entries are handled
                                     // first. Each entry that fits completely inside the excess is
                                     // deleted and taken off the list; the first one that does not
-                                    // fit is shortened, and the loop stops there. The entries left
-                                    // on the list are written for the day.
+                                    // fit is shortened, and the loop stops there.
                                     d *= -1;
                                     IComparer myAppComparer = new MyAppCompClass();
                                     apps.Sort(myAppComparer);
@@ -679,11 +655,12 @@ namespace TimeTracker
                                             break;
                                         }
                                     }
-                                    foreach (XmlNode elem in nOldPoint["app_list"].ChildNodes)
-                                    {
-                                        sb.AppendFormat("<eid>{0}</eid>", elem.InnerText);
-                                    }
                                 }
+                            }
+                            // The entries still on the day's list are written for it.
+                            foreach (XmlNode elem in nOldPoint["app_list"].ChildNodes)
+                            {
+                                sb.AppendFormat("<eid>{0}</eid>", elem.InnerText);
                             }
                         }
                         else
@@ -1289,6 +1266,19 @@ namespace TimeTracker
                 return (sched || date.Date <= endDate.Date) && date.Date <= firstDate.AddYears(2) && (date.Date - firstDate).Days < Globals.ThisAddIn.ResCapacity.Length;
             }
             return (!sched || date.Date >= beginDate.Date) && date.Date >= firstDate;
+        }
+
+        /// <summary>
+        /// A task without points starts from an empty point on its start date.
+        /// </summary>
+        private static void TPAddStartDay(Outlook.TaskItem taskItem)
+        {
+            if (_tpList.Count == 0)
+            {
+                TPStruct firstTP = new TPStruct();
+                firstTP.day = Convert.ToDateTime(taskItem.UserProperties["TTStartDate"].Value).Date;
+                _tpList.Add(firstTP);
+            }
         }
 
         /// <summary>
