@@ -8,12 +8,12 @@ using System.Xml;
 namespace TimeTracker
 {
     /// <summary>
-    /// Entry kinds of the ThisAddIn.4.cs convention
+    /// Entry kinds of the task work and service methods of ThisAddIn
     /// </summary>
     public enum LogType { Debug, DebugEnd, Error, Information }
 
     /// <summary>
-    /// Entry kinds of the ThisAddIn.5.cs convention (INFO closes a function)
+    /// Entry kinds of the project task methods of ThisAddIn (INFO closes a function)
     /// </summary>
     public enum LogMessageTypeEnum { DEBUG, ERROR, INFO, MESSAGE }
 
