@@ -59,8 +59,8 @@ namespace TimeTracker
                 tp.actual_work = Convert.ToDouble(node["actual_work"].InnerText) / 60000;
                 _tpList.Add(tp);
             }
-            IComparer myComparer = new MyCompClass();
-            _tpList.Sort(myComparer);
+            IComparer dayComparer = new DayComparer();
+            _tpList.Sort(dayComparer);
             TPAddStartDay(taskItem);
 
 
@@ -111,7 +111,7 @@ namespace TimeTracker
                     // Removing the day and adding it back keeps the struct copy in the list; the
                     // sort puts it back in date order because Add appends at the end.
                     _tpList.Add(remTP);
-                    _tpList.Sort(myComparer);
+                    _tpList.Sort(dayComparer);
                 }
                 // delay counts calendar days after the chosen day; it only grows, so each new
                 // portion lands on a later day that TPCheckDay accepts. Once no later day can be
@@ -212,7 +212,7 @@ namespace TimeTracker
 
             // Days added in the growth loop were appended, so the list is sorted again before it
             // is written out.
-            _tpList.Sort(myComparer);
+            _tpList.Sort(dayComparer);
             System.Text.StringBuilder sb = new System.Text.StringBuilder();
             sb.AppendFormat("<points>");
             for (i = 0; i < _tpList.Count; i++)
@@ -328,8 +328,7 @@ namespace TimeTracker
                 tp.actual_work = Convert.ToDouble(node["actual_work"].InnerText) / 60000;
                 _tpList.Add(tp);
             }
-            IComparer myComparer = new MyCompClass();
-            _tpList.Sort(myComparer);
+            _tpList.Sort(new DayComparer());
             int i;
             for (i = 0; i < _tpList.Count; i++)
             {
@@ -628,8 +627,7 @@ namespace TimeTracker
                                     // deleted and taken off the list; the first one that does not
                                     // fit is shortened, and the loop stops there.
                                     d *= -1;
-                                    IComparer myAppComparer = new MyAppCompClass();
-                                    apps.Sort(myAppComparer);
+                                    apps.Sort(new AppointmentEndComparer());
                                     apps.Reverse();
                                     for (int ai = 0; ai <= apps.Count - 1; ai++)
                                     {
@@ -793,8 +791,8 @@ namespace TimeTracker
                 tp.st_eid = node["app_list"].InnerXml;
                 _tpList.Add(tp);
             }
-            IComparer myComparer = new MyCompClass();
-            _tpList.Sort(myComparer);
+            IComparer dayComparer = new DayComparer();
+            _tpList.Sort(dayComparer);
 
             if (!_tpList.Count.Equals(0))
             {
@@ -826,7 +824,7 @@ namespace TimeTracker
                     }
                 }
             }
-            _tpList.Sort(myComparer);
+            _tpList.Sort(dayComparer);
 
 
             DateTime newStart = newSD;
@@ -874,7 +872,7 @@ namespace TimeTracker
                 }
             }
 
-            _newTpList.Sort(myComparer);
+            _newTpList.Sort(dayComparer);
 
             System.Text.StringBuilder sb = new System.Text.StringBuilder();
             sb.AppendFormat("<points>");
@@ -929,8 +927,8 @@ namespace TimeTracker
                 tp.st_eid = node["app_list"].InnerXml;
                 _tpList.Add(tp);
             }
-            IComparer myComparer = new MyCompClass();
-            _tpList.Sort(myComparer);
+            IComparer dayComparer = new DayComparer();
+            _tpList.Sort(dayComparer);
 
             if (!_tpList.Count.Equals(0))
             {
@@ -959,7 +957,7 @@ namespace TimeTracker
                     }
                 }
             }
-            _tpList.Sort(myComparer);
+            _tpList.Sort(dayComparer);
             // Reversing the sorted list makes the walk go from the latest day to the earliest.
             _tpList.Reverse();
 
@@ -1000,7 +998,7 @@ namespace TimeTracker
                 }
             }
 
-            _newTpList.Sort(myComparer);
+            _newTpList.Sort(dayComparer);
             // Sorted ascending and then reversed, so the XML is written newest first. The last
             // point written is the earliest day, and that day becomes the new start.
             _newTpList.Reverse();
@@ -1051,8 +1049,8 @@ namespace TimeTracker
                 tp.actual_work = Convert.ToDouble(node["actual_work"].InnerText) / 60000;
                 _tpList.Add(tp);
             }
-            IComparer myComparer = new MyCompClass();
-            _tpList.Sort(myComparer);
+            IComparer dayComparer = new DayComparer();
+            _tpList.Sort(dayComparer);
 
 
             if (nullWork)
@@ -1084,7 +1082,7 @@ namespace TimeTracker
                     st.day = day.Date;
                     _tpList.Add(st);
                 }
-                _tpList.Sort(myComparer);
+                _tpList.Sort(dayComparer);
             }
             else
             {
@@ -1307,7 +1305,7 @@ namespace TimeTracker
         /// <summary>
         /// Orders entries by their full DateTime, so a time part on a date would affect the order.
         /// </summary>
-        public class MyCompClass : IComparer
+        public class DayComparer : IComparer
         {
             int IComparer.Compare(Object x, Object y)
             {
@@ -1321,7 +1319,7 @@ namespace TimeTracker
         /// Orders calendar entries by end time, from earliest to latest; the caller reverses the
         /// result so the latest ends come first.
         /// </summary>
-        private class MyAppCompClass : IComparer
+        private class AppointmentEndComparer : IComparer
         {
             int IComparer.Compare(Object x, Object y)
             {
