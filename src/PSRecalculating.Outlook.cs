@@ -796,28 +796,27 @@ namespace TimeTracker
 
             if (!_tpList.Count.Equals(0))
             {
-                TPStruct sh = (TPStruct)_tpList[0];
-                TPStruct eh = (TPStruct)_tpList[(_tpList.Count - 1)];
+                TPStruct firstTP = (TPStruct)_tpList[0];
+                TPStruct lastTP = (TPStruct)_tpList[(_tpList.Count - 1)];
                 // Every missing calendar day between the first and last point is added with zero
                 // work, so days off are walked through too. This loop is quadratic in the length
                 // of the span.
-                for (DateTime it = sh.day; it <= eh.day; it = it.AddDays(1))
+                for (DateTime spanDay = firstTP.day; spanDay <= lastTP.day; spanDay = spanDay.AddDays(1))
                 {
-                    bool itEx = false;
-                    for (int it2 = 0; it2 < _tpList.Count; it2++)
+                    bool dayExists = false;
+                    for (int j = 0; j < _tpList.Count; j++)
                     {
-                        TPStruct sth2 = (TPStruct)_tpList[it2];
-                        DateTime dtmp = sth2.day.Date;
-                        if (dtmp.Equals(it.Date))
+                        TPStruct existingTP = (TPStruct)_tpList[j];
+                        if (existingTP.day.Date.Equals(spanDay.Date))
                         {
-                            itEx = true;
+                            dayExists = true;
                             break;
                         }
                     }
-                    if (!itEx)
+                    if (!dayExists)
                     {
                         TPStruct st = new TPStruct();
-                        st.day = it.Date;
+                        st.day = spanDay.Date;
                         st.actual_work = 0;
                         st.work = 0;
                         _tpList.Add(st);
@@ -932,25 +931,24 @@ namespace TimeTracker
 
             if (!_tpList.Count.Equals(0))
             {
-                TPStruct sh = (TPStruct)_tpList[0];
-                TPStruct eh = (TPStruct)_tpList[(_tpList.Count - 1)];
-                for (DateTime it = sh.day; it <= eh.day; it = it.AddDays(1))
+                TPStruct firstTP = (TPStruct)_tpList[0];
+                TPStruct lastTP = (TPStruct)_tpList[(_tpList.Count - 1)];
+                for (DateTime spanDay = firstTP.day; spanDay <= lastTP.day; spanDay = spanDay.AddDays(1))
                 {
-                    bool itEx = false;
-                    for (int it2 = 0; it2 < _tpList.Count; it2++)
+                    bool dayExists = false;
+                    for (int j = 0; j < _tpList.Count; j++)
                     {
-                        TPStruct sth2 = (TPStruct)_tpList[it2];
-                        DateTime dtmp = sth2.day.Date;
-                        if (dtmp.Equals(it.Date))
+                        TPStruct existingTP = (TPStruct)_tpList[j];
+                        if (existingTP.day.Date.Equals(spanDay.Date))
                         {
-                            itEx = true;
+                            dayExists = true;
                             break;
                         }
                     }
-                    if (!itEx)
+                    if (!dayExists)
                     {
                         TPStruct st = new TPStruct();
-                        st.day = it.Date;
+                        st.day = spanDay.Date;
                         st.actual_work = 0;
                         st.work = 0;
                         _tpList.Add(st);
