@@ -67,7 +67,7 @@ namespace TimeTracker
             int RemoveDayIndex = _tpList.Count - 1;
             TPStruct remTP = new TPStruct();
             int i;
-            TPStruct tmpTP;
+            TPStruct dayTP;
             // Walks back from the latest day to find the day that will absorb the change. Days
             // with work of zero are remembered but the scan keeps going, so the result is the last
             // day with positive work, or the earliest zero-work day after all positive days if
@@ -75,12 +75,12 @@ namespace TimeTracker
             // RemoveDayIndex stays at the last index.
             for (i = _tpList.Count - 1; i >= 0; i--)
             {
-                tmpTP = (TPStruct)_tpList[i];
-                if (tmpTP.work >= 0)
+                dayTP = (TPStruct)_tpList[i];
+                if (dayTP.work >= 0)
                 {
-                    remTP = tmpTP;
+                    remTP = dayTP;
                     RemoveDayIndex = i;
-                    if (tmpTP.work > 0)
+                    if (dayTP.work > 0)
                     {
                         break;
                     }
@@ -128,10 +128,10 @@ namespace TimeTracker
                     }
                     // An existing entry for that date is reused and its planned work replaced; a
                     // day with actual work recorded is left as it is and skipped.
-                    int findedDate = FindDayInList(cDate);
-                    if (findedDate != -1)
+                    int foundIndex = FindDayInList(cDate);
+                    if (foundIndex != -1)
                     {
-                        newTP = (TPStruct)_tpList[findedDate];
+                        newTP = (TPStruct)_tpList[foundIndex];
                         if (!newTP.actual_work.Equals(0))
                         {
                             delay++;
@@ -155,12 +155,12 @@ namespace TimeTracker
                         newTP.work = maxDayHours;
                         delta -= maxDayHours;
                     }
-                    if (findedDate != -1)
+                    if (foundIndex != -1)
                     {
                         // Inserting the new copy and then removing the one after it replaces the
                         // boxed struct at the same index; the order of these two calls matters.
-                        _tpList.Insert(findedDate, newTP);
-                        _tpList.RemoveAt(findedDate + 1);
+                        _tpList.Insert(foundIndex, newTP);
+                        _tpList.RemoveAt(foundIndex + 1);
                     }
                     else
                     {
@@ -217,20 +217,20 @@ namespace TimeTracker
             sb.AppendFormat("<points>");
             for (i = 0; i < _tpList.Count; i++)
             {
-                tmpTP = (TPStruct)_tpList[i];
+                dayTP = (TPStruct)_tpList[i];
                 sb.AppendFormat("<point>");
-                sb.AppendFormat("<date>{0}</date>", tmpTP.day.Date.ToShortDateString());
+                sb.AppendFormat("<date>{0}</date>", dayTP.day.Date.ToShortDateString());
                 // Work values are stored in PSTaskDays as milliseconds, so hours times 60000 here
                 // and the division by 60000 on load assume a minute-based unit; for example 1.5
                 // hours is written as 90000. Keep the factor the same on both sides or the totals
                 // drift on each save.
-                sb.AppendFormat("<work>{0}</work>", Convert.ToInt32(tmpTP.work * 60000).ToString());
-                sb.AppendFormat("<actual_work>{0}</actual_work>", Convert.ToInt32(tmpTP.actual_work * 60000).ToString());
+                sb.AppendFormat("<work>{0}</work>", Convert.ToInt32(dayTP.work * 60000).ToString());
+                sb.AppendFormat("<actual_work>{0}</actual_work>", Convert.ToInt32(dayTP.actual_work * 60000).ToString());
                 
                 // Calendar entry IDs are carried over from the old XML by matching the short date
                 // string, so the date format on write must match the format on read for the lookup
                 // to hit.
-                XmlNode nOldPoint = psTaskDaysNode.SelectSingleNode("descendant::point[date='" + tmpTP.day.Date.ToShortDateString() + "']");
+                XmlNode nOldPoint = psTaskDaysNode.SelectSingleNode("descendant::point[date='" + dayTP.day.Date.ToShortDateString() + "']");
                 if (nOldPoint != null)
                 {
                     sb.AppendFormat("<app_list>{0}</app_list>", nOldPoint["app_list"].InnerXml);
@@ -347,13 +347,13 @@ namespace TimeTracker
             // day.
             TPAddStartDay(taskItem);
             TPStruct Last_toZeroWork_TPItem = (TPStruct)_tpList[0];
-            TPStruct tmpTP;
+            TPStruct dayTP;
             for (i = _tpList.Count - 1; i >= 0; i--)
             {
-                tmpTP = (TPStruct)_tpList[i];
-                if (tmpTP.actual_work > 0 )
+                dayTP = (TPStruct)_tpList[i];
+                if (dayTP.actual_work > 0 )
                 {
-                    Last_toZeroWork_TPItem = tmpTP;
+                    Last_toZeroWork_TPItem = dayTP;
                     Last_ToZeroWork_TPIndex = i;
                     break;
                 }
@@ -533,14 +533,14 @@ namespace TimeTracker
             sb.AppendFormat("<points>");
             for (i = 0; i < _tpList.Count; i++)
             {
-                tmpTP = (TPStruct)_tpList[i];
+                dayTP = (TPStruct)_tpList[i];
                 // Calendar entries are matched to days through the old XML. A day whose old point
                 // had entries but now has no actuals gets those entries released rather than
                 // deleted.
-                XmlNode nOldPoint = psTaskDaysNode.SelectSingleNode("descendant::point[date='" + tmpTP.day.Date.ToShortDateString() + "']");
+                XmlNode nOldPoint = psTaskDaysNode.SelectSingleNode("descendant::point[date='" + dayTP.day.Date.ToShortDateString() + "']");
                 if (nOldPoint != null)
                 {
-                    if (tmpTP.actual_work.Equals(0))
+                    if (dayTP.actual_work.Equals(0))
                     {
                         if (nOldPoint["app_list"].HasChildNodes)
                         {
@@ -559,7 +559,7 @@ namespace TimeTracker
                             nOldPoint["app_list"].RemoveAll();
                         }
                         sb.AppendFormat("<point>");
-                        sb.AppendFormat("<date>{0}</date>", tmpTP.day.Date.ToShortDateString() );
+                        sb.AppendFormat("<date>{0}</date>", dayTP.day.Date.ToShortDateString() );
                         sb.AppendFormat("<work>0</work>");
                         sb.AppendFormat("<actual_work>0</actual_work>");
                         sb.AppendFormat("<app_list></app_list>");
@@ -567,14 +567,14 @@ namespace TimeTracker
                     }
                     else
                     {
-                        if (tmpTP.work > tmpTP.actual_work)
+                        if (dayTP.work > dayTP.actual_work)
                         {
-                            totalToPlanN -= tmpTP.work - tmpTP.actual_work;
+                            totalToPlanN -= dayTP.work - dayTP.actual_work;
                         }
                         sb.AppendFormat("<point>");
-                        sb.AppendFormat("<date>{0}</date>", tmpTP.day.Date.ToShortDateString());
-                        sb.AppendFormat("<work>{0}</work>", Convert.ToInt32(tmpTP.work * 60000).ToString());
-                        sb.AppendFormat("<actual_work>{0}</actual_work>", Convert.ToInt32(tmpTP.actual_work * 60000).ToString());
+                        sb.AppendFormat("<date>{0}</date>", dayTP.day.Date.ToShortDateString());
+                        sb.AppendFormat("<work>{0}</work>", Convert.ToInt32(dayTP.work * 60000).ToString());
+                        sb.AppendFormat("<actual_work>{0}</actual_work>", Convert.ToInt32(dayTP.actual_work * 60000).ToString());
                         sb.AppendFormat("<app_list>");
                         if (nOldPoint["app_list"].HasChildNodes)
                         {
@@ -604,13 +604,13 @@ namespace TimeTracker
                             // duration of its calendar entries. Duration is in minutes, so
                             // dividing by 60.0 gives hours; for example entries of 90 and 30
                             // minutes give a sum of 2.0.
-                            double d = tmpTP.actual_work - sum;
+                            double d = dayTP.actual_work - sum;
                             
                             if (!d.Equals(0))
                             {
                                 if (nOldPoint["app_list"].ChildNodes.Count == 1)
                                 {
-                                    lastApp.Duration = (int)(tmpTP.actual_work * 60);
+                                    lastApp.Duration = (int)(dayTP.actual_work * 60);
                                     lastApp.Save();
                                 }
                                 else if (d >= 0)
@@ -668,9 +668,9 @@ namespace TimeTracker
                             // A new calendar entry always starts at 9:00 on that day and runs as
                             // long as the day's actual hours. It is marked free with no reminder,
                             // so it records time rather than blocking the calendar.
-                            DateTime d = new DateTime(tmpTP.day.Year, tmpTP.day.Month, tmpTP.day.Day, 9, 0, 0);
+                            DateTime d = new DateTime(dayTP.day.Year, dayTP.day.Month, dayTP.day.Day, 9, 0, 0);
                             app.Start = d;
-                            app.End = d.AddHours(tmpTP.actual_work);
+                            app.End = d.AddHours(dayTP.actual_work);
                             app.UserProperties.Add("PSAssnUID", Outlook.OlUserPropertyType.olText, true, Outlook.OlUserPropertyType.olText);
                             app.UserProperties["PSAssnUID"].Value = taskItem.UserProperties["PSAssnUID"].Value.ToString();
                             app.UserProperties.Add("PSStop", Outlook.OlUserPropertyType.olYesNo, true, Outlook.OlUserPropertyType.olText);
@@ -703,24 +703,24 @@ namespace TimeTracker
                 }
                 else
                 {
-                    if (!tmpTP.actual_work.Equals(0))
+                    if (!dayTP.actual_work.Equals(0))
                     {
-                        if (tmpTP.work > tmpTP.actual_work)
+                        if (dayTP.work > dayTP.actual_work)
                         {
-                            totalToPlanN -= tmpTP.work - tmpTP.actual_work;
+                            totalToPlanN -= dayTP.work - dayTP.actual_work;
                         }
                         sb.AppendFormat("<point>");
-                        sb.AppendFormat("<date>{0}</date>", tmpTP.day.Date.ToShortDateString());
+                        sb.AppendFormat("<date>{0}</date>", dayTP.day.Date.ToShortDateString());
                         // Unlike the branch above, these values are written as raw doubles without
                         // rounding to Int32, so fractions can show up in the stored XML.
-                        sb.AppendFormat("<work>{0}</work>", (tmpTP.work * 60000).ToString());
-                        sb.AppendFormat("<actual_work>{0}</actual_work>", (tmpTP.actual_work * 60000).ToString());
+                        sb.AppendFormat("<work>{0}</work>", (dayTP.work * 60000).ToString());
+                        sb.AppendFormat("<actual_work>{0}</actual_work>", (dayTP.actual_work * 60000).ToString());
                         sb.AppendFormat("<app_list>");
                         Outlook.AppointmentItem app = (Outlook.AppointmentItem)olCalendar.Items.Add("IPM.Appointment");
                         app.Subject = taskItem.Subject;
-                        DateTime d = new DateTime(tmpTP.day.Year, tmpTP.day.Month, tmpTP.day.Day, 9, 0, 0);
+                        DateTime d = new DateTime(dayTP.day.Year, dayTP.day.Month, dayTP.day.Day, 9, 0, 0);
                         app.Start = d;
-                        app.End = d.AddHours(tmpTP.actual_work);
+                        app.End = d.AddHours(dayTP.actual_work);
                         app.UserProperties.Add("PSAssnUID", Outlook.OlUserPropertyType.olText, true, Outlook.OlUserPropertyType.olText);
                         app.UserProperties["PSAssnUID"].Value = taskItem.UserProperties["PSAssnUID"].Value.ToString();
                         app.UserProperties.Add("PSStop", Outlook.OlUserPropertyType.olYesNo, true, Outlook.OlUserPropertyType.olText);
@@ -1283,7 +1283,7 @@ namespace TimeTracker
         /// </summary>
         private static int FindDayInList(DateTime day)
         {
-            int plusIndex = -1;
+            int lastIndex = -1;
             if (_tpList != null)
             {
                 for (int p = 0; p < _tpList.Count; p++)
@@ -1291,11 +1291,11 @@ namespace TimeTracker
                     TPStruct tp = (TPStruct)_tpList[p];
                     if (tp.day.Date.Equals(day.Date))
                     {
-                        plusIndex = p;
+                        lastIndex = p;
                     }
                 }
             }
-            return plusIndex;
+            return lastIndex;
         }
 
 
