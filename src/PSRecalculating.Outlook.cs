@@ -546,15 +546,15 @@ namespace TimeTracker
                         {
                             foreach (XmlNode elem in nOldPoint["app_list"].ChildNodes)
                             {
-                                Outlook.AppointmentItem appdel = (Outlook.AppointmentItem)Globals.ThisAddIn.Application.ActiveExplorer().Session.GetItemFromID(elem.InnerText, olCalendar.StoreID);
+                                Outlook.AppointmentItem releasedApp = (Outlook.AppointmentItem)Globals.ThisAddIn.Application.ActiveExplorer().Session.GetItemFromID(elem.InnerText, olCalendar.StoreID);
                                 // A released calendar entry loses its link to the assignment, is
                                 // marked busy and has its categories cleared, so it stays as an
                                 // ordinary appointment.
-                                appdel.UserProperties["PSAssnUID"].Value = String.Empty;
-                                appdel.UserProperties["PSStop"].Value = false;
-                                appdel.BusyStatus = Outlook.OlBusyStatus.olBusy;
-                                appdel.Categories = null;
-                                appdel.Save();
+                                releasedApp.UserProperties["PSAssnUID"].Value = String.Empty;
+                                releasedApp.UserProperties["PSStop"].Value = false;
+                                releasedApp.BusyStatus = Outlook.OlBusyStatus.olBusy;
+                                releasedApp.Categories = null;
+                                releasedApp.Save();
                             }
                             nOldPoint["app_list"].RemoveAll();
                         }
@@ -583,7 +583,7 @@ namespace TimeTracker
 
                             double sum = 0;
                             ArrayList apps = new ArrayList();
-                            // With one entry there is nothing to compare, and sum stays 0, so d is
+                            // With one entry there is nothing to compare and sum stays 0, so gap is
                             // all of that day's actual work. The single-entry branch below then
                             // sets the entry's duration straight from the actuals.
                             if (nOldPoint["app_list"].ChildNodes.Count != 1)
@@ -600,24 +600,24 @@ namespace TimeTracker
                                     apps.Add(app);
                                 }
                             }
-                            // d is the gap, in hours, between the day's actual work and the total
+                            // gap, in hours, is the day's actual work minus the total
                             // duration of its calendar entries. Duration is in minutes, so
                             // dividing by 60.0 gives hours; for example entries of 90 and 30
                             // minutes give a sum of 2.0.
-                            double d = dayTP.actual_work - sum;
+                            double gap = dayTP.actual_work - sum;
                             
-                            if (!d.Equals(0))
+                            if (!gap.Equals(0))
                             {
                                 if (nOldPoint["app_list"].ChildNodes.Count == 1)
                                 {
                                     lastApp.Duration = (int)(dayTP.actual_work * 60);
                                     lastApp.Save();
                                 }
-                                else if (d >= 0)
+                                else if (gap >= 0)
                                 {
                                     // If the actuals grew, the whole difference goes onto the
-                                    // entry that ends latest; for example d = 0.5 adds 30 minutes.
-                                    lastApp.Duration = lastApp.Duration + (int)(d * 60);
+                                    // entry that ends latest; for example gap = 0.5 adds 30 minutes.
+                                    lastApp.Duration = lastApp.Duration + (int)(gap * 60);
                                     lastApp.Save();
                                 }
                                 else
@@ -626,13 +626,13 @@ namespace TimeTracker
                                     // first. Each entry that fits completely inside the excess is
                                     // deleted and taken off the list; the first one that does not
                                     // fit is shortened, and the loop stops there.
-                                    d *= -1;
+                                    gap *= -1;
                                     apps.Sort(new AppointmentEndComparer());
                                     apps.Reverse();
                                     for (int ai = 0; ai <= apps.Count - 1; ai++)
                                     {
                                         Outlook.AppointmentItem ap = (Outlook.AppointmentItem)apps[ai];
-                                        if (d >= ap.Duration / 60.0)
+                                        if (gap >= ap.Duration / 60.0)
                                         {
                                             foreach (XmlNode elem in nOldPoint["app_list"].ChildNodes)
                                             {
@@ -643,12 +643,12 @@ namespace TimeTracker
                                                 }
                                             }
 
-                                            d -= ap.Duration / 60.0;
+                                            gap -= ap.Duration / 60.0;
                                             ap.Delete();
                                         }
                                         else
                                         {
-                                            ap.Duration = ap.Duration - (int)(d * 60);
+                                            ap.Duration = ap.Duration - (int)(gap * 60);
                                             ap.Save();
                                             break;
                                         }
@@ -668,9 +668,9 @@ namespace TimeTracker
                             // A new calendar entry always starts at 9:00 on that day and runs as
                             // long as the day's actual hours. It is marked free with no reminder,
                             // so it records time rather than blocking the calendar.
-                            DateTime d = new DateTime(dayTP.day.Year, dayTP.day.Month, dayTP.day.Day, 9, 0, 0);
-                            app.Start = d;
-                            app.End = d.AddHours(dayTP.actual_work);
+                            DateTime start = new DateTime(dayTP.day.Year, dayTP.day.Month, dayTP.day.Day, 9, 0, 0);
+                            app.Start = start;
+                            app.End = start.AddHours(dayTP.actual_work);
                             app.UserProperties.Add("PSAssnUID", Outlook.OlUserPropertyType.olText, true, Outlook.OlUserPropertyType.olText);
                             app.UserProperties["PSAssnUID"].Value = taskItem.UserProperties["PSAssnUID"].Value.ToString();
                             app.UserProperties.Add("PSStop", Outlook.OlUserPropertyType.olYesNo, true, Outlook.OlUserPropertyType.olText);
@@ -718,9 +718,9 @@ namespace TimeTracker
                         sb.AppendFormat("<app_list>");
                         Outlook.AppointmentItem app = (Outlook.AppointmentItem)olCalendar.Items.Add("IPM.Appointment");
                         app.Subject = taskItem.Subject;
-                        DateTime d = new DateTime(dayTP.day.Year, dayTP.day.Month, dayTP.day.Day, 9, 0, 0);
-                        app.Start = d;
-                        app.End = d.AddHours(dayTP.actual_work);
+                        DateTime start = new DateTime(dayTP.day.Year, dayTP.day.Month, dayTP.day.Day, 9, 0, 0);
+                        app.Start = start;
+                        app.End = start.AddHours(dayTP.actual_work);
                         app.UserProperties.Add("PSAssnUID", Outlook.OlUserPropertyType.olText, true, Outlook.OlUserPropertyType.olText);
                         app.UserProperties["PSAssnUID"].Value = taskItem.UserProperties["PSAssnUID"].Value.ToString();
                         app.UserProperties.Add("PSStop", Outlook.OlUserPropertyType.olYesNo, true, Outlook.OlUserPropertyType.olText);
