@@ -1053,7 +1053,7 @@ namespace TimeTracker
 
             if (nullWork)
             {
-                bool fact = false;
+                bool dayFound = false;
                 for (int j = 0; j < _tpList.Count; j++)
                 {
                     TPStruct tp = (TPStruct)_tpList[j];
@@ -1068,11 +1068,11 @@ namespace TimeTracker
                     {
                         tp.actual_work += duration;
                         tp.work += duration;
-                        fact = true;
+                        dayFound = true;
                         _tpList[j] = tp;
                     }
                 }
-                if (!fact)
+                if (!dayFound)
                 {
                     TPStruct st = new TPStruct();
                     st.actual_work = duration;
@@ -1084,7 +1084,7 @@ namespace TimeTracker
             }
             else
             {
-                bool fact = false;
+                bool dayFound = false;
                 for (int j = 0; j < _tpList.Count; j++)
                 {
                     TPStruct tp = (TPStruct)_tpList[j];
@@ -1097,13 +1097,13 @@ namespace TimeTracker
                     {
                         tp.actual_work += duration;
                         tp.work += duration;
-                        fact = true;
+                        dayFound = true;
                         _tpList[j] = tp;
                     }
                 }
                 // In this branch the list is not sorted again, so a newly appended day is written
                 // last even if it comes earlier than the others.
-                if (!fact)
+                if (!dayFound)
                 {
                     TPStruct st = new TPStruct();
                     st.actual_work = duration;
