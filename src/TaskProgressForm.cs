@@ -616,8 +616,7 @@ namespace TimeTracker
                                 // Sorted by End and then reversed, so index 0 is the latest-ending
                                 // appointment. Any increase goes to it, and any decrease is taken
                                 // from it first.
-                                IComparer myComparer = new MyCompClass();
-                                appFromCalendar.Sort(myComparer);
+                                appFromCalendar.Sort(new AppointmentEndComparer());
                                 appFromCalendar.Reverse();
 
                                 // Example: the day has 3 h of actual work and its appointments sum
@@ -1407,7 +1406,7 @@ namespace TimeTracker
         /// <summary>
         /// Orders appointments by End, earliest first; btOK_Click reverses the result.
         /// </summary>
-        class MyCompClass : IComparer
+        class AppointmentEndComparer : IComparer
         {
             int IComparer.Compare(Object x, Object y)
             {
@@ -1418,7 +1417,7 @@ namespace TimeTracker
  
                 return time1.CompareTo(time2);
             }
-        } // MyCompClass
+        } // AppointmentEndComparer
 
         #endregion
     }
