@@ -553,14 +553,12 @@ namespace TimeTracker
                 Double taskW = 0;
                 Double taskAW = 0;
 
-                XmlNode dayNode;
                 DateTime nodeDate;
                 Double nodeW;
                 Double nodeAW;
 
-                foreach (XmlNode day in rootXml.ChildNodes)
+                foreach (XmlNode dayNode in rootXml.ChildNodes)
                 {
-                    dayNode = day;
                     nodeDate = Convert.ToDateTime(dayNode["date"].InnerText);
                     nodeW = Convert.ToDouble(dayNode["work"].InnerText) / v_minuteToMsec;
                     nodeAW = Convert.ToDouble(dayNode["actual_work"].InnerText) / v_minuteToMsec;
@@ -590,18 +588,18 @@ namespace TimeTracker
                             Double awInAppFromCalendar = 0;
 
                             ArrayList appFromCalendar = new ArrayList();
-                            AppointmentItem tempApp;
+                            AppointmentItem appointment;
 
                             foreach (XmlNode app in dayNode["app_list"].ChildNodes.Cast<XmlNode>().ToList())
                             {
-                                tempApp = Get_PSAppointment(app.InnerText, nodeDate);
-                                if (tempApp == null)
+                                appointment = Get_PSAppointment(app.InnerText, nodeDate);
+                                if (appointment == null)
                                 {
                                     dayNode["app_list"].RemoveChild(app);
                                     continue;
                                 }
-                                awInAppFromCalendar += Convert.ToDouble(tempApp.Duration) / v_hourToMinute;
-                                appFromCalendar.Add(tempApp);
+                                awInAppFromCalendar += Convert.ToDouble(appointment.Duration) / v_hourToMinute;
+                                appFromCalendar.Add(appointment);
                             }
 
                             // If no listed appointment could be fetched, one new appointment
@@ -696,32 +694,32 @@ namespace TimeTracker
                         // and the project category is removed. Then app_list is emptied.
                         if (dayNode["app_list"].HasChildNodes)
                         {
-                            AppointmentItem tempApp;
+                            AppointmentItem appointment;
 
                             foreach (XmlNode app in dayNode["app_list"].ChildNodes.Cast<XmlNode>().ToList())
                             {
-                                tempApp = Get_PSAppointment(app.InnerText, nodeDate);
-                                if (tempApp == null)
+                                appointment = Get_PSAppointment(app.InnerText, nodeDate);
+                                if (appointment == null)
                                 {
                                     dayNode["app_list"].RemoveChild(app);
                                     continue;
                                 }
-                                tempApp.UserProperties["PSAssnUID"].Value = Guid.Empty.ToString();
-                                tempApp.UserProperties["PSStop"].Value = false;
+                                appointment.UserProperties["PSAssnUID"].Value = Guid.Empty.ToString();
+                                appointment.UserProperties["PSStop"].Value = false;
 
-                                if (tempApp.Categories != null)
+                                if (appointment.Categories != null)
                                 {
                                     String category = tbProject.Text;
                                     // Only the first occurrence of the project name in the
                                     // category text is removed.
-                                    Int32 indexCat = tempApp.Categories.IndexOf(category);
+                                    Int32 indexCat = appointment.Categories.IndexOf(category);
                                     if (indexCat != -1)
                                     {
-                                        tempApp.Categories = tempApp.Categories.Remove(indexCat, category.Length);
+                                        appointment.Categories = appointment.Categories.Remove(indexCat, category.Length);
                                     }
                                 }
 
-                                tempApp.Save();
+                                appointment.Save();
                             }
                             dayNode["app_list"].RemoveAll();
                         }
