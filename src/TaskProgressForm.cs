@@ -1141,12 +1141,12 @@ namespace TimeTracker
                     {
                         // The app_list is emptied so the new day does not inherit another day's
                         // appointment IDs.
-                        XmlNode tempNode = rootXml.LastChild.Clone();
-                        tempNode["date"].InnerText = day.Date.ToShortDateString();
-                        tempNode["work"].InnerText = Convert.ToInt32(w * v_minuteToMsec).ToString();
-                        tempNode["actual_work"].InnerText = Convert.ToInt32(aw * v_minuteToMsec).ToString();
-                        tempNode["app_list"].InnerText = string.Empty;
-                        rootXml.AppendChild(tempNode);
+                        XmlNode newDay = rootXml.LastChild.Clone();
+                        newDay["date"].InnerText = day.Date.ToShortDateString();
+                        newDay["work"].InnerText = Convert.ToInt32(w * v_minuteToMsec).ToString();
+                        newDay["actual_work"].InnerText = Convert.ToInt32(aw * v_minuteToMsec).ToString();
+                        newDay["app_list"].InnerText = string.Empty;
+                        rootXml.AppendChild(newDay);
                     }
                 }
                 else
@@ -1185,7 +1185,7 @@ namespace TimeTracker
                 // With no points in the XML nothing is spread and the XML is saved unchanged.
                 if (rootXml.HasChildNodes)
                 {
-                    DateTime tempDate = new DateTime();
+                    DateTime spreadDate = new DateTime();
                     if (taskAW == 0)
                     {
                         // New points are appended at the end, so the XML is not in date order and
@@ -1199,15 +1199,15 @@ namespace TimeTracker
                                 dateFD = nodeDate;
                             }
                         }
-                        tempDate = dateFD;
+                        spreadDate = dateFD;
                     }
                     else
                     {
                         DateTime dateLAD = DateTime.MinValue;
                         foreach (XmlNode day in rootXml.ChildNodes)
                         {
-                            Double tempAW = Convert.ToDouble(day["actual_work"].InnerText);
-                            if(tempAW > 0)
+                            Double dayAW = Convert.ToDouble(day["actual_work"].InnerText);
+                            if(dayAW > 0)
                             {
                                 DateTime nodeDate = Convert.ToDateTime(day["date"].InnerText);
                                 if (nodeDate > dateLAD)
@@ -1218,13 +1218,13 @@ namespace TimeTracker
                         }
                         // With actual work recorded, the spread starts the day after the last day
                         // that has actual work.
-                        tempDate = dateLAD.AddDays(1);
+                        spreadDate = dateLAD.AddDays(1);
                     }
 
                     foreach (XmlNode day in rootXml.ChildNodes)
                     {
-                        Double tempAW = Convert.ToDouble(day["actual_work"].InnerText);
-                        if (tempAW == 0)
+                        Double dayAW = Convert.ToDouble(day["actual_work"].InnerText);
+                        if (dayAW == 0)
                         {
                             // Zeroed so that earlier planned hours do not add to the new spread.
                             day["work"].InnerText = "0";
@@ -1233,23 +1233,23 @@ namespace TimeTracker
 
                     Double newRW = taskRW;
 
-                    Int32 tempFreeDayNeedSearch;
+                    Int32 skippedDays;
                     Double dayW;
 
                     while (newRW > 0)
                     {
 
-                        tempFreeDayNeedSearch = 0;
+                        skippedDays = 0;
 
                         // At most 10 consecutive rejected days are skipped; if no working day is
                         // found, the whole update throws.
-                        while( !PSRecalculating.TPCheckDay(Globals.ThisAddIn.ResCapacity, _schedFrom, _prjSD, _prjFD, tempDate) && tempFreeDayNeedSearch < 10)
+                        while( !PSRecalculating.TPCheckDay(Globals.ThisAddIn.ResCapacity, _schedFrom, _prjSD, _prjFD, spreadDate) && skippedDays < 10)
                         {
-                            tempDate = tempDate.AddDays(1);
-                            tempFreeDayNeedSearch++;
+                            spreadDate = spreadDate.AddDays(1);
+                            skippedDays++;
                         }
 
-                        if (tempFreeDayNeedSearch == 10)
+                        if (skippedDays == 10)
                         {
                             throw new Exception("No available date to set actual work.");
                         }
@@ -1267,7 +1267,7 @@ namespace TimeTracker
                             newRW -= _maxDayHours;
                         }
 
-                        XmlNode day = rootXml.SelectSingleNode("descendant::point[date='" + tempDate.ToShortDateString() + "']");
+                        XmlNode day = rootXml.SelectSingleNode("descendant::point[date='" + spreadDate.ToShortDateString() + "']");
 
                         if(day == null)
                         {
@@ -1275,7 +1275,7 @@ namespace TimeTracker
                             // least one point here.
                             XmlNode newDay = rootXml.LastChild.Clone();
 
-                            newDay["date"].InnerText = tempDate.Date.ToShortDateString();
+                            newDay["date"].InnerText = spreadDate.Date.ToShortDateString();
                             newDay["work"].InnerText = Convert.ToInt32(dayW * v_minuteToMsec).ToString();
                             newDay["actual_work"].InnerText = "0";
                             newDay["app_list"].InnerText = string.Empty;
@@ -1288,7 +1288,7 @@ namespace TimeTracker
                             day["work"].InnerText = Convert.ToInt32(dayW * v_minuteToMsec).ToString();
                         }
 
-                        tempDate = tempDate.AddDays(1);
+                        spreadDate = spreadDate.AddDays(1);
                     }
                     
                 }
