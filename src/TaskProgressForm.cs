@@ -1315,8 +1315,7 @@ namespace TimeTracker
         {
             try
             {
-                AppointmentItem app = (AppointmentItem)(Globals.ThisAddIn.Application.ActiveExplorer().Session.GetItemFromID(appID, _calendarFolder.StoreID));
-                return app;
+                return (AppointmentItem)(Globals.ThisAddIn.Application.ActiveExplorer().Session.GetItemFromID(appID, _calendarFolder.StoreID));
             }
             catch (Exception except)
             {
@@ -1336,10 +1335,10 @@ namespace TimeTracker
             AppointmentItem app = (AppointmentItem)_calendarFolder.Items.Add("IPM.Appointment");
                         
             app.Subject = _taskItem.Subject;
-            DateTime tempDate= new DateTime(day.Year, day.Month, day.Day, 9, 0, 0);
+            DateTime startTime= new DateTime(day.Year, day.Month, day.Day, 9, 0, 0);
 
-            app.Start = tempDate;
-            app.End = tempDate.AddHours(aw);
+            app.Start = startTime;
+            app.End = startTime.AddHours(aw);
 
             app.UserProperties.Add("PSAssnUID", OlUserPropertyType.olText, true, OlUserPropertyType.olText);
             app.UserProperties["PSAssnUID"].Value = _taskItem.UserProperties["PSAssnUID"].Value.ToString();
