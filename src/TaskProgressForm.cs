@@ -28,7 +28,7 @@ namespace TimeTracker
         /// XML day values hold hours times this factor, so 2.5 h is kept as 150000. The grid and
         /// all totals work in hours.
         /// </summary>
-        private const Double v_minuteToMsec = 60000;
+        private const Double v_xmlWorkPerHour = 60000;
         /// <summary>
         /// Appointment Duration is in minutes, and dividing by this gives hours: 90 becomes 1.5.
         /// </summary>
@@ -560,8 +560,8 @@ namespace TimeTracker
                 foreach (XmlNode dayNode in rootXml.ChildNodes)
                 {
                     nodeDate = Convert.ToDateTime(dayNode["date"].InnerText);
-                    nodeW = Convert.ToDouble(dayNode["work"].InnerText) / v_minuteToMsec;
-                    nodeAW = Convert.ToDouble(dayNode["actual_work"].InnerText) / v_minuteToMsec;
+                    nodeW = Convert.ToDouble(dayNode["work"].InnerText) / v_xmlWorkPerHour;
+                    nodeAW = Convert.ToDouble(dayNode["actual_work"].InnerText) / v_xmlWorkPerHour;
 
                     taskW += nodeW;
                     taskAW += nodeAW;
@@ -987,8 +987,8 @@ namespace TimeTracker
                     }
                     else
                     {
-                        _totalWork[dayNum] = Convert.ToDouble(dayNodeFromXml["work"].InnerText) / v_minuteToMsec;
-                        _actWork[dayNum] = Convert.ToDouble(dayNodeFromXml["actual_work"].InnerText) / v_minuteToMsec;
+                        _totalWork[dayNum] = Convert.ToDouble(dayNodeFromXml["work"].InnerText) / v_xmlWorkPerHour;
+                        _actWork[dayNum] = Convert.ToDouble(dayNodeFromXml["actual_work"].InnerText) / v_xmlWorkPerHour;
                         
                         dayNum++;
                     }
@@ -1131,8 +1131,8 @@ namespace TimeTracker
                         StringBuilder sb = new StringBuilder();
                         sb.AppendFormat("<point>");
                         sb.AppendFormat("<date>{0}</date>", day.Date.ToShortDateString());
-                        sb.AppendFormat("<work>{0}</work>", Convert.ToInt32(w * v_minuteToMsec));
-                        sb.AppendFormat("<actual_work>{0}</actual_work>", Convert.ToInt32(aw * v_minuteToMsec));
+                        sb.AppendFormat("<work>{0}</work>", Convert.ToInt32(w * v_xmlWorkPerHour));
+                        sb.AppendFormat("<actual_work>{0}</actual_work>", Convert.ToInt32(aw * v_xmlWorkPerHour));
                         sb.AppendFormat("<app_list></app_list>");
                         sb.AppendFormat("</point>");
                         rootXml.InnerXml = sb.ToString();
@@ -1143,8 +1143,8 @@ namespace TimeTracker
                         // appointment IDs.
                         XmlNode newDay = rootXml.LastChild.Clone();
                         newDay["date"].InnerText = day.Date.ToShortDateString();
-                        newDay["work"].InnerText = Convert.ToInt32(w * v_minuteToMsec).ToString();
-                        newDay["actual_work"].InnerText = Convert.ToInt32(aw * v_minuteToMsec).ToString();
+                        newDay["work"].InnerText = Convert.ToInt32(w * v_xmlWorkPerHour).ToString();
+                        newDay["actual_work"].InnerText = Convert.ToInt32(aw * v_xmlWorkPerHour).ToString();
                         newDay["app_list"].InnerText = string.Empty;
                         rootXml.AppendChild(newDay);
                     }
@@ -1153,8 +1153,8 @@ namespace TimeTracker
                 {
                     // Here the product is stored unrounded; new points go through Convert.ToInt32,
                     // which rounds half to even. Example: 1.25 h is stored as 75000.
-                    dayXml["work"].InnerText = (w * v_minuteToMsec).ToString();
-                    dayXml["actual_work"].InnerText = (aw * v_minuteToMsec).ToString();
+                    dayXml["work"].InnerText = (w * v_xmlWorkPerHour).ToString();
+                    dayXml["actual_work"].InnerText = (aw * v_xmlWorkPerHour).ToString();
                 }
 
                 TextWriter tw = new StringWriter();
@@ -1276,7 +1276,7 @@ namespace TimeTracker
                             XmlNode newDay = rootXml.LastChild.Clone();
 
                             newDay["date"].InnerText = spreadDate.Date.ToShortDateString();
-                            newDay["work"].InnerText = Convert.ToInt32(dayW * v_minuteToMsec).ToString();
+                            newDay["work"].InnerText = Convert.ToInt32(dayW * v_xmlWorkPerHour).ToString();
                             newDay["actual_work"].InnerText = "0";
                             newDay["app_list"].InnerText = string.Empty;
 
@@ -1285,7 +1285,7 @@ namespace TimeTracker
                         else
                         {
                             day["actual_work"].InnerText = "0";
-                            day["work"].InnerText = Convert.ToInt32(dayW * v_minuteToMsec).ToString();
+                            day["work"].InnerText = Convert.ToInt32(dayW * v_xmlWorkPerHour).ToString();
                         }
 
                         spreadDate = spreadDate.AddDays(1);
