@@ -28,7 +28,7 @@ namespace TimeTracker
         /// XML day values hold hours times this factor, so 2.5 h is kept as 150000. The grid and
         /// all totals work in hours.
         /// </summary>
-        private const Double v_minuteToMsec = 60000;
+        private const Double v_xmlWorkPerHour = 60000;
         /// <summary>
         /// Appointment Duration is in minutes, and dividing by this gives hours: 90 becomes 1.5.
         /// </summary>
@@ -553,17 +553,15 @@ namespace TimeTracker
                 Double taskW = 0;
                 Double taskAW = 0;
 
-                XmlNode dayNode;
                 DateTime nodeDate;
                 Double nodeW;
                 Double nodeAW;
 
-                foreach (XmlNode day in rootXml.ChildNodes)
+                foreach (XmlNode dayNode in rootXml.ChildNodes)
                 {
-                    dayNode = day;
                     nodeDate = Convert.ToDateTime(dayNode["date"].InnerText);
-                    nodeW = Convert.ToDouble(dayNode["work"].InnerText) / v_minuteToMsec;
-                    nodeAW = Convert.ToDouble(dayNode["actual_work"].InnerText) / v_minuteToMsec;
+                    nodeW = Convert.ToDouble(dayNode["work"].InnerText) / v_xmlWorkPerHour;
+                    nodeAW = Convert.ToDouble(dayNode["actual_work"].InnerText) / v_xmlWorkPerHour;
 
                     taskW += nodeW;
                     taskAW += nodeAW;
@@ -590,18 +588,18 @@ namespace TimeTracker
                             Double awInAppFromCalendar = 0;
 
                             ArrayList appFromCalendar = new ArrayList();
-                            AppointmentItem tempApp;
+                            AppointmentItem appointment;
 
                             foreach (XmlNode app in dayNode["app_list"].ChildNodes.Cast<XmlNode>().ToList())
                             {
-                                tempApp = Get_PSAppointment(app.InnerText, nodeDate);
-                                if (tempApp == null)
+                                appointment = Get_PSAppointment(app.InnerText, nodeDate);
+                                if (appointment == null)
                                 {
                                     dayNode["app_list"].RemoveChild(app);
                                     continue;
                                 }
-                                awInAppFromCalendar += Convert.ToDouble(tempApp.Duration) / v_hourToMinute;
-                                appFromCalendar.Add(tempApp);
+                                awInAppFromCalendar += Convert.ToDouble(appointment.Duration) / v_hourToMinute;
+                                appFromCalendar.Add(appointment);
                             }
 
                             // If no listed appointment could be fetched, one new appointment
@@ -616,8 +614,7 @@ namespace TimeTracker
                                 // Sorted by End and then reversed, so index 0 is the latest-ending
                                 // appointment. Any increase goes to it, and any decrease is taken
                                 // from it first.
-                                IComparer myComparer = new MyCompClass();
-                                appFromCalendar.Sort(myComparer);
+                                appFromCalendar.Sort(new AppointmentEndComparer());
                                 appFromCalendar.Reverse();
 
                                 // Example: the day has 3 h of actual work and its appointments sum
@@ -697,32 +694,32 @@ namespace TimeTracker
                         // and the project category is removed. Then app_list is emptied.
                         if (dayNode["app_list"].HasChildNodes)
                         {
-                            AppointmentItem tempApp;
+                            AppointmentItem appointment;
 
                             foreach (XmlNode app in dayNode["app_list"].ChildNodes.Cast<XmlNode>().ToList())
                             {
-                                tempApp = Get_PSAppointment(app.InnerText, nodeDate);
-                                if (tempApp == null)
+                                appointment = Get_PSAppointment(app.InnerText, nodeDate);
+                                if (appointment == null)
                                 {
                                     dayNode["app_list"].RemoveChild(app);
                                     continue;
                                 }
-                                tempApp.UserProperties["PSAssnUID"].Value = Guid.Empty.ToString();
-                                tempApp.UserProperties["PSStop"].Value = false;
+                                appointment.UserProperties["PSAssnUID"].Value = Guid.Empty.ToString();
+                                appointment.UserProperties["PSStop"].Value = false;
 
-                                if (tempApp.Categories != null)
+                                if (appointment.Categories != null)
                                 {
                                     String category = tbProject.Text;
                                     // Only the first occurrence of the project name in the
                                     // category text is removed.
-                                    Int32 indexCat = tempApp.Categories.IndexOf(category);
+                                    Int32 indexCat = appointment.Categories.IndexOf(category);
                                     if (indexCat != -1)
                                     {
-                                        tempApp.Categories = tempApp.Categories.Remove(indexCat, category.Length);
+                                        appointment.Categories = appointment.Categories.Remove(indexCat, category.Length);
                                     }
                                 }
 
-                                tempApp.Save();
+                                appointment.Save();
                             }
                             dayNode["app_list"].RemoveAll();
                         }
@@ -990,8 +987,8 @@ namespace TimeTracker
                     }
                     else
                     {
-                        _totalWork[dayNum] = Convert.ToDouble(dayNodeFromXml["work"].InnerText) / v_minuteToMsec;
-                        _actWork[dayNum] = Convert.ToDouble(dayNodeFromXml["actual_work"].InnerText) / v_minuteToMsec;
+                        _totalWork[dayNum] = Convert.ToDouble(dayNodeFromXml["work"].InnerText) / v_xmlWorkPerHour;
+                        _actWork[dayNum] = Convert.ToDouble(dayNodeFromXml["actual_work"].InnerText) / v_xmlWorkPerHour;
                         
                         dayNum++;
                     }
@@ -1134,8 +1131,8 @@ namespace TimeTracker
                         StringBuilder sb = new StringBuilder();
                         sb.AppendFormat("<point>");
                         sb.AppendFormat("<date>{0}</date>", day.Date.ToShortDateString());
-                        sb.AppendFormat("<work>{0}</work>", Convert.ToInt32(w * v_minuteToMsec));
-                        sb.AppendFormat("<actual_work>{0}</actual_work>", Convert.ToInt32(aw * v_minuteToMsec));
+                        sb.AppendFormat("<work>{0}</work>", Convert.ToInt32(w * v_xmlWorkPerHour));
+                        sb.AppendFormat("<actual_work>{0}</actual_work>", Convert.ToInt32(aw * v_xmlWorkPerHour));
                         sb.AppendFormat("<app_list></app_list>");
                         sb.AppendFormat("</point>");
                         rootXml.InnerXml = sb.ToString();
@@ -1144,20 +1141,20 @@ namespace TimeTracker
                     {
                         // The app_list is emptied so the new day does not inherit another day's
                         // appointment IDs.
-                        XmlNode tempNode = rootXml.LastChild.Clone();
-                        tempNode["date"].InnerText = day.Date.ToShortDateString();
-                        tempNode["work"].InnerText = Convert.ToInt32(w * v_minuteToMsec).ToString();
-                        tempNode["actual_work"].InnerText = Convert.ToInt32(aw * v_minuteToMsec).ToString();
-                        tempNode["app_list"].InnerText = string.Empty;
-                        rootXml.AppendChild(tempNode);
+                        XmlNode newDay = rootXml.LastChild.Clone();
+                        newDay["date"].InnerText = day.Date.ToShortDateString();
+                        newDay["work"].InnerText = Convert.ToInt32(w * v_xmlWorkPerHour).ToString();
+                        newDay["actual_work"].InnerText = Convert.ToInt32(aw * v_xmlWorkPerHour).ToString();
+                        newDay["app_list"].InnerText = string.Empty;
+                        rootXml.AppendChild(newDay);
                     }
                 }
                 else
                 {
                     // Here the product is stored unrounded; new points go through Convert.ToInt32,
                     // which rounds half to even. Example: 1.25 h is stored as 75000.
-                    dayXml["work"].InnerText = (w * v_minuteToMsec).ToString();
-                    dayXml["actual_work"].InnerText = (aw * v_minuteToMsec).ToString();
+                    dayXml["work"].InnerText = (w * v_xmlWorkPerHour).ToString();
+                    dayXml["actual_work"].InnerText = (aw * v_xmlWorkPerHour).ToString();
                 }
 
                 TextWriter tw = new StringWriter();
@@ -1188,7 +1185,7 @@ namespace TimeTracker
                 // With no points in the XML nothing is spread and the XML is saved unchanged.
                 if (rootXml.HasChildNodes)
                 {
-                    DateTime tempDate = new DateTime();
+                    DateTime spreadDate = new DateTime();
                     if (taskAW == 0)
                     {
                         // New points are appended at the end, so the XML is not in date order and
@@ -1202,15 +1199,15 @@ namespace TimeTracker
                                 dateFD = nodeDate;
                             }
                         }
-                        tempDate = dateFD;
+                        spreadDate = dateFD;
                     }
                     else
                     {
                         DateTime dateLAD = DateTime.MinValue;
                         foreach (XmlNode day in rootXml.ChildNodes)
                         {
-                            Double tempAW = Convert.ToDouble(day["actual_work"].InnerText);
-                            if(tempAW > 0)
+                            Double dayAW = Convert.ToDouble(day["actual_work"].InnerText);
+                            if(dayAW > 0)
                             {
                                 DateTime nodeDate = Convert.ToDateTime(day["date"].InnerText);
                                 if (nodeDate > dateLAD)
@@ -1221,13 +1218,13 @@ namespace TimeTracker
                         }
                         // With actual work recorded, the spread starts the day after the last day
                         // that has actual work.
-                        tempDate = dateLAD.AddDays(1);
+                        spreadDate = dateLAD.AddDays(1);
                     }
 
                     foreach (XmlNode day in rootXml.ChildNodes)
                     {
-                        Double tempAW = Convert.ToDouble(day["actual_work"].InnerText);
-                        if (tempAW == 0)
+                        Double dayAW = Convert.ToDouble(day["actual_work"].InnerText);
+                        if (dayAW == 0)
                         {
                             // Zeroed so that earlier planned hours do not add to the new spread.
                             day["work"].InnerText = "0";
@@ -1236,23 +1233,23 @@ namespace TimeTracker
 
                     Double newRW = taskRW;
 
-                    Int32 tempFreeDayNeedSearch;
+                    Int32 skippedDays;
                     Double dayW;
 
                     while (newRW > 0)
                     {
 
-                        tempFreeDayNeedSearch = 0;
+                        skippedDays = 0;
 
                         // At most 10 consecutive rejected days are skipped; if no working day is
                         // found, the whole update throws.
-                        while( !PSRecalculating.TPCheckDay(Globals.ThisAddIn.ResCapacity, _schedFrom, _prjSD, _prjFD, tempDate) && tempFreeDayNeedSearch < 10)
+                        while( !PSRecalculating.TPCheckDay(Globals.ThisAddIn.ResCapacity, _schedFrom, _prjSD, _prjFD, spreadDate) && skippedDays < 10)
                         {
-                            tempDate = tempDate.AddDays(1);
-                            tempFreeDayNeedSearch++;
+                            spreadDate = spreadDate.AddDays(1);
+                            skippedDays++;
                         }
 
-                        if (tempFreeDayNeedSearch == 10)
+                        if (skippedDays == 10)
                         {
                             throw new Exception("No available date to set actual work.");
                         }
@@ -1270,7 +1267,7 @@ namespace TimeTracker
                             newRW -= _maxDayHours;
                         }
 
-                        XmlNode day = rootXml.SelectSingleNode("descendant::point[date='" + tempDate.ToShortDateString() + "']");
+                        XmlNode day = rootXml.SelectSingleNode("descendant::point[date='" + spreadDate.ToShortDateString() + "']");
 
                         if(day == null)
                         {
@@ -1278,8 +1275,8 @@ namespace TimeTracker
                             // least one point here.
                             XmlNode newDay = rootXml.LastChild.Clone();
 
-                            newDay["date"].InnerText = tempDate.Date.ToShortDateString();
-                            newDay["work"].InnerText = Convert.ToInt32(dayW * v_minuteToMsec).ToString();
+                            newDay["date"].InnerText = spreadDate.Date.ToShortDateString();
+                            newDay["work"].InnerText = Convert.ToInt32(dayW * v_xmlWorkPerHour).ToString();
                             newDay["actual_work"].InnerText = "0";
                             newDay["app_list"].InnerText = string.Empty;
 
@@ -1288,10 +1285,10 @@ namespace TimeTracker
                         else
                         {
                             day["actual_work"].InnerText = "0";
-                            day["work"].InnerText = Convert.ToInt32(dayW * v_minuteToMsec).ToString();
+                            day["work"].InnerText = Convert.ToInt32(dayW * v_xmlWorkPerHour).ToString();
                         }
 
-                        tempDate = tempDate.AddDays(1);
+                        spreadDate = spreadDate.AddDays(1);
                     }
                     
                 }
@@ -1318,8 +1315,7 @@ namespace TimeTracker
         {
             try
             {
-                AppointmentItem app = (AppointmentItem)(Globals.ThisAddIn.Application.ActiveExplorer().Session.GetItemFromID(appID, _calendarFolder.StoreID));
-                return app;
+                return (AppointmentItem)(Globals.ThisAddIn.Application.ActiveExplorer().Session.GetItemFromID(appID, _calendarFolder.StoreID));
             }
             catch (Exception except)
             {
@@ -1339,10 +1335,10 @@ namespace TimeTracker
             AppointmentItem app = (AppointmentItem)_calendarFolder.Items.Add("IPM.Appointment");
                         
             app.Subject = _taskItem.Subject;
-            DateTime tempDate= new DateTime(day.Year, day.Month, day.Day, 9, 0, 0);
+            DateTime startTime= new DateTime(day.Year, day.Month, day.Day, 9, 0, 0);
 
-            app.Start = tempDate;
-            app.End = tempDate.AddHours(aw);
+            app.Start = startTime;
+            app.End = startTime.AddHours(aw);
 
             app.UserProperties.Add("PSAssnUID", OlUserPropertyType.olText, true, OlUserPropertyType.olText);
             app.UserProperties["PSAssnUID"].Value = _taskItem.UserProperties["PSAssnUID"].Value.ToString();
@@ -1407,7 +1403,7 @@ namespace TimeTracker
         /// <summary>
         /// Orders appointments by End, earliest first; btOK_Click reverses the result.
         /// </summary>
-        class MyCompClass : IComparer
+        class AppointmentEndComparer : IComparer
         {
             int IComparer.Compare(Object x, Object y)
             {
@@ -1418,7 +1414,7 @@ namespace TimeTracker
  
                 return time1.CompareTo(time2);
             }
-        } // MyCompClass
+        } // AppointmentEndComparer
 
         #endregion
     }
