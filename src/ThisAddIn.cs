@@ -212,26 +212,26 @@ namespace TimeTracker
         /// <param name="cancel"></param>
         private void TaskItem_Delete(object item, MAPIFolder moveTo, ref bool cancel)
         {
-            bool isNotDeleted = false;
+            bool isDeleted = false;
             Outlook.MAPIFolder deletedItemsFolder = Globals.ThisAddIn.GetDeleteFolder();
             Outlook.MAPIFolder tasksFolder = Globals.ThisAddIn.GetTasksFolder();
             // A null moveTo means a permanent delete, which is handled the same way as a move to
             // Deleted Items.
             if (moveTo == null)
             {
-                isNotDeleted = true;
+                isDeleted = true;
             }
 
             if (moveTo != null && deletedItemsFolder.EntryID.Equals(moveTo.EntryID))
-                isNotDeleted = true;
+                isDeleted = true;
             // A move into the default Tasks folder counts as a relocation, not a delete, so
             // nothing is checked.
             if (moveTo != null && tasksFolder.EntryID.Equals(moveTo.EntryID))
             {
-                isNotDeleted = false;
+                isDeleted = false;
                 return;
             }
-            if (isNotDeleted)
+            if (isDeleted)
             {
                 TaskItem taskItem = (TaskItem)item;
                 if (taskItem == null)
@@ -241,7 +241,7 @@ namespace TimeTracker
                 object PSAssnUID = taskItem.UserProperties.Find("PSAssnUID", true);
                 object PSStartTask = taskItem.UserProperties.Find("PSStartTask", true);
                 object PSTrackInPS = taskItem.UserProperties.Find("PSTrackInPS", true);
-                bool deleteInPS = false;
+                bool deleteLocally = false;
                 // All three properties must exist. Otherwise the item is not a tracked server task
                 // and Outlook deletes it normally.
                 if (PSAssnUID != null && PSStartTask != null && PSTrackInPS != null)
@@ -262,16 +262,16 @@ namespace TimeTracker
                     {
                         // Unreadable tracking values make the task count as local only, so it is
                         // removed locally instead of being flagged.
-                        deleteInPS = true;
+                        deleteLocally = true;
                     }
                     if (!PSTrackInPSflag)
                     {
-                        deleteInPS = true;
+                        deleteLocally = true;
                     }
 
                     if (taskGuid.Equals(Guid.Empty))
                     {
-                        deleteInPS = true;
+                        deleteLocally = true;
                     }
                     // This check comes before any delete path. A task whose timer is running is
                     // never removed or flagged.
@@ -286,14 +286,14 @@ namespace TimeTracker
                         if (taskItem.Categories.Contains(TASK_CREATED_AND_ISNT_SENT_TO_PS) || taskItem.Categories.Contains(TASK_CREATED_AND_REJECTED)
                             || taskItem.Categories.Contains(TASK_UNAVAILABLE_ON_PS))
                         {
-                            deleteInPS = true;
+                            deleteLocally = true;
                         }
                     }
                     else
                     {
-                        deleteInPS = true;
+                        deleteLocally = true;
                     }
-                    if (deleteInPS)
+                    if (deleteLocally)
                     {
                         if (taskItem.Categories == null || !taskItem.Categories.Contains(Globals.ThisAddIn.TASK_NOT_HAVE_PROJECT))
                         {
@@ -331,24 +331,24 @@ namespace TimeTracker
         /// </summary>
         private void CalendarItem_Delete(object item, Microsoft.Office.Interop.Outlook.MAPIFolder moveTo, ref bool cancel)
         {
-            bool isNotDeleted = false;
+            bool isDeleted = false;
             // Only the default Deleted Items and Calendar folders of the active explorer's session
-            // are compared. A move to any other folder leaves isNotDeleted false and goes through
+            // are compared. A move to any other folder leaves isDeleted false and goes through
             // the day-off check instead.
             Microsoft.Office.Interop.Outlook.MAPIFolder deletedItemsFolder = Application.ActiveExplorer().Session.GetDefaultFolder(Microsoft.Office.Interop.Outlook.OlDefaultFolders.olFolderDeletedItems);
-            Microsoft.Office.Interop.Outlook.MAPIFolder tasksFolder = Application.ActiveExplorer().Session.GetDefaultFolder(Microsoft.Office.Interop.Outlook.OlDefaultFolders.olFolderCalendar);
+            Microsoft.Office.Interop.Outlook.MAPIFolder calendarFolder = Application.ActiveExplorer().Session.GetDefaultFolder(Microsoft.Office.Interop.Outlook.OlDefaultFolders.olFolderCalendar);
             if (moveTo == null)
             {
                 // Outlook passes a null moveTo when an item is deleted permanently. It is handled
                 // the same way as a move to Deleted Items.
-                isNotDeleted = true;
+                isDeleted = true;
             }
             if (moveTo != null && deletedItemsFolder.EntryID.Equals(moveTo.EntryID))
-                isNotDeleted = true;
+                isDeleted = true;
             // A move back into the Calendar itself is not a deletion, so the work is not
             // subtracted.
-            if (moveTo != null && tasksFolder.EntryID.Equals(moveTo.EntryID))
-                isNotDeleted = false;
+            if (moveTo != null && calendarFolder.EntryID.Equals(moveTo.EntryID))
+                isDeleted = false;
             AppointmentItem appItem = (AppointmentItem)item;
             if (appItem == null)
             {
@@ -397,8 +397,7 @@ namespace TimeTracker
                 // the lowercase "D" format, so it matches only if the stored value uses that same
                 // form.
                 string find = "[PSAssnUID] = '" + taskGuid.ToString() + "'";
-                Object findObj = psTaskFolder.Items.Find(find);
-                TaskItem task = findObj as TaskItem;
+                TaskItem task = psTaskFolder.Items.Find(find) as TaskItem;
                 if (task != null)
                 {
                     // Get task days
@@ -438,8 +437,8 @@ namespace TimeTracker
                     // Check if we are find node
                     if (searchNode != null)
                     {
-                        // If deletedItem is equal Outloook Delete Items
-                        if (isNotDeleted)
+                        // If the appointment goes to Deleted Items or is deleted permanently
+                        if (isDeleted)
                         {
                             //Show message for delete
                             DialogResult dr = MessageBox.Show("If you delete this appointment, it information will be deleted from PS task. Delete appointment?", "IW:PTT", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
