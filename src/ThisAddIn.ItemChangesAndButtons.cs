@@ -58,10 +58,7 @@ namespace TimeTracker
                 // This is an Outlook Restrict/Find filter on the user property. Find returns the
                 // first match, so one task per assignment id is assumed.
                 string findText = "[PSAssnUID] = '" + assnUID.ToString() + "'";
-                object res = null;// need any type
-                res = folder.Items.Find(findText);
-
-                TaskItem task = res as TaskItem;
+                TaskItem task = folder.Items.Find(findText) as TaskItem;
                 // A linked appointment with no matching task is treated as an error and ends up in
                 // the log.
                 if (task == null)
@@ -106,8 +103,8 @@ namespace TimeTracker
                 if (IsAppDiffDay(calItem, task, workDayNode, root))
                     return;
 
-                bool isDayOffWork = Properties.Settings.Default.PTT_AllowTaskDayOff;
-                if(!isDayOffWork)
+                bool allowTaskDayOff = Properties.Settings.Default.PTT_AllowTaskDayOff;
+                if(!allowTaskDayOff)
                     if (IsAppDayOff(calItem, task, workDayNode, root))
                         return;
 
@@ -121,8 +118,7 @@ namespace TimeTracker
                     // The calendar change event is switched off around the write so this handler
                     // does not run again for it.
                     Deactivate_CalendarItemsChangeEvent();
-                    double d = Convert.ToDouble(calItem.Duration / 60.0);
-                    calDuration = Round(d, "Task: " + task.Subject + ". Project:" + task.UserProperties["PSProjectName"].Value + ". Error: ");
+                    calDuration = Round(calItem.Duration / 60.0, "Task: " + task.Subject + ". Project:" + task.UserProperties["PSProjectName"].Value + ". Error: ");
                     calItem.Duration = Convert.ToInt32(calDuration * 60);
                     Activate_CalendarItemsChangeEvent();
                 }
@@ -150,17 +146,17 @@ namespace TimeTracker
                 {   //deleted appointment
                     double oldWorknDayTime = Convert.ToDouble(workDayNode["work"].InnerText) / 60000.0;
                     // This item's EntryID is taken out of the day node. The day's work and
-                    // actual_work are left with only the other appointments' time in ms, for
-                    // example 1.0 h becomes 3600000. The item's own hours are added back by
-                    // TPAppActualWork below.
+                    // actual_work are left with only the other appointments' time in thousandths
+                    // of a minute, for example 1.0 h becomes 60000. The item's own hours are added
+                    // back by TPAppActualWork below.
                     foreach (XmlNode calidNode in workDayNode["app_list"].ChildNodes)
                     {
                         if (calidNode.InnerText.Equals(calItemID))
                         {
                             workDayNode["app_list"].RemoveChild(calidNode);
-                            int timeInMS = Convert.ToInt32(appsTime * 60000);
-                            workDayNode["actual_work"].InnerText = timeInMS.ToString();
-                            workDayNode["work"].InnerText = timeInMS.ToString();
+                            int appsWork = Convert.ToInt32(appsTime * 60000);
+                            workDayNode["actual_work"].InnerText = appsWork.ToString();
+                            workDayNode["work"].InnerText = appsWork.ToString();
                         }
                     }
 
@@ -273,32 +269,32 @@ namespace TimeTracker
                         // mismatch triggers ChangeTotalWork.
                         double totalWork = Convert.ToDouble(
                             _expSelectedTask.UserProperties["TTTotalWork"].Value);
-                        double actualWorkForCalc = Convert.ToDouble(_expSelectedTask.UserProperties["TTActualWork"].Value)
+                        double expectedTotalWork = Convert.ToDouble(_expSelectedTask.UserProperties["TTActualWork"].Value)
                             + Convert.ToDouble(_expSelectedTask.UserProperties["TTRemainingWork"].Value);
-                        if (!totalWork.Equals(actualWorkForCalc))
-                            ChangeTotalWork(_expSelectedTask, totalWork, actualWorkForCalc);
+                        if (!totalWork.Equals(expectedTotalWork))
+                            ChangeTotalWork(_expSelectedTask, totalWork, expectedTotalWork);
                         break;
                         //actual work
                     case "TTActualWork":
                         // For actual work the expected value is total minus remaining work.
                         double actual = Convert.ToDouble(
                             _expSelectedTask.UserProperties["TTActualWork"].Value);
-                        double totalWorkCalc = Convert.ToDouble(
+                        double expectedActualWork = Convert.ToDouble(
                             _expSelectedTask.UserProperties["TTTotalWork"].Value) -
                             Convert.ToDouble(_expSelectedTask.UserProperties["TTRemainingWork"].Value);
-                        if (!actual.Equals(totalWorkCalc))
-                            ChangeActualWork(_expSelectedTask, actual, totalWorkCalc);
+                        if (!actual.Equals(expectedActualWork))
+                            ChangeActualWork(_expSelectedTask, actual, expectedActualWork);
                         break;
                     //remaining work
                     case "TTRemainingWork":
                         // For remaining work the expected value is total minus actual work.
                         double remainWork = Convert.ToDouble(
                             _expSelectedTask.UserProperties["TTRemainingWork"].Value);
-                        double totalWorkCalc2 = Convert.ToDouble(
+                        double expectedRemainingWork = Convert.ToDouble(
                             _expSelectedTask.UserProperties["TTTotalWork"].Value) -
                             Convert.ToDouble(_expSelectedTask.UserProperties["TTActualWork"].Value);
-                        if (!remainWork.Equals(totalWorkCalc2))
-                            ChangeRemainingWork(_expSelectedTask, remainWork, totalWorkCalc2);
+                        if (!remainWork.Equals(expectedRemainingWork))
+                            ChangeRemainingWork(_expSelectedTask, remainWork, expectedRemainingWork);
                         break;
                     default:
                         break;
