@@ -373,16 +373,16 @@ namespace TimeTracker
             mailItem.CC = "developers@vendor.example";
             mailItem.Subject = "PTT bug";
             mailItem.Body = "Describe PTT bug";
-            string curUsr = string.Empty;
-            curUsr = Environment.GetEnvironmentVariable(Globals.ThisAddIn.ENV_VAR);
+            string appDataPath = string.Empty;
+            appDataPath = Environment.GetEnvironmentVariable(Globals.ThisAddIn.ENV_VAR);
             // The live log is left open, without its closing tags. It is copied and the copy is
             // closed with the tag of the current function, if any, and then Log_file, so the
             // attachment is well-formed XML.
-            if (!string.IsNullOrEmpty(curUsr) && File.Exists(curUsr + "\\PTT\\PTT_LogFile.xml"))
+            if (!string.IsNullOrEmpty(appDataPath) && File.Exists(appDataPath + "\\PTT\\PTT_LogFile.xml"))
             {
                 
-                string path = curUsr + "\\PTT\\" + System.Environment.UserName + "_PTT_LogFile.xml";
-                File.Copy(curUsr + "\\PTT\\PTT_LogFile.xml", path, true);
+                string path = appDataPath + "\\PTT\\" + System.Environment.UserName + "_PTT_LogFile.xml";
+                File.Copy(appDataPath + "\\PTT\\PTT_LogFile.xml", path, true);
                 if(!string.IsNullOrEmpty(Log.CurrentFunction))
                     File.AppendAllText(path, System.Environment.NewLine + "</" + Log.CurrentFunction + ">");
                 File.AppendAllText(path, System.Environment.NewLine + "</Log_file>");
@@ -398,23 +398,23 @@ namespace TimeTracker
         /// <summary>
         /// Open information form about PTT.
         /// </summary>
-        /// <param name="Ctrl">Button in PTT menu bar "Info".</param>
-        /// <param name="CancelDefault"></param>
+        /// <param name="ctrl">Button in PTT menu bar "Info".</param>
+        /// <param name="cancelDefault"></param>
         private void aboutButton_Click(Microsoft.Office.Core.CommandBarButton ctrl, ref bool cancelDefault)
         {
-            string demoDate = string.Empty;
+            string versionText = string.Empty;
             try
             {
                 // CurrentDeployment throws when the add-in was not deployed through ClickOnce. In
                 // that case the about form shows "error" instead of a version.
                 Version appVersion = System.Deployment.Application.ApplicationDeployment.CurrentDeployment.CurrentVersion;
-                demoDate = "Demo version: " + appVersion.ToString();
+                versionText = "Demo version: " + appVersion.ToString();
             }
             catch (Exception)
             {
-                demoDate = "Demo version: error";
+                versionText = "Demo version: error";
             }
-            AboutForm fAbout = new AboutForm(demoDate);
+            AboutForm fAbout = new AboutForm(versionText);
             fAbout.Show();
         }
 
@@ -492,8 +492,8 @@ namespace TimeTracker
         /// <summary>
         /// Open selected in PS Tasks appointment.
         /// </summary>
-        /// <param name="Ctrl">Button in PTT menu bar "IWPTT".</param>
-        /// <param name="CancelDefault"></param>
+        /// <param name="ctrl">Button in PTT menu bar "IWPTT".</param>
+        /// <param name="cancelDefault"></param>
         private void goAppButton_Click(Microsoft.Office.Core.CommandBarButton ctrl,
         ref bool cancelDefault)
         {
@@ -521,10 +521,7 @@ namespace TimeTracker
 
                 MAPIFolder folder = Globals.ThisAddIn.GetPSTasksFolder();
                 string findText = "[PSAssnUID] = '" + assnUID.ToString() + "'";
-                    findAssIDprop = null;// need any type
-                    findAssIDprop = folder.Items.Find(findText);
-
-                TaskItem task = findAssIDprop as TaskItem;
+                TaskItem task = folder.Items.Find(findText) as TaskItem;
                 if(task != null)
                     task.Display(false);
             }
@@ -533,8 +530,8 @@ namespace TimeTracker
         /// <summary>
         /// Open TaskTracker form with selected in Outlook task.
         /// </summary>
-        /// <param name="Ctrl">Button in PTT menu bar "IWPTT".</param>
-        /// <param name="CancelDefault"></param>
+        /// <param name="ctrl">Button in PTT menu bar "IWPTT".</param>
+        /// <param name="cancelDefault"></param>
         private void trackTaskButton_Click(Microsoft.Office.Core.CommandBarButton ctrl,
         ref bool cancelDefault)
         {
@@ -545,8 +542,8 @@ namespace TimeTracker
                 if (task == null)
                     return;
 
-                TaskTrackForm Tt = new TaskTrackForm(task, false);
-                Tt.Show();
+                TaskTrackForm taskTrackForm = new TaskTrackForm(task, false);
+                taskTrackForm.Show();
             }
         }
 
@@ -579,8 +576,8 @@ namespace TimeTracker
                     return;
                 }
 
-                AppTrackForm Ap = new AppTrackForm(app, false);
-                Ap.ShowDialog();
+                AppTrackForm appTrackForm = new AppTrackForm(app, false);
+                appTrackForm.ShowDialog();
             }
         }
     }
