@@ -13,12 +13,12 @@ namespace TimeTracker
 	{
         private void progressTaskButton_Click(Microsoft.Office.Core.CommandBarButton Ctrl, ref bool CancelDefault)
         {
-            Microsoft.Office.Interop.Outlook.TaskItem mailItem = SelectObject as Microsoft.Office.Interop.Outlook.TaskItem;
+            Microsoft.Office.Interop.Outlook.TaskItem taskItem = SelectObject as Microsoft.Office.Interop.Outlook.TaskItem;
             // A non-empty PSAppID means tracking is running on this task, and progress can't be
             // opened until it is stopped.
-            if(!mailItem.UserProperties["PSAppID"].Value.ToString().Equals(string.Empty))
+            if(!taskItem.UserProperties["PSAppID"].Value.ToString().Equals(string.Empty))
             {
-                MessageBox.Show("Current task '" + mailItem.Subject + 
+                MessageBox.Show("Current task '" + taskItem.Subject + 
                     "' running! Stop task to view task progress.", "Task running!", 
                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
@@ -28,53 +28,53 @@ namespace TimeTracker
             // start goes back three days and a Sunday start goes back six. The window then runs
             // seven days, from that Monday to the next Monday.
             DateTime startDate = new DateTime();
-            switch (mailItem.StartDate.DayOfWeek)
+            switch (taskItem.StartDate.DayOfWeek)
             {
                 case DayOfWeek.Monday:
-                    startDate = mailItem.StartDate;
+                    startDate = taskItem.StartDate;
                     break;
                 case DayOfWeek.Tuesday:
-                    startDate = mailItem.StartDate.AddDays(-1);
+                    startDate = taskItem.StartDate.AddDays(-1);
                     break;
                 case DayOfWeek.Wednesday:
-                    startDate = mailItem.StartDate.AddDays(-2);
+                    startDate = taskItem.StartDate.AddDays(-2);
                     break;
                 case DayOfWeek.Thursday:
-                    startDate = mailItem.StartDate.AddDays(-3);
+                    startDate = taskItem.StartDate.AddDays(-3);
                     break;
                 case DayOfWeek.Friday:
-                    startDate = mailItem.StartDate.AddDays(-4);
+                    startDate = taskItem.StartDate.AddDays(-4);
                     break;
                 case DayOfWeek.Saturday:
-                    startDate = mailItem.StartDate.AddDays(-5);
+                    startDate = taskItem.StartDate.AddDays(-5);
                     break;
                 case DayOfWeek.Sunday:
-                    startDate = mailItem.StartDate.AddDays(-6);
+                    startDate = taskItem.StartDate.AddDays(-6);
                     break;
             }
 
-            ShowSubmitForm(mailItem, startDate, startDate.AddDays(7));
+            ShowSubmitForm(taskItem, startDate, startDate.AddDays(7));
 
             // Opening progress clears any rejection. A created-and-rejected task goes back to
             // created-but-not-sent, and the submitted-and-rejected mark is removed.
-            var index = mailItem.Categories.IndexOf(TASK_CREATED_AND_REJECTED);
+            var index = taskItem.Categories.IndexOf(TASK_CREATED_AND_REJECTED);
             if (index != -1)
             {
-                mailItem.Categories = mailItem.Categories.Replace(TASK_CREATED_AND_REJECTED, TASK_CREATED_AND_ISNT_SENT_TO_PS);
+                taskItem.Categories = taskItem.Categories.Replace(TASK_CREATED_AND_REJECTED, TASK_CREATED_AND_ISNT_SENT_TO_PS);
             }
-            index = mailItem.Categories.IndexOf(Globals.ThisAddIn.TASK_SUBMITTED_AND_REJECTED);
+            index = taskItem.Categories.IndexOf(Globals.ThisAddIn.TASK_SUBMITTED_AND_REJECTED);
             if (index != -1)
             {
-                mailItem.Categories = mailItem.Categories.Remove(index, TASK_SUBMITTED_AND_REJECTED.Length);
+                taskItem.Categories = taskItem.Categories.Remove(index, TASK_SUBMITTED_AND_REJECTED.Length);
             }
 
             // The not-updated mark is added only when the task already has some category. A task
             // with no categories stays empty.
-            if (!mailItem.Categories.Equals(string.Empty) && !mailItem.Categories.Contains(TASK_ISNT_UPDATE_TO_PS))
-                mailItem.Categories = mailItem.Categories + ";" + TASK_ISNT_UPDATE_TO_PS;
+            if (!taskItem.Categories.Equals(string.Empty) && !taskItem.Categories.Contains(TASK_ISNT_UPDATE_TO_PS))
+                taskItem.Categories = taskItem.Categories + ";" + TASK_ISNT_UPDATE_TO_PS;
 
             // One save commits all the category edits above.
-            mailItem.Save();
+            taskItem.Save();
         }
 
         private void stopTaskButton_Click(Microsoft.Office.Core.CommandBarButton Ctrl, ref bool CancelDefault)
