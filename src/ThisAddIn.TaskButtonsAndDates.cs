@@ -117,8 +117,7 @@ namespace TimeTracker
 			// Mode 0 always covers one month back through the end of next year. Mode 2 builds the
 			// range from the relative settings. Any other mode keeps the stored dates, but they
 			// are still saved.
-			int mode = Settings.Default.PTT_UpdateMode;
-            switch (mode)
+            switch (Settings.Default.PTT_UpdateMode)
             {
                 case 0:
                     Settings.Default.TimeTracker_UpdateStartDate = DateTime.Today.AddMonths(-1);
@@ -183,8 +182,7 @@ namespace TimeTracker
             }
 
             // The log uses the end date, which the same-day rule makes equal to the start date.
-            string methodName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            Log.AddLog(methodName, "Couldn't add task actual work to day off.\r\n" +
+            Log.AddLog(System.Reflection.MethodBase.GetCurrentMethod().Name, "Couldn't add task actual work to day off.\r\n" +
                 "Task:" + taskItem.Subject + "\r\n" +
                 "Project:" + taskItem.UserProperties["PSProjectName"].Value.ToString() + "\r\n" +
                 "Date:" + appItem.End.ToShortDateString());
@@ -273,7 +271,7 @@ namespace TimeTracker
 			double remWork = Convert.ToDouble(taskItem.UserProperties["TTRemainingWork"].Value);
 			// Actual work is the requested share of total work. For example, 25 percent of 480
 			// gives 120 actual and 360 remaining.
-			double actWorkR = Globals.ThisAddIn.Round((double)(((double)percComplete / 100.0) * (double)totalWork), "Task: " + taskItem.Subject + ". Project:" + taskItem.UserProperties["PSProjectName"].Value + ". Error: ");
+			double actWorkR = Globals.ThisAddIn.Round(((double)percComplete / 100.0) * totalWork, "Task: " + taskItem.Subject + ". Project:" + taskItem.UserProperties["PSProjectName"].Value + ". Error: ");
 			// The delta is measured against the previous actual work and is what TPActualWork
 			// receives. Going from 200 to 120 gives -80.
 			double delta = actWorkR - Convert.ToDouble(taskItem.UserProperties["TTActualWork"].Value);
@@ -284,11 +282,11 @@ namespace TimeTracker
 			// The stored percent is recomputed from the rounded actual work, so it can differ
 			// slightly from the requested value. With zero total work it would be 0, so an
 			// explicit 100 is kept as 100.
-			int actWork = Convert.ToInt32(totalWork != 0.0 ? (((double)actWorkR / (double)totalWork) * 100.0) : 0.0);
-			if (actWork == 0 && totalWork == 0.0 && percComplete == 100)
-				actWork = 100;
-			taskItem.UserProperties["TTPercComplete"].Value = actWork;
-			taskItem.PercentComplete = actWork;
+			int storedPercComplete = Convert.ToInt32(totalWork != 0.0 ? ((actWorkR / totalWork) * 100.0) : 0.0);
+			if (storedPercComplete == 0 && totalWork == 0.0 && percComplete == 100)
+				storedPercComplete = 100;
+			taskItem.UserProperties["TTPercComplete"].Value = storedPercComplete;
+			taskItem.PercentComplete = storedPercComplete;
 			// Status follows the requested percent, not the recomputed one.
 			if (percComplete.Equals(0))
 				taskItem.Status = OlTaskStatus.olTaskNotStarted;
