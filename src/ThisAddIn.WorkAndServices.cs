@@ -43,43 +43,42 @@ namespace TimeTracker
                 return;
             }
 
-            double newDTW_orig = Globals.ThisAddIn.Round(newTW, "Task: " + taskItem.Subject + ". Project:" + taskItem.UserProperties["PSProjectName"].Value + ". Error: ");
+            double roundedTW = Globals.ThisAddIn.Round(newTW, "Task: " + taskItem.Subject + ". Project:" + taskItem.UserProperties["PSProjectName"].Value + ". Error: ");
             // The delta, not the absolute value, is what PSRecalculating.TPTotalWork receives. For
             // example, going from 8 h to 10 h passes +2.
-            double newDTW = newDTW_orig - oldTW;
+            double deltaTW = roundedTW - oldTW;
             // A zero delta can mean the Outlook value already matches the input while the
             // server-side day breakdown does not. In that case the delta is measured against the
             // summed work from the PSTaskDays XML, so the server still gets the difference.
-            if (newDTW == 0)
+            if (deltaTW == 0)
             {
-                string oldTTW_Xml = taskItem.UserProperties["PSTaskDays"].Value.ToString();
-                double oldTTW = GetTaskXmlInfo(oldTTW_Xml, 2);
+                double xmlTW = GetTaskXmlInfo(taskItem.UserProperties["PSTaskDays"].Value.ToString(), 2);
                 // -1 is the "no value" sentinel from GetTaskXmlInfo, returned for unparsable XML
                 // or an unknown infoID. It leaves the zero delta untouched.
-                if (oldTTW != -1)
+                if (xmlTW != -1)
                 {
-                    newDTW = newDTW_orig - oldTTW;
+                    deltaTW = roundedTW - xmlTW;
                 }
             }
             // Total work may not drop below work already reported. If the user enters 4 h while
             // actual is 6 h, total becomes 6 h, remaining becomes 0 and percent complete becomes
             // 100.
             double taAW = Convert.ToDouble(taskItem.UserProperties["TTActualWork"].Value.ToString());
-            if (newDTW_orig < taAW)
+            if (roundedTW < taAW)
             {
-                newDTW += taAW - newDTW_orig;
-                newDTW_orig = taAW;
+                deltaTW += taAW - roundedTW;
+                roundedTW = taAW;
             }
             // Percent complete is actual over total times 100, rounded by Convert.ToInt32, with a
             // total of 0 giving 0. For example, 6 h actual of 8 h total gives 75. Total was raised
             // to actual just above, so the result never exceeds 100.
-            int percComplete = Convert.ToInt32(newDTW_orig != 0 ? ((taAW / newDTW_orig) * 100) : 0);
+            int percComplete = Convert.ToInt32(roundedTW != 0 ? ((taAW / roundedTW) * 100) : 0);
             taskItem.UserProperties["TTPercComplete"].Value = percComplete;
             taskItem.PercentComplete = percComplete;
-            taskItem.UserProperties["TTRemainingWork"].Value = Globals.ThisAddIn.Round(newDTW_orig - taAW, "Task: " + taskItem.Subject + ". Project:" + taskItem.UserProperties["PSProjectName"].Value + ". Error: ");
-            taskItem.UserProperties["TTTotalWork"].Value = Globals.ThisAddIn.Round(newDTW_orig, "Task: " + taskItem.Subject + ". Project:" + taskItem.UserProperties["PSProjectName"].Value + ". Error: ");
+            taskItem.UserProperties["TTRemainingWork"].Value = Globals.ThisAddIn.Round(roundedTW - taAW, "Task: " + taskItem.Subject + ". Project:" + taskItem.UserProperties["PSProjectName"].Value + ". Error: ");
+            taskItem.UserProperties["TTTotalWork"].Value = Globals.ThisAddIn.Round(roundedTW, "Task: " + taskItem.Subject + ". Project:" + taskItem.UserProperties["PSProjectName"].Value + ". Error: ");
             Status_Change(taskItem, percComplete);
-            PSRecalculating.TPTotalWork(taskItem, newDTW);
+            PSRecalculating.TPTotalWork(taskItem, deltaTW);
             // The category marks the task as not yet uploaded. The Contains check avoids appending
             // the same category twice on repeated edits.
             if (!taskItem.Categories.Contains(TASK_ISNT_UPDATE_TO_PS))
@@ -104,38 +103,37 @@ namespace TimeTracker
                 return;
             }
 
-            double newAW_orig = Globals.ThisAddIn.Round(newAW, "Task: " + taskItem.Subject + ". Project:" + taskItem.UserProperties["PSProjectName"].Value + ". Error: ");
+            double roundedAW = Globals.ThisAddIn.Round(newAW, "Task: " + taskItem.Subject + ". Project:" + taskItem.UserProperties["PSProjectName"].Value + ". Error: ");
             // This delta, measured against the old Outlook value or against the summed actual_work
             // from PSTaskDays when that is zero, is what goes to TPActualWork.
-            double newAW_an = newAW_orig - oldAW;
-            if (newAW_an == 0)
+            double deltaAW = roundedAW - oldAW;
+            if (deltaAW == 0)
             {
-                string oldAW_Xml = taskItem.UserProperties["PSTaskDays"].Value.ToString();
-                double oldAW_an = GetTaskXmlInfo(oldAW_Xml, 1);
-                if (oldAW_an != -1)
+                double xmlAW = GetTaskXmlInfo(taskItem.UserProperties["PSTaskDays"].Value.ToString(), 1);
+                if (xmlAW != -1)
                 {
-                    newAW_an = newAW_orig - oldAW_an;
+                    deltaAW = roundedAW - xmlAW;
                 }
             }
             double taTW = Convert.ToDouble(taskItem.UserProperties["TTTotalWork"].Value.ToString());
             // When reported actual exceeds total, total is raised to match. The server breakdown
             // receives the total increase separately, before the actual-work delta. For example,
             // an old total of 5 h and a new actual of 7 h passes +2 to TPTotalWork.
-            if (taTW < newAW_orig)
+            if (taTW < roundedAW)
             {
-                taTW = newAW_orig;
-                double taTW_an = Convert.ToDouble(taskItem.UserProperties["TTTotalWork"].Value.ToString());
-                taskItem.UserProperties["TTTotalWork"].Value = Globals.ThisAddIn.Round(newAW_orig, "Task: " + taskItem.Subject + ". Project:" + taskItem.UserProperties["PSProjectName"].Value + ". Error: ");
-                PSRecalculating.TPTotalWork(taskItem, taTW - taTW_an);
+                taTW = roundedAW;
+                double previousTW = Convert.ToDouble(taskItem.UserProperties["TTTotalWork"].Value.ToString());
+                taskItem.UserProperties["TTTotalWork"].Value = Globals.ThisAddIn.Round(roundedAW, "Task: " + taskItem.Subject + ". Project:" + taskItem.UserProperties["PSProjectName"].Value + ". Error: ");
+                PSRecalculating.TPTotalWork(taskItem, taTW - previousTW);
             }
             // For example, 3 h actual of 12 h total gives 25. A total of 0 gives 0.
-            int percComplete = Convert.ToInt32(taTW != 0 ? (newAW_orig / taTW) * 100 : 0);
+            int percComplete = Convert.ToInt32(taTW != 0 ? (roundedAW / taTW) * 100 : 0);
             taskItem.UserProperties["TTPercComplete"].Value = percComplete;
             taskItem.PercentComplete = percComplete;
-            taskItem.UserProperties["TTRemainingWork"].Value = Globals.ThisAddIn.Round(taTW - newAW_orig, "Task: " + taskItem.Subject + ". Project:" + taskItem.UserProperties["PSProjectName"].Value + ". Error: ");
-            taskItem.UserProperties["TTActualWork"].Value = Globals.ThisAddIn.Round(newAW_orig, "Task: " + taskItem.Subject + ". Project:" + taskItem.UserProperties["PSProjectName"].Value + ". Error: ");
+            taskItem.UserProperties["TTRemainingWork"].Value = Globals.ThisAddIn.Round(taTW - roundedAW, "Task: " + taskItem.Subject + ". Project:" + taskItem.UserProperties["PSProjectName"].Value + ". Error: ");
+            taskItem.UserProperties["TTActualWork"].Value = Globals.ThisAddIn.Round(roundedAW, "Task: " + taskItem.Subject + ". Project:" + taskItem.UserProperties["PSProjectName"].Value + ". Error: ");
             Status_Change(taskItem, percComplete);
-            PSRecalculating.TPActualWork(taskItem, newAW_an);
+            PSRecalculating.TPActualWork(taskItem, deltaAW);
             if (!taskItem.Categories.Contains(TASK_ISNT_UPDATE_TO_PS))
             {
                 taskItem.Categories = taskItem.Categories + ";" + TASK_ISNT_UPDATE_TO_PS;
@@ -159,19 +157,19 @@ namespace TimeTracker
                 return;
             }
 
-            double newRW_orig = Globals.ThisAddIn.Round(newRW, "Task: " + taskItem.Subject + ". Project:" + taskItem.UserProperties["PSProjectName"].Value + ". Error: ");
-            taskItem.UserProperties["TTRemainingWork"].Value = Globals.ThisAddIn.Round(newRW_orig, "Task: " + taskItem.Subject + ". Project:" + taskItem.UserProperties["PSProjectName"].Value + ". Error: ");
+            double roundedRW = Globals.ThisAddIn.Round(newRW, "Task: " + taskItem.Subject + ". Project:" + taskItem.UserProperties["PSProjectName"].Value + ". Error: ");
+            taskItem.UserProperties["TTRemainingWork"].Value = Globals.ThisAddIn.Round(roundedRW, "Task: " + taskItem.Subject + ". Project:" + taskItem.UserProperties["PSProjectName"].Value + ". Error: ");
             double taAW = Convert.ToDouble(taskItem.UserProperties["TTActualWork"].Value.ToString());
             // For example, 6 h actual and 2 h remaining give a total of 8 h. If the stored total
             // was 10 h, -2 goes to TPTotalWork.
-            double taTW = taAW + newRW_orig;
-            double newTW = taTW - Convert.ToDouble(taskItem.UserProperties["TTTotalWork"].Value);
+            double taTW = taAW + roundedRW;
+            double deltaTW = taTW - Convert.ToDouble(taskItem.UserProperties["TTTotalWork"].Value);
             taskItem.UserProperties["TTTotalWork"].Value = Globals.ThisAddIn.Round(taTW, "Task: " + taskItem.Subject + ". Project:" + taskItem.UserProperties["PSProjectName"].Value + ". Error: ");
             int percComplete = Convert.ToInt32(taTW != 0 ? (taAW / taTW) * 100 : 0);
             taskItem.UserProperties["TTPercComplete"].Value = percComplete;
             taskItem.PercentComplete = percComplete;
             Status_Change(taskItem, percComplete);
-            PSRecalculating.TPTotalWork(taskItem, newTW);
+            PSRecalculating.TPTotalWork(taskItem, deltaTW);
             if (!taskItem.Categories.Contains(TASK_ISNT_UPDATE_TO_PS))
             {
                 taskItem.Categories = taskItem.Categories + ";" + TASK_ISNT_UPDATE_TO_PS;
@@ -181,7 +179,7 @@ namespace TimeTracker
 
         /// <summary>
         /// Sums the child rows of the PSTaskDays XML. The actual_work and work values are divided
-        /// by 60000, which converts milliseconds to minutes when they are read as ms. infoID 1
+        /// by 60000, which turns the stored thousandths of a minute into hours. infoID 1
         /// returns the actual-work sum and 2 returns the work sum. Any other ID, a missing root, or
         /// any parse or conversion error returns -1. A root with no children returns 0.
         /// </summary>
@@ -190,10 +188,10 @@ namespace TimeTracker
             double oldInfo = -1;
             try
             {
-                XmlDocument ProjXML = new XmlDocument();
-                ProjXML.LoadXml(changedXML);
+                XmlDocument taskDaysXml = new XmlDocument();
+                taskDaysXml.LoadXml(changedXML);
                 // получение корневого элемента
-                XmlNode root = ProjXML.DocumentElement;
+                XmlNode root = taskDaysXml.DocumentElement;
                 if (root == null)
                 {
                     return oldInfo;
