@@ -358,8 +358,7 @@ namespace TimeTracker
                         double dateInfo = Convert.ToDouble(capacityDS.Tables[1].Rows[0].ItemArray[i + 4]);
                         capacityArr[i] = dateInfo.Equals(0) ? '0' : '1';
                     }
-                    string capacity = new string(capacityArr, 0, datesNum);
-                    ResCapacity = capacity;
+                    ResCapacity = new string(capacityArr, 0, datesNum);
                 }
             }
             catch (Exception excErr)
@@ -498,9 +497,9 @@ namespace TimeTracker
                 Log.AddLog(LogType.Information, "Begin serialize");
                 // выполняем сериализацию в файл
                 List<TreeNode> PSPrjListCont = new List<TreeNode>();
-                foreach (TreeNode ptn in PSPrjList.Nodes)
+                foreach (TreeNode projectNode in PSPrjList.Nodes)
                 {
-                    PSPrjListCont.Add(ptn);
+                    PSPrjListCont.Add(projectNode);
                 }
                 string applicationPath = Environment.GetEnvironmentVariable(ENV_VAR);
                 if (!Directory.Exists(applicationPath + "\\PTT"))
@@ -509,47 +508,47 @@ namespace TimeTracker
                 }
                 // FileMode.Create truncates an existing file. A failed serialization deletes the
                 // file rather than leave a partial one.
-                Stream ProdListStream = new FileStream(applicationPath + "\\PTT\\TT_ProjectList.dat", FileMode.Create);
-                BinaryFormatter sr = new BinaryFormatter();
+                Stream listStream = new FileStream(applicationPath + "\\PTT\\TT_ProjectList.dat", FileMode.Create);
+                BinaryFormatter formatter = new BinaryFormatter();
                 try
                 {
-                    sr.Serialize(ProdListStream, PSPrjListCont);
+                    formatter.Serialize(listStream, PSPrjListCont);
                 }
                 catch (Exception serializeExept)
                 {
                     Log.AddLog(LogType.Error, "Failed to serialize project list. Error: " + serializeExept.Message);
-                    ProdListStream.Close();
+                    listStream.Close();
                     File.Delete(applicationPath + "\\PTT\\TT_ProjectList.dat");
                 }
                 finally
                 {
-                    ProdListStream.Close();
+                    listStream.Close();
                 }
                 if (!Directory.Exists(applicationPath + "\\PTT"))
                 {
                     Directory.CreateDirectory(applicationPath + "\\PTT");
                 }
-                ProdListStream = new FileStream(applicationPath + "\\PTT\\TT_ProjectInfoList.dat", FileMode.Create);
-                sr = new BinaryFormatter();
+                listStream = new FileStream(applicationPath + "\\PTT\\TT_ProjectInfoList.dat", FileMode.Create);
+                formatter = new BinaryFormatter();
                 try
                 {
-                    sr.Serialize(ProdListStream, PSPrjInfoList);
+                    formatter.Serialize(listStream, PSPrjInfoList);
                 }
                 catch (Exception serializeExept)
                 {
                     Log.AddLog(LogType.Error, "Failed to serialize project info list. Error: " + serializeExept.Message);
-                    ProdListStream.Close();
+                    listStream.Close();
                     File.Delete(applicationPath + "\\PTT\\TT_ProjectInfoList.dat");
                 }
                 finally
                 {
-                    ProdListStream.Close();
+                    listStream.Close();
                 }
                 Log.AddLog(LogType.Information, "End serialize");
             }
-            catch (Exception a)
+            catch (Exception ex)
             {
-                Log.AddLog(LogType.Error, a.Message);
+                Log.AddLog(LogType.Error, ex.Message);
             }
             finally
             {
