@@ -58,10 +58,7 @@ namespace TimeTracker
                 // This is an Outlook Restrict/Find filter on the user property. Find returns the
                 // first match, so one task per assignment id is assumed.
                 string findText = "[PSAssnUID] = '" + assnUID.ToString() + "'";
-                object res = null;// need any type
-                res = folder.Items.Find(findText);
-
-                TaskItem task = res as TaskItem;
+                TaskItem task = folder.Items.Find(findText) as TaskItem;
                 // A linked appointment with no matching task is treated as an error and ends up in
                 // the log.
                 if (task == null)
@@ -106,8 +103,8 @@ namespace TimeTracker
                 if (IsAppDiffDay(calItem, task, workDayNode, root))
                     return;
 
-                bool isDayOffWork = Properties.Settings.Default.PTT_AllowTaskDayOff;
-                if(!isDayOffWork)
+                bool allowTaskDayOff = Properties.Settings.Default.PTT_AllowTaskDayOff;
+                if(!allowTaskDayOff)
                     if (IsAppDayOff(calItem, task, workDayNode, root))
                         return;
 
@@ -121,8 +118,7 @@ namespace TimeTracker
                     // The calendar change event is switched off around the write so this handler
                     // does not run again for it.
                     Deactivate_CalendarItemsChangeEvent();
-                    double d = Convert.ToDouble(calItem.Duration / 60.0);
-                    calDuration = Round(d, "Task: " + task.Subject + ". Project:" + task.UserProperties["PSProjectName"].Value + ". Error: ");
+                    calDuration = Round(calItem.Duration / 60.0, "Task: " + task.Subject + ". Project:" + task.UserProperties["PSProjectName"].Value + ". Error: ");
                     calItem.Duration = Convert.ToInt32(calDuration * 60);
                     Activate_CalendarItemsChangeEvent();
                 }
@@ -150,17 +146,17 @@ namespace TimeTracker
                 {   //deleted appointment
                     double oldWorknDayTime = Convert.ToDouble(workDayNode["work"].InnerText) / 60000.0;
                     // This item's EntryID is taken out of the day node. The day's work and
-                    // actual_work are left with only the other appointments' time in ms, for
-                    // example 1.0 h becomes 3600000. The item's own hours are added back by
-                    // TPAppActualWork below.
+                    // actual_work are left with only the other appointments' time in thousandths
+                    // of a minute, for example 1.0 h becomes 60000. The item's own hours are added
+                    // back by TPAppActualWork below.
                     foreach (XmlNode calidNode in workDayNode["app_list"].ChildNodes)
                     {
                         if (calidNode.InnerText.Equals(calItemID))
                         {
                             workDayNode["app_list"].RemoveChild(calidNode);
-                            int timeInMS = Convert.ToInt32(appsTime * 60000);
-                            workDayNode["actual_work"].InnerText = timeInMS.ToString();
-                            workDayNode["work"].InnerText = timeInMS.ToString();
+                            int appsWork = Convert.ToInt32(appsTime * 60000);
+                            workDayNode["actual_work"].InnerText = appsWork.ToString();
+                            workDayNode["work"].InnerText = appsWork.ToString();
                         }
                     }
 
@@ -273,32 +269,32 @@ namespace TimeTracker
                         // mismatch triggers ChangeTotalWork.
                         double totalWork = Convert.ToDouble(
                             _expSelectedTask.UserProperties["TTTotalWork"].Value);
-                        double actualWorkForCalc = Convert.ToDouble(_expSelectedTask.UserProperties["TTActualWork"].Value)
+                        double expectedTotalWork = Convert.ToDouble(_expSelectedTask.UserProperties["TTActualWork"].Value)
                             + Convert.ToDouble(_expSelectedTask.UserProperties["TTRemainingWork"].Value);
-                        if (!totalWork.Equals(actualWorkForCalc))
-                            ChangeTotalWork(_expSelectedTask, totalWork, actualWorkForCalc);
+                        if (!totalWork.Equals(expectedTotalWork))
+                            ChangeTotalWork(_expSelectedTask, totalWork, expectedTotalWork);
                         break;
                         //actual work
                     case "TTActualWork":
                         // For actual work the expected value is total minus remaining work.
                         double actual = Convert.ToDouble(
                             _expSelectedTask.UserProperties["TTActualWork"].Value);
-                        double totalWorkCalc = Convert.ToDouble(
+                        double expectedActualWork = Convert.ToDouble(
                             _expSelectedTask.UserProperties["TTTotalWork"].Value) -
                             Convert.ToDouble(_expSelectedTask.UserProperties["TTRemainingWork"].Value);
-                        if (!actual.Equals(totalWorkCalc))
-                            ChangeActualWork(_expSelectedTask, actual, totalWorkCalc);
+                        if (!actual.Equals(expectedActualWork))
+                            ChangeActualWork(_expSelectedTask, actual, expectedActualWork);
                         break;
                     //remaining work
                     case "TTRemainingWork":
                         // For remaining work the expected value is total minus actual work.
                         double remainWork = Convert.ToDouble(
                             _expSelectedTask.UserProperties["TTRemainingWork"].Value);
-                        double totalWorkCalc2 = Convert.ToDouble(
+                        double expectedRemainingWork = Convert.ToDouble(
                             _expSelectedTask.UserProperties["TTTotalWork"].Value) -
                             Convert.ToDouble(_expSelectedTask.UserProperties["TTActualWork"].Value);
-                        if (!remainWork.Equals(totalWorkCalc2))
-                            ChangeRemainingWork(_expSelectedTask, remainWork, totalWorkCalc2);
+                        if (!remainWork.Equals(expectedRemainingWork))
+                            ChangeRemainingWork(_expSelectedTask, remainWork, expectedRemainingWork);
                         break;
                     default:
                         break;
@@ -377,16 +373,16 @@ namespace TimeTracker
             mailItem.CC = "developers@vendor.example";
             mailItem.Subject = "PTT bug";
             mailItem.Body = "Describe PTT bug";
-            string curUsr = string.Empty;
-            curUsr = Environment.GetEnvironmentVariable(Globals.ThisAddIn.ENV_VAR);
+            string appDataPath = string.Empty;
+            appDataPath = Environment.GetEnvironmentVariable(Globals.ThisAddIn.ENV_VAR);
             // The live log is left open, without its closing tags. It is copied and the copy is
             // closed with the tag of the current function, if any, and then Log_file, so the
             // attachment is well-formed XML.
-            if (!string.IsNullOrEmpty(curUsr) && File.Exists(curUsr + "\\PTT\\PTT_LogFile.xml"))
+            if (!string.IsNullOrEmpty(appDataPath) && File.Exists(appDataPath + "\\PTT\\PTT_LogFile.xml"))
             {
                 
-                string path = curUsr + "\\PTT\\" + System.Environment.UserName + "_PTT_LogFile.xml";
-                File.Copy(curUsr + "\\PTT\\PTT_LogFile.xml", path, true);
+                string path = appDataPath + "\\PTT\\" + System.Environment.UserName + "_PTT_LogFile.xml";
+                File.Copy(appDataPath + "\\PTT\\PTT_LogFile.xml", path, true);
                 if(!string.IsNullOrEmpty(Log.CurrentFunction))
                     File.AppendAllText(path, System.Environment.NewLine + "</" + Log.CurrentFunction + ">");
                 File.AppendAllText(path, System.Environment.NewLine + "</Log_file>");
@@ -402,23 +398,23 @@ namespace TimeTracker
         /// <summary>
         /// Open information form about PTT.
         /// </summary>
-        /// <param name="Ctrl">Button in PTT menu bar "Info".</param>
-        /// <param name="CancelDefault"></param>
+        /// <param name="ctrl">Button in PTT menu bar "Info".</param>
+        /// <param name="cancelDefault"></param>
         private void aboutButton_Click(Microsoft.Office.Core.CommandBarButton ctrl, ref bool cancelDefault)
         {
-            string demoDate = string.Empty;
+            string versionText = string.Empty;
             try
             {
                 // CurrentDeployment throws when the add-in was not deployed through ClickOnce. In
                 // that case the about form shows "error" instead of a version.
                 Version appVersion = System.Deployment.Application.ApplicationDeployment.CurrentDeployment.CurrentVersion;
-                demoDate = "Demo version: " + appVersion.ToString();
+                versionText = "Demo version: " + appVersion.ToString();
             }
             catch (Exception)
             {
-                demoDate = "Demo version: error";
+                versionText = "Demo version: error";
             }
-            AboutForm fAbout = new AboutForm(demoDate);
+            AboutForm fAbout = new AboutForm(versionText);
             fAbout.Show();
         }
 
@@ -496,8 +492,8 @@ namespace TimeTracker
         /// <summary>
         /// Open selected in PS Tasks appointment.
         /// </summary>
-        /// <param name="Ctrl">Button in PTT menu bar "IWPTT".</param>
-        /// <param name="CancelDefault"></param>
+        /// <param name="ctrl">Button in PTT menu bar "IWPTT".</param>
+        /// <param name="cancelDefault"></param>
         private void goAppButton_Click(Microsoft.Office.Core.CommandBarButton ctrl,
         ref bool cancelDefault)
         {
@@ -525,10 +521,7 @@ namespace TimeTracker
 
                 MAPIFolder folder = Globals.ThisAddIn.GetPSTasksFolder();
                 string findText = "[PSAssnUID] = '" + assnUID.ToString() + "'";
-                    findAssIDprop = null;// need any type
-                    findAssIDprop = folder.Items.Find(findText);
-
-                TaskItem task = findAssIDprop as TaskItem;
+                TaskItem task = folder.Items.Find(findText) as TaskItem;
                 if(task != null)
                     task.Display(false);
             }
@@ -537,8 +530,8 @@ namespace TimeTracker
         /// <summary>
         /// Open TaskTracker form with selected in Outlook task.
         /// </summary>
-        /// <param name="Ctrl">Button in PTT menu bar "IWPTT".</param>
-        /// <param name="CancelDefault"></param>
+        /// <param name="ctrl">Button in PTT menu bar "IWPTT".</param>
+        /// <param name="cancelDefault"></param>
         private void trackTaskButton_Click(Microsoft.Office.Core.CommandBarButton ctrl,
         ref bool cancelDefault)
         {
@@ -549,8 +542,8 @@ namespace TimeTracker
                 if (task == null)
                     return;
 
-                TaskTrackForm Tt = new TaskTrackForm(task, false);
-                Tt.Show();
+                TaskTrackForm taskTrackForm = new TaskTrackForm(task, false);
+                taskTrackForm.Show();
             }
         }
 
@@ -583,8 +576,8 @@ namespace TimeTracker
                     return;
                 }
 
-                AppTrackForm Ap = new AppTrackForm(app, false);
-                Ap.ShowDialog();
+                AppTrackForm appTrackForm = new AppTrackForm(app, false);
+                appTrackForm.ShowDialog();
             }
         }
     }

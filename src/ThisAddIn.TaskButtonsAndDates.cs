@@ -13,12 +13,12 @@ namespace TimeTracker
 	{
         private void progressTaskButton_Click(Microsoft.Office.Core.CommandBarButton Ctrl, ref bool CancelDefault)
         {
-            Microsoft.Office.Interop.Outlook.TaskItem mailItem = SelectObject as Microsoft.Office.Interop.Outlook.TaskItem;
+            Microsoft.Office.Interop.Outlook.TaskItem taskItem = SelectObject as Microsoft.Office.Interop.Outlook.TaskItem;
             // A non-empty PSAppID means tracking is running on this task, and progress can't be
             // opened until it is stopped.
-            if(!mailItem.UserProperties["PSAppID"].Value.ToString().Equals(string.Empty))
+            if(!taskItem.UserProperties["PSAppID"].Value.ToString().Equals(string.Empty))
             {
-                MessageBox.Show("Current task '" + mailItem.Subject + 
+                MessageBox.Show("Current task '" + taskItem.Subject + 
                     "' running! Stop task to view task progress.", "Task running!", 
                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
@@ -28,53 +28,53 @@ namespace TimeTracker
             // start goes back three days and a Sunday start goes back six. The window then runs
             // seven days, from that Monday to the next Monday.
             DateTime startDate = new DateTime();
-            switch (mailItem.StartDate.DayOfWeek)
+            switch (taskItem.StartDate.DayOfWeek)
             {
                 case DayOfWeek.Monday:
-                    startDate = mailItem.StartDate;
+                    startDate = taskItem.StartDate;
                     break;
                 case DayOfWeek.Tuesday:
-                    startDate = mailItem.StartDate.AddDays(-1);
+                    startDate = taskItem.StartDate.AddDays(-1);
                     break;
                 case DayOfWeek.Wednesday:
-                    startDate = mailItem.StartDate.AddDays(-2);
+                    startDate = taskItem.StartDate.AddDays(-2);
                     break;
                 case DayOfWeek.Thursday:
-                    startDate = mailItem.StartDate.AddDays(-3);
+                    startDate = taskItem.StartDate.AddDays(-3);
                     break;
                 case DayOfWeek.Friday:
-                    startDate = mailItem.StartDate.AddDays(-4);
+                    startDate = taskItem.StartDate.AddDays(-4);
                     break;
                 case DayOfWeek.Saturday:
-                    startDate = mailItem.StartDate.AddDays(-5);
+                    startDate = taskItem.StartDate.AddDays(-5);
                     break;
                 case DayOfWeek.Sunday:
-                    startDate = mailItem.StartDate.AddDays(-6);
+                    startDate = taskItem.StartDate.AddDays(-6);
                     break;
             }
 
-            ShowSubmitForm(mailItem, startDate, startDate.AddDays(7));
+            ShowSubmitForm(taskItem, startDate, startDate.AddDays(7));
 
             // Opening progress clears any rejection. A created-and-rejected task goes back to
             // created-but-not-sent, and the submitted-and-rejected mark is removed.
-            var index = mailItem.Categories.IndexOf(TASK_CREATED_AND_REJECTED);
+            var index = taskItem.Categories.IndexOf(TASK_CREATED_AND_REJECTED);
             if (index != -1)
             {
-                mailItem.Categories = mailItem.Categories.Replace(TASK_CREATED_AND_REJECTED, TASK_CREATED_AND_ISNT_SENT_TO_PS);
+                taskItem.Categories = taskItem.Categories.Replace(TASK_CREATED_AND_REJECTED, TASK_CREATED_AND_ISNT_SENT_TO_PS);
             }
-            index = mailItem.Categories.IndexOf(Globals.ThisAddIn.TASK_SUBMITTED_AND_REJECTED);
+            index = taskItem.Categories.IndexOf(Globals.ThisAddIn.TASK_SUBMITTED_AND_REJECTED);
             if (index != -1)
             {
-                mailItem.Categories = mailItem.Categories.Remove(index, TASK_SUBMITTED_AND_REJECTED.Length);
+                taskItem.Categories = taskItem.Categories.Remove(index, TASK_SUBMITTED_AND_REJECTED.Length);
             }
 
             // The not-updated mark is added only when the task already has some category. A task
             // with no categories stays empty.
-            if (!mailItem.Categories.Equals(string.Empty) && !mailItem.Categories.Contains(TASK_ISNT_UPDATE_TO_PS))
-                mailItem.Categories = mailItem.Categories + ";" + TASK_ISNT_UPDATE_TO_PS;
+            if (!taskItem.Categories.Equals(string.Empty) && !taskItem.Categories.Contains(TASK_ISNT_UPDATE_TO_PS))
+                taskItem.Categories = taskItem.Categories + ";" + TASK_ISNT_UPDATE_TO_PS;
 
             // One save commits all the category edits above.
-            mailItem.Save();
+            taskItem.Save();
         }
 
         private void stopTaskButton_Click(Microsoft.Office.Core.CommandBarButton Ctrl, ref bool CancelDefault)
@@ -117,8 +117,7 @@ namespace TimeTracker
 			// Mode 0 always covers one month back through the end of next year. Mode 2 builds the
 			// range from the relative settings. Any other mode keeps the stored dates, but they
 			// are still saved.
-			int mode = Settings.Default.PTT_UpdateMode;
-            switch (mode)
+            switch (Settings.Default.PTT_UpdateMode)
             {
                 case 0:
                     Settings.Default.TimeTracker_UpdateStartDate = DateTime.Today.AddMonths(-1);
@@ -183,8 +182,7 @@ namespace TimeTracker
             }
 
             // The log uses the end date, which the same-day rule makes equal to the start date.
-            string methodName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            Log.AddLog(methodName, "Couldn't add task actual work to day off.\r\n" +
+            Log.AddLog(System.Reflection.MethodBase.GetCurrentMethod().Name, "Couldn't add task actual work to day off.\r\n" +
                 "Task:" + taskItem.Subject + "\r\n" +
                 "Project:" + taskItem.UserProperties["PSProjectName"].Value.ToString() + "\r\n" +
                 "Date:" + appItem.End.ToShortDateString());
@@ -273,7 +271,7 @@ namespace TimeTracker
 			double remWork = Convert.ToDouble(taskItem.UserProperties["TTRemainingWork"].Value);
 			// Actual work is the requested share of total work. For example, 25 percent of 480
 			// gives 120 actual and 360 remaining.
-			double actWorkR = Globals.ThisAddIn.Round((double)(((double)percComplete / 100.0) * (double)totalWork), "Task: " + taskItem.Subject + ". Project:" + taskItem.UserProperties["PSProjectName"].Value + ". Error: ");
+			double actWorkR = Globals.ThisAddIn.Round(((double)percComplete / 100.0) * totalWork, "Task: " + taskItem.Subject + ". Project:" + taskItem.UserProperties["PSProjectName"].Value + ". Error: ");
 			// The delta is measured against the previous actual work and is what TPActualWork
 			// receives. Going from 200 to 120 gives -80.
 			double delta = actWorkR - Convert.ToDouble(taskItem.UserProperties["TTActualWork"].Value);
@@ -284,11 +282,11 @@ namespace TimeTracker
 			// The stored percent is recomputed from the rounded actual work, so it can differ
 			// slightly from the requested value. With zero total work it would be 0, so an
 			// explicit 100 is kept as 100.
-			int actWork = Convert.ToInt32(totalWork != 0.0 ? (((double)actWorkR / (double)totalWork) * 100.0) : 0.0);
-			if (actWork == 0 && totalWork == 0.0 && percComplete == 100)
-				actWork = 100;
-			taskItem.UserProperties["TTPercComplete"].Value = actWork;
-			taskItem.PercentComplete = actWork;
+			int storedPercComplete = Convert.ToInt32(totalWork != 0.0 ? ((actWorkR / totalWork) * 100.0) : 0.0);
+			if (storedPercComplete == 0 && totalWork == 0.0 && percComplete == 100)
+				storedPercComplete = 100;
+			taskItem.UserProperties["TTPercComplete"].Value = storedPercComplete;
+			taskItem.PercentComplete = storedPercComplete;
 			// Status follows the requested percent, not the recomputed one.
 			if (percComplete.Equals(0))
 				taskItem.Status = OlTaskStatus.olTaskNotStarted;
