@@ -84,9 +84,8 @@ namespace TimeTracker
             }
             catch (System.Exception ex)
             {
-                String methodName = MethodBase.GetCurrentMethod().Name;
                 // The error log reads PSProjectName, so that property must be set on the task.
-                Log.AddLog(methodName, "Unable read timephased data. Task: '" + taskItem.Subject + "'. Project: '" + taskItem.UserProperties["PSProjectName"].Value.ToString() + "'. Error: " + ex.Message);
+                Log.AddLog(MethodBase.GetCurrentMethod().Name, "Unable read timephased data. Task: '" + taskItem.Subject + "'. Project: '" + taskItem.UserProperties["PSProjectName"].Value.ToString() + "'. Error: " + ex.Message);
             }
         }
 
@@ -102,11 +101,11 @@ namespace TimeTracker
                 Log.AddLog(11, MethodBase.GetCurrentMethod().Name);
 
                 //get folder and items
-                MAPIFolder specialFolder = null;
+                MAPIFolder psTasksFolder = null;
                 // Folders[] is accessed directly on the default Tasks folder. Failures land in the
                 // outer catch, which logs the message.
-                specialFolder = Application.ActiveExplorer().Session.GetDefaultFolder(Microsoft.Office.Interop.Outlook.OlDefaultFolders.olFolderTasks).Folders[FLD_NAME];
-                if (specialFolder == null)
+                psTasksFolder = Application.ActiveExplorer().Session.GetDefaultFolder(Microsoft.Office.Interop.Outlook.OlDefaultFolders.olFolderTasks).Folders[FLD_NAME];
+                if (psTasksFolder == null)
                 {
                     throw new System.Exception("Unable get 'PS Tasks' folder.");
                 }
@@ -116,16 +115,16 @@ namespace TimeTracker
                 Log.AddLog(2, "Update category 'Task request for addition'");
 
                 string filter = searchCategoryQuery + " = '" + TASK_CREATED_REQUEST + "'";
-                object currentItem3 = null;
-                Items specialItems = specialFolder.Items;
-                currentItem3 = (TaskItem)specialItems.Find(filter);
+                object foundItem = null;
+                Items psTasksItems = psTasksFolder.Items;
+                foundItem = (TaskItem)psTasksItems.Find(filter);
 
-                while (currentItem3 != null)
+                while (foundItem != null)
                 {
                     TaskItem taskItem = null;
                     try
                     {
-                        taskItem = (TaskItem)currentItem3;
+                        taskItem = (TaskItem)foundItem;
 
                         // Tasks already marked unavailable on the server are not queried.
                         if (taskItem.Categories.Contains(TASK_UNAVAILABLE_ON_PS))
@@ -182,7 +181,7 @@ namespace TimeTracker
                         // FindNext runs in finally, so the loop still advances when the body hits
                         // continue or throws; moving it into the try would make those items loop
                         // forever.
-                        currentItem3 = specialItems.FindNext();
+                        foundItem = psTasksItems.FindNext();
                     }
                 }
 
@@ -192,17 +191,17 @@ namespace TimeTracker
                 Log.AddLog(2, "Update category '" + TASK_DELETED_REQUEST + "'");
 
                 filter = searchCategoryQuery + " = '" + TASK_DELETED_REQUEST + "'";
-                currentItem3 = null;
-                specialItems = specialFolder.Items;
-                currentItem3 = (TaskItem)specialItems.Find(filter);
+                foundItem = null;
+                psTasksItems = psTasksFolder.Items;
+                foundItem = (TaskItem)psTasksItems.Find(filter);
 
                 tasksChanged = 0;
-                while (currentItem3 != null)
+                while (foundItem != null)
                 {
                     TaskItem taskItem = null;
                     try
                     {
-                        taskItem = (TaskItem)currentItem3;
+                        taskItem = (TaskItem)foundItem;
 
                         if (taskItem.Categories.Contains(TASK_UNAVAILABLE_ON_PS))
                         {
@@ -264,7 +263,7 @@ namespace TimeTracker
                     {
                         // FindNext stays in finally so that continue and exceptions still advance
                         // to the next item found by the filter.
-                        currentItem3 = specialItems.FindNext();
+                        foundItem = psTasksItems.FindNext();
                     }
                 }
 
@@ -274,17 +273,17 @@ namespace TimeTracker
                 Log.AddLog(2, "Update category '" + TASK_SUBMITED_REQUEST + "'");
 
                 filter = searchCategoryQuery + " = '" + TASK_SUBMITED_REQUEST + "'";
-                currentItem3 = null;
-                specialItems = specialFolder.Items;
-                currentItem3 = (TaskItem)specialItems.Find(filter);
+                foundItem = null;
+                psTasksItems = psTasksFolder.Items;
+                foundItem = (TaskItem)psTasksItems.Find(filter);
 
                 tasksChanged = 0;
-                while (currentItem3 != null)
+                while (foundItem != null)
                 {
                     TaskItem taskItem = null;
                     try
                     {
-                        taskItem = (TaskItem)currentItem3;
+                        taskItem = (TaskItem)foundItem;
 
                         if (taskItem.Categories.Contains(TASK_UNAVAILABLE_ON_PS))
                         {
@@ -334,7 +333,7 @@ namespace TimeTracker
                     {
                         // FindNext stays in finally so that continue and exceptions still advance
                         // to the next item found by the filter.
-                        currentItem3 = specialItems.FindNext();
+                        foundItem = psTasksItems.FindNext();
                     }
                 }
 
@@ -388,14 +387,14 @@ namespace TimeTracker
                     Items findItems = calendarFolder.Items.Restrict(filter);
 
                     double calendarActualWork = 0;
-                    foreach (AppointmentItem item1 in findItems)
+                    foreach (AppointmentItem appointment in findItems)
                     {
-                        DateTime curDate = item1.Start.Date;
+                        DateTime curDate = appointment.Start.Date;
                         if (curDate.Equals(asnRow.TimeByDay.Date))
                         {
                             // Appointment Duration is in minutes, so dividing by 60 gives hours.
                             // For example, two 90-minute entries sum to 3.
-                            calendarActualWork = calendarActualWork + (((double)item1.Duration) / 60);
+                            calendarActualWork = calendarActualWork + (((double)appointment.Duration) / 60);
                         }
                     }
 
@@ -410,8 +409,7 @@ namespace TimeTracker
             }
             catch (System.Exception ex)
             {
-                String methodName = MethodBase.GetCurrentMethod().Name;
-                Log.AddLog(methodName, "Unable check task and calendar data. Task: '" + taskItem.Subject + "'. Project: '" + taskItem.UserProperties["PSProjectName"].Value.ToString() +  "'. Error:" + ex.Message.ToString());
+                Log.AddLog(MethodBase.GetCurrentMethod().Name, "Unable check task and calendar data. Task: '" + taskItem.Subject + "'. Project: '" + taskItem.UserProperties["PSProjectName"].Value.ToString() +  "'. Error:" + ex.Message.ToString());
 
                 // An exception is treated as a match, so callers do not act on a failed check.
                 isTheSame = true;
@@ -465,8 +463,7 @@ namespace TimeTracker
             }
             catch (System.Exception ex)
             {
-                String methodName = MethodBase.GetCurrentMethod().Name;
-                Log.AddLog(methodName, "Unable check task and calendar data. Task: '" + taskItem.Subject + "'. Project: '" + taskItem.UserProperties["PSProjectName"].Value.ToString() + "'. Error:" + ex.Message.ToString());
+                Log.AddLog(MethodBase.GetCurrentMethod().Name, "Unable check task and calendar data. Task: '" + taskItem.Subject + "'. Project: '" + taskItem.UserProperties["PSProjectName"].Value.ToString() + "'. Error:" + ex.Message.ToString());
 
                 // Unlike CheckTaskAndCalendar, an error here counts as a difference.
                 isTheSame = false;
@@ -534,11 +531,7 @@ namespace TimeTracker
             DateTime curStartDate = new DateTime(startDate.Year, startDate.Month, startDate.Day, 0, 0, 0);
             DateTime curFinishDate = new DateTime(finishDate.Year, finishDate.Month, finishDate.Day, 23, 59, 59);
 
-            WebStatusing.StatusingTimephasedActualsDataSet tsDataSet = new WebStatusing.StatusingTimephasedActualsDataSet();
-
-            tsDataSet = statusingSvc.ReadStatusTimephasedData(prjUID, assnUID, curStartDate, curFinishDate, 1440);
-
-            return tsDataSet;
+            return statusingSvc.ReadStatusTimephasedData(prjUID, assnUID, curStartDate, curFinishDate, 1440);
       }
 
         /// <summary>
@@ -562,7 +555,7 @@ namespace TimeTracker
                 }
 
                 //get folder and items
-                MAPIFolder specialFolder = GetPSTasksFolder();
+                MAPIFolder psTasksFolder = GetPSTasksFolder();
 
                 foreach (Guid prjUID in prjUIDList)
                 {
@@ -607,12 +600,12 @@ namespace TimeTracker
                         {
                             string filter = "[PSAssnUID] = '" + assnUID.ToString() + "'";
 
-                            Object currentItem3 = null;
-                            currentItem3 = specialFolder.Items.Find(filter);
+                            Object foundItem = null;
+                            foundItem = psTasksFolder.Items.Find(filter);
 
-                            if (currentItem3 != null)
+                            if (foundItem != null)
                             {
-                                taskItem = currentItem3 as TaskItem;
+                                taskItem = foundItem as TaskItem;
                             }
                             else
                             {
