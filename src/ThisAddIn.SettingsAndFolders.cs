@@ -234,8 +234,8 @@ namespace TimeTracker
             {
                 Log.AddLog(11, MethodBase.GetCurrentMethod().Name);
                 
-                bool rs = System.Net.NetworkInformation.NetworkInterface.GetIsNetworkAvailable();
-                if (!rs)
+                bool networkAvailable = System.Net.NetworkInformation.NetworkInterface.GetIsNetworkAvailable();
+                if (!networkAvailable)
                 {
                     Log.AddLog(2, "No connection to Network");
                     return true; // GLOBAL OFFLINE
@@ -247,15 +247,15 @@ namespace TimeTracker
                     return true;
                 }
 
-                object op = Application.Session.ExchangeConnectionMode;
+                object connectionMode = Application.Session.ExchangeConnectionMode;
                 // IF OUTLOOK WAS ALREADY STARTED
                 // GLOBAL OFFLINE
-                if (op.Equals(Outlook.OlExchangeConnectionMode.olDisconnected)
-                    || op.Equals(Outlook.OlExchangeConnectionMode.olCachedOffline)
-                    || op.Equals(Outlook.OlExchangeConnectionMode.olOffline)
-                    || op.Equals(Outlook.OlExchangeConnectionMode.olCachedDisconnected))
+                if (connectionMode.Equals(Outlook.OlExchangeConnectionMode.olDisconnected)
+                    || connectionMode.Equals(Outlook.OlExchangeConnectionMode.olCachedOffline)
+                    || connectionMode.Equals(Outlook.OlExchangeConnectionMode.olOffline)
+                    || connectionMode.Equals(Outlook.OlExchangeConnectionMode.olCachedDisconnected))
                 {
-                    Log.AddLog(2, "Connection mode: " + op.ToString()); 
+                    Log.AddLog(2, "Connection mode: " + connectionMode.ToString()); 
                     return true;
                 }
 
@@ -279,7 +279,7 @@ namespace TimeTracker
         /// </summary>
         private void ThisAddIn_Activate()
         {
-            if (((Outlook.MAPIFolder)(Application.ActiveExplorer().CurrentFolder)).DefaultItemType == Outlook.OlItemType.olTaskItem)
+            if (Application.ActiveExplorer().CurrentFolder.DefaultItemType == Outlook.OlItemType.olTaskItem)
             {
                 //Запускает отслеживание новых записей в папке PSTasks
                 if (this._PSTasksFolderItems == null) Activate_TasksItemsChangeEvent();
@@ -385,29 +385,29 @@ namespace TimeTracker
         }
         private bool InPrjList(Guid prjUID, ArrayList prjList)
         {
-            prjSt prjSt=new prjSt();
+            prjSt listedPrj=new prjSt();
             for (int i = 0; i < prjList.Count; i++)
             {
-                prjSt = (prjSt)prjList[i];
-                if (prjSt.prjUid.Equals(prjUID)) return true;
+                listedPrj = (prjSt)prjList[i];
+                if (listedPrj.prjUid.Equals(prjUID)) return true;
             }
             return false;
         }
         private int FindPrjList(Guid prjUID, ArrayList prjList)
         {
-            prjSt prjSt = new prjSt();
+            prjSt listedPrj = new prjSt();
             for (int i = 0; i < prjList.Count; i++)
             {
-                prjSt = (prjSt)prjList[i];
-                if (prjSt.prjUid.Equals(prjUID)) return i;
+                listedPrj = (prjSt)prjList[i];
+                if (listedPrj.prjUid.Equals(prjUID)) return i;
             }
             return -1;
         }
 
         public void ShowSubmitForm(Outlook.TaskItem currentTaskItem, DateTime beg_date, DateTime end_date)
         {
-            TaskProgressForm tpf = new TaskProgressForm(currentTaskItem, beg_date);
-            tpf.ShowDialog();
+            TaskProgressForm progressForm = new TaskProgressForm(currentTaskItem, beg_date);
+            progressForm.ShowDialog();
         }
 
         /// <summary>
@@ -463,29 +463,29 @@ namespace TimeTracker
                 Log.AddLog(11, MethodBase.GetCurrentMethod().Name);
 
                 //Проверка наличия папки PSTasks в папке Tasks
-                Outlook.MAPIFolder ft = null;
+                Outlook.MAPIFolder tasksFolder = null;
                 //Configure folder
                 Outlook.Explorer explorer = GetExplorer(Application.Application);
-                ft = explorer.Session.GetDefaultFolder(Outlook.OlDefaultFolders.olFolderTasks);
-                if (ft == null)//если не нашлась папка Tasks - повторим попытку
+                tasksFolder = explorer.Session.GetDefaultFolder(Outlook.OlDefaultFolders.olFolderTasks);
+                if (tasksFolder == null)//если не нашлась папка Tasks - повторим попытку
                 {
                     explorer = GetExplorer(Application);
-                    ft = explorer.Session.GetDefaultFolder(Outlook.OlDefaultFolders.olFolderTasks);
+                    tasksFolder = explorer.Session.GetDefaultFolder(Outlook.OlDefaultFolders.olFolderTasks);
                 }
-                if (ft == null) throw new Exception("Can't find 'Tasks' folder");//если снова ничего - выходим.
-                Outlook.MAPIFolder ptf = null;
-                if (ft.Folders.Count != 0)
+                if (tasksFolder == null) throw new Exception("Can't find 'Tasks' folder");//если снова ничего - выходим.
+                Outlook.MAPIFolder psTasksFolder = null;
+                if (tasksFolder.Folders.Count != 0)
                 {
-                    foreach (Outlook.MAPIFolder fld in ft.Folders)
+                    foreach (Outlook.MAPIFolder fld in tasksFolder.Folders)
                     {
                         if (fld.Name == FLD_NAME)
-                            ptf = ft.Folders[FLD_NAME];
+                            psTasksFolder = tasksFolder.Folders[FLD_NAME];
                     }
                 }
-                if (ptf == null)//Если не создано 
+                if (psTasksFolder == null)//Если не создано 
                 {
                     //Создание папки для задач по статусам
-                    ptf = ft.Folders.Add(FLD_NAME, Outlook.OlDefaultFolders.olFolderTasks);
+                    psTasksFolder = tasksFolder.Folders.Add(FLD_NAME, Outlook.OlDefaultFolders.olFolderTasks);
                     Log.AddLog(2, "'PSTasks' folder was created");
                 }
                 else
@@ -549,8 +549,7 @@ namespace TimeTracker
                 fd.PublishForm(Outlook.OlFormRegistry.olFolderRegistry, tasksFolder);
                 Log.AddLog(2, "Publish form at 'Tasks' folder complitted");
                 // Publish the form to the Personal Forms library
-                object missing = Type.Missing;
-                fd.PublishForm(Outlook.OlFormRegistry.olPersonalRegistry, missing);
+                fd.PublishForm(Outlook.OlFormRegistry.olPersonalRegistry, Type.Missing);
                 Log.AddLog(2, "Publish form at Personal Library complitted");
                 //Settnig properties
                 taskFolder.PropertyAccessor.SetProperty(
@@ -608,7 +607,7 @@ namespace TimeTracker
         }
         #endregion PSTasks folder
 
-        #region "Получение папок Outlook"
+        #region "Getting Outlook folders"
         /// <summary>
         /// Получение экспрорера
         /// </summary>
