@@ -219,10 +219,9 @@ namespace TimeTracker
 			catch (Exception exc)
 			{
 				//log saving error but don't show - because we think that this data are necessary for us only for apprximate task duration calculation
-				string cMethName = System.Reflection.MethodBase.GetCurrentMethod().Name;
 				// Failures are only logged, since this data is used only for approximate duration
 				// calculations.
-				Log.AddLog(cMethName, "Unable create appointment for task actual work. Task: '" + taskItem.Subject + "'. Project: '" + taskItem.UserProperties["PSProjectName"].Value.ToString() + "'. Date: '" + day.ToShortDateString() + "' Error: " + exc.Message);
+				Log.AddLog(System.Reflection.MethodBase.GetCurrentMethod().Name, "Unable create appointment for task actual work. Task: '" + taskItem.Subject + "'. Project: '" + taskItem.UserProperties["PSProjectName"].Value.ToString() + "'. Date: '" + day.ToShortDateString() + "' Error: " + exc.Message);
 				retVal = String.Empty;
 			}
 			return retVal;
@@ -250,20 +249,20 @@ namespace TimeTracker
 				xDoc.LoadXml(taskDaysStr);
 				XmlNode xRoot = xDoc.DocumentElement;
 				if (xRoot != null)
-				//we read all elements in every data line
-					foreach (XmlNode dl in xRoot.ChildNodes)
-						if (dl["app_list"].HasChildNodes)
+				//we read all elements in every point
+					foreach (XmlNode point in xRoot.ChildNodes)
+						if (point["app_list"].HasChildNodes)
 						{
-							foreach (XmlNode id in dl["app_list"].ChildNodes)
+							foreach (XmlNode id in point["app_list"].ChildNodes)
 							{
 								Microsoft.Office.Interop.Outlook.AppointmentItem psApp = (Microsoft.Office.Interop.Outlook.AppointmentItem)
 									Globals.ThisAddIn.Application.ActiveExplorer().Session.GetItemFromID(id.InnerText, calFolder.StoreID);
 
-								object findRetVal = psApp.UserProperties.Find("PSAssnUID", true);
-								if (findRetVal != null)
+								object foundProperty = psApp.UserProperties.Find("PSAssnUID", true);
+								if (foundProperty != null)
 									psApp.UserProperties["PSAssnUID"].Value = String.Empty;
-								findRetVal = psApp.UserProperties.Find("PSStop", true);
-								if (findRetVal != null)
+								foundProperty = psApp.UserProperties.Find("PSStop", true);
+								if (foundProperty != null)
 									psApp.UserProperties["PSStop"].Value = false;
 								psApp.BusyStatus = Microsoft.Office.Interop.Outlook.OlBusyStatus.olBusy;
 								//delete flag
@@ -282,8 +281,7 @@ namespace TimeTracker
 			catch (Exception exc)
 			{
 				//log saving error but don't show - because we think that this data are necessary for us only for apprximate task duration calculation
-				string cMethName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-				Log.AddLog(cMethName, "Unable delete appointment for task. Task: '" + taskItem.Subject + "'. Project: '" + taskItem.UserProperties["PSProjectName"].Value.ToString() + "' Error: " + exc.Message);
+				Log.AddLog(System.Reflection.MethodBase.GetCurrentMethod().Name, "Unable delete appointment for task. Task: '" + taskItem.Subject + "'. Project: '" + taskItem.UserProperties["PSProjectName"].Value.ToString() + "' Error: " + exc.Message);
 			}
 		}
 		#endregion
@@ -303,7 +301,7 @@ namespace TimeTracker
 			//get taskfolder for given application
 			Microsoft.Office.Interop.Outlook.MAPIFolder fld = oApp.ActiveExplorer().Session.GetDefaultFolder(Microsoft.Office.Interop.Outlook.OlDefaultFolders.olFolderTasks);
 			//define selected task
-			TaskInspector passed = null;
+			TaskInspector activeTaskInspector = null;
 			Microsoft.Office.Interop.Outlook.Inspector insp = null;
 			Microsoft.Office.Interop.Outlook.TaskItem taskToAdd = null;
 			//define inspector
@@ -314,14 +312,14 @@ namespace TimeTracker
 			if (openInsp)
 			{
 				insp = Globals.ThisAddIn.Application.ActiveInspector();
-				passed = (TaskInspector)FindInspector(insp, 1);
+				activeTaskInspector = (TaskInspector)FindInspector(insp, 1);
 
-				if (passed == null)
+				if (activeTaskInspector == null)
 					return;
 				else
 				{
 					taskToAdd = (Microsoft.Office.Interop.Outlook.TaskItem)insp.CurrentItem;
-					tName = passed.SubjectText;
+					tName = activeTaskInspector.SubjectText;
 				}
 			}
 			else
@@ -501,7 +499,7 @@ namespace TimeTracker
 
 			//task days information in xml attribute
 			//available days for working - days when task couldn't be done
-			double actWork = 0.0;
+			double totalWork = 0.0;
 			StringBuilder appPoints = new StringBuilder();
 			appPoints.AppendFormat("<points>");
 			// Builds the PSTaskDays XML: one point per day from taskSD to taskFD that TPCheckDay
@@ -509,8 +507,8 @@ namespace TimeTracker
 			// work, except that the finish day of a multi-day task gets 7. For example, Monday to
 			// Wednesday with all days available gives 8 + 8 + 7 = 23 in TTTotalWork. Days that
 			// TPCheckDay rejects add no point and no hours.
-			for (DateTime i = taskSD.Date; i <= taskFD.Date; i = i.AddDays(1))
-				if (TimeTracker.PSRecalculating.TPCheckDay(ResCapacity, schedFrom, prjSD.Date, prjFD.Date, i))
+			for (DateTime day = taskSD.Date; day <= taskFD.Date; day = day.AddDays(1))
+				if (TimeTracker.PSRecalculating.TPCheckDay(ResCapacity, schedFrom, prjSD.Date, prjFD.Date, day))
 					if (taskSD.Date == taskFD.Date)
 					{
 						// A one-day task only passes through the loop once, so it gets a single
@@ -525,36 +523,36 @@ namespace TimeTracker
 						// from it, so each point must keep this element.
 						appPoints.AppendFormat("<app_list></app_list>");
 						appPoints.AppendFormat("</point>");
-						actWork = actWork + 8;
+						totalWork = totalWork + 8;
 					}
 					else
 					{
-						string hours = "480000";
+						string workText = "480000";
 						double duration = 8;
 						//if it is last day is available working with task
-						if (i.Date.Equals(taskFD.Date))
+						if (day.Date.Equals(taskFD.Date))
 						{
 							// The "420000" string goes with duration 7, and "480000" with 8. If
 							// either pair changes, keep the work text and the hours added to
-							// actWork in step.
-							hours = "420000";
+							// totalWork in step.
+							workText = "420000";
 							duration = 7;
 						}
 						appPoints.AppendFormat("<point>");
-						appPoints.AppendFormat("<date>{0}</date>", i.Date.ToShortDateString());
-						appPoints.AppendFormat("<work>{0}</work>", hours);
+						appPoints.AppendFormat("<date>{0}</date>", day.Date.ToShortDateString());
+						appPoints.AppendFormat("<work>{0}</work>", workText);
 						appPoints.AppendFormat("<actual_work>{0}</actual_work>", "0");
 						appPoints.AppendFormat("<app_list></app_list>");
 						appPoints.AppendFormat("</point>");
-						actWork = actWork + duration;
+						totalWork = totalWork + duration;
 					}
 			appPoints.AppendFormat("</points>");
 
 			// TTRemainingWork starts equal to TTTotalWork because TTActualWork is set to zero.
 			Task.UserProperties["PSTaskDays"].Value = appPoints.ToString();
-			Task.UserProperties["TTTotalWork"].Value = actWork;
+			Task.UserProperties["TTTotalWork"].Value = totalWork;
 			Task.UserProperties["TTActualWork"].Value = 0;
-			Task.UserProperties["TTRemainingWork"].Value = actWork;
+			Task.UserProperties["TTRemainingWork"].Value = totalWork;
 
 			if (openInsp)
 				inspector.LockFields(false, false);
