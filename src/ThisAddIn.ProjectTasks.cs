@@ -73,17 +73,17 @@ namespace TimeTracker
                                     // of the project node. Numbers with multi-digit segments such
                                     // as "12.1" still descend once, because only the digit right
                                     // before a dot triggers the step.
-                                    char[] outlineNum = newOutlineNumber.ToCharArray(); System.Windows.Forms.TreeNode tNode = new TreeNode();
-                                    tNode = tPrj;
+                                    char[] outlineNum = newOutlineNumber.ToCharArray(); System.Windows.Forms.TreeNode parentNode = new TreeNode();
+                                    parentNode = tPrj;
                                     for (int j = 0; j < outlineNum.Length; j++)
                                     {
                                         // Relies on the rows arriving in outline order, so the
                                         // parent summary task has already been added as LastNode
                                         // when its children come; otherwise LastNode is null and
                                         // the row is logged and skipped.
-                                        if (outlineNum[j] != '.' && j + 1 < outlineNum.Length && outlineNum[j + 1] == '.') { tNode = tNode.LastNode; }
+                                        if (outlineNum[j] != '.' && j + 1 < outlineNum.Length && outlineNum[j + 1] == '.') { parentNode = parentNode.LastNode; }
                                     }
-                                    tNode.Nodes.Add(tr.PROJ_UID.ToString() + "\\" + tr.TASK_UID.ToString(), tr.TASK_NAME);
+                                    parentNode.Nodes.Add(tr.PROJ_UID.ToString() + "\\" + tr.TASK_UID.ToString(), tr.TASK_NAME);
                                 }
                             }
                             catch (Exception ex) { Log.AddLog(LogMessageTypeEnum.ERROR, "Couldn't read task. Project name: " + tPrj.Text + ". Task name: " + tr.TASK_NAME + ". Error: " + ex.Message); }
