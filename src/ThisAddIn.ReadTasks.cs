@@ -25,10 +25,10 @@ namespace TimeTracker
                     NameSpace mapiNamespace = Application.GetNamespace("MAPI");
                     outlookCategories = mapiNamespace.Categories;
                 }
-                catch (Exception ex1)
+                catch (Exception ex)
                 {
                     MessageBox.Show("Couldn't complete. For more information see log file.", "Contoso:PTT", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    throw new Exception(ex1.Message);
+                    throw new Exception(ex.Message);
                 }
                 if (psTasksFolder == null)
                 {
@@ -94,14 +94,14 @@ namespace TimeTracker
                 Microsoft.Office.Project.Server.Library.Filter.FieldOperator fOpEqualResUID =
                     new Microsoft.Office.Project.Server.Library.Filter.FieldOperator(Microsoft.Office.Project.Server.Library.Filter.FieldOperationType.Equal, projectTaskDs.ResourceAssignment.RES_UIDColumn.ColumnName, currentUserUid);
 
-                Microsoft.Office.Project.Server.Library.Filter.FieldOperator fOpLessAssFinishDate =
+                Microsoft.Office.Project.Server.Library.Filter.FieldOperator fOpFinishNotBeforeFrom =
                     new Microsoft.Office.Project.Server.Library.Filter.FieldOperator(Microsoft.Office.Project.Server.Library.Filter.FieldOperationType.GreaterThanOrEqual, projectTaskDs.ResourceAssignment.ASSN_FINISH_DATEColumn.ColumnName, dateFrom);
 
-                Microsoft.Office.Project.Server.Library.Filter.FieldOperator fOpMoreAssStartDate =
+                Microsoft.Office.Project.Server.Library.Filter.FieldOperator fOpStartNotAfterTo =
                     new Microsoft.Office.Project.Server.Library.Filter.FieldOperator(Microsoft.Office.Project.Server.Library.Filter.FieldOperationType.LessThanOrEqual, projectTaskDs.ResourceAssignment.ASSN_START_DATEColumn.ColumnName, dateTo);
 
                 Microsoft.Office.Project.Server.Library.Filter.LogicalOperator logOpAll =
-                    new Microsoft.Office.Project.Server.Library.Filter.LogicalOperator(Microsoft.Office.Project.Server.Library.Filter.LogicalOperationType.And, fOpEqualResUID, fOpLessAssFinishDate, fOpMoreAssStartDate);
+                    new Microsoft.Office.Project.Server.Library.Filter.LogicalOperator(Microsoft.Office.Project.Server.Library.Filter.LogicalOperationType.And, fOpEqualResUID, fOpFinishNotBeforeFrom, fOpStartNotAfterTo);
 
                 filter.Criteria = logOpAll;
 
@@ -246,13 +246,13 @@ namespace TimeTracker
                             try
                             {
                                 bool isDemoVersion = true;
-                                int trackinPSIndex = ((olTaskItem.Categories.IndexOf(TASK_UNAVAILABLE_ON_PS)));
+                                int unavailableIndex = ((olTaskItem.Categories.IndexOf(TASK_UNAVAILABLE_ON_PS)));
                                 WebStatusing.StatusingDataSet statusingDs = statusingSvc.ReadStatus(rAssignmentsRow.ASSN_UID, rAssignmentsRow.ASSN_START_DATE,
                                                                                                        rAssignmentsRow.ASSN_FINISH_DATE);
 
                                 if (statusingDs.Assignments.Count == 0)
                                 {
-                                    if ((bool)(olTaskItem.UserProperties["PSTrackInPS"].Value) || trackinPSIndex == -1)
+                                    if ((bool)(olTaskItem.UserProperties["PSTrackInPS"].Value) || unavailableIndex == -1)
                                     {
                                         olTaskItem.Categories = olTaskItem.UserProperties["PSProjectName"].Value.ToString() + "; " + TASK_UNAVAILABLE_ON_PS;
                                         olTaskItem.UserProperties["PSTrackInPS"].Value = false;
@@ -266,7 +266,7 @@ namespace TimeTracker
                                     isDemoVersion = false;
                                 }
 
-                                if ((trackinPSIndex != -1) || !(bool)(olTaskItem.UserProperties["PSTrackInPS"].Value))
+                                if ((unavailableIndex != -1) || !(bool)(olTaskItem.UserProperties["PSTrackInPS"].Value))
                                 {
                                     olTaskItem.UserProperties["PSTrackInPS"].Value = true;
                                     UpdateOnePSTask(calendarFolder, rAssignmentsRow, olTaskItem);
@@ -368,26 +368,25 @@ namespace TimeTracker
 
                         try
                         {
-                            byte[] getNoteBytes = new byte[2048];
-                            string getNote = "";
+                            byte[] noteBytes = new byte[2048];
+                            string noteRtf = "";
 
-                            getNoteBytes = statusingSvc.ReadPublishedNoteForTask(rAssignmentsRow.TASK_UID);
+                            noteBytes = statusingSvc.ReadPublishedNoteForTask(rAssignmentsRow.TASK_UID);
 
-                            if (getNoteBytes == null)
+                            if (noteBytes == null)
                             {
-                                getNote = "";
+                                noteRtf = "";
                             }
                             else
                             {
                                 System.Text.UTF8Encoding enc = new System.Text.UTF8Encoding();
-                                string tstr = enc.GetString(getNoteBytes);
-                                getNote = tstr;
+                                noteRtf = enc.GetString(noteBytes);
                             }
 
-                            using (RichTextBox rtb1 = new RichTextBox())
+                            using (RichTextBox rtfBox = new RichTextBox())
                             {
-                                rtb1.Rtf = getNote;
-                                olNewTask.UserProperties["PSNotes"].Value = rtb1.Text;
+                                rtfBox.Rtf = noteRtf;
+                                olNewTask.UserProperties["PSNotes"].Value = rtfBox.Text;
                             }
                         }
                         catch (Exception ex)
@@ -471,8 +470,6 @@ namespace TimeTracker
                     throw new Exception("Unable read resource tasks from PS. Error: " + ex.Message);
                 }
 
-                Guid fResUID = currentUserUid;
-
                 foreach (TaskItem fTask in psTasksFolder.Items)
                 {
                     try
@@ -484,7 +481,7 @@ namespace TimeTracker
                             Guid fAssnUID = new Guid(fTask.UserProperties["PSAssnUID"].Value.ToString());
                             Guid fPrjUID = new Guid(fTask.UserProperties["PSPrjUID"].Value.ToString());
                             WebResource.ResourceAssignmentDataSet.ResourceAssignmentRow rAssRow =
-                                resAssDs.ResourceAssignment.FindByASSN_UIDPROJ_UIDRES_UID(fAssnUID, fPrjUID, fResUID);
+                                resAssDs.ResourceAssignment.FindByASSN_UIDPROJ_UIDRES_UID(fAssnUID, fPrjUID, currentUserUid);
                             if (rAssRow == null)
                             {
                                 WebStatusing.StatusingDataSet statusingDs = statusingSvc.ReadStatus(fAssnUID, DateTime.MinValue, DateTime.MaxValue);
