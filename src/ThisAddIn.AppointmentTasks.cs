@@ -67,12 +67,10 @@ namespace TimeTracker
                     return null;
                 }
             }
-            bool AllowTaskDayOff = Properties.Settings.Default.PTT_AllowTaskDayOff;
-            if (AllowTaskDayOff == false)
+            if (Properties.Settings.Default.PTT_AllowTaskDayOff == false)
             {
-                bool check = PSRecalculating.TPCheckDay(ResCapacity,
-                    schedFrom, prjSD.Date, prjFD.Date, date);
-                if (check == false)
+                if (PSRecalculating.TPCheckDay(ResCapacity,
+                    schedFrom, prjSD.Date, prjFD.Date, date) == false)
                 {
                     MessageBox.Show("You can't add task to day off!",
                         "IW:PTT", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -202,7 +200,7 @@ namespace TimeTracker
             Outlook.MAPIFolder folder;
 
             folder = Application.ActiveExplorer().Session.GetDefaultFolder(
-                Outlook.OlDefaultFolders.olFolderCalendar) as Outlook.MAPIFolder;
+                Outlook.OlDefaultFolders.olFolderCalendar);
 
             Outlook.AppointmentItem newApp =
             (Outlook.AppointmentItem)folder.Items.Add("IPM.Appointment");
@@ -471,9 +469,7 @@ namespace TimeTracker
                 AppointmentInspector insp = null;
                 if (openIns==true)
                 {
-                    Outlook.Inspector ins;
-                    ins = Application.ActiveInspector();
-                    insp = (AppointmentInspector)FindInspector(ins, 2);                    
+                    insp = (AppointmentInspector)FindInspector(Application.ActiveInspector(), 2);                    
                     if (insp == null) return;
                     appItem = insp.CurrentItem;
                 }
@@ -488,19 +484,12 @@ namespace TimeTracker
                 // AppCreateNewTask.
                 bool PSProjectSchedFrom = (bool)task.UserProperties["PSProjectSchedFrom"].Value;
 
-                bool AllowTaskDayOff = Properties.Settings.Default.PTT_AllowTaskDayOff;
-                if (AllowTaskDayOff == false)
+                if (Properties.Settings.Default.PTT_AllowTaskDayOff == false)
                 {
-                    string tp = ResCapacity;
-                    bool schFrom = PSProjectSchedFrom;
-                    DateTime PSProjectStartDate_ = PSProjectStartDate.Date;
-                    DateTime PSProjectFinishDate_ = PSProjectFinishDate.Date;
-                    DateTime fact = appItem.Start.Date;
                     // The day-off check uses the project dates stored on the task, not values
                     // passed in by the caller.
-                    bool check = PSRecalculating.TPCheckDay(tp, schFrom,
-                        PSProjectStartDate_, PSProjectFinishDate_, fact); 
-                    if (check == false)
+                    if (PSRecalculating.TPCheckDay(ResCapacity, PSProjectSchedFrom,
+                        PSProjectStartDate.Date, PSProjectFinishDate.Date, appItem.Start.Date) == false)
                     {
                         MessageBox.Show("You can't add information to day off!",
                         "IW:PTT", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -577,7 +566,7 @@ namespace TimeTracker
             // delete appointment of project
             DeletePSApp(taskItem);
             Outlook.MAPIFolder folder = Globals.ThisAddIn.Application.ActiveExplorer().Session.
-                    GetDefaultFolder(Outlook.OlDefaultFolders.olFolderToDo) as Outlook.MAPIFolder;
+                    GetDefaultFolder(Outlook.OlDefaultFolders.olFolderToDo);
 
             string psAssnUID = taskItem.UserProperties["PSAssnUID"].Value.ToString();
             string filter = "[PSAssnUID] = '" + psAssnUID.Replace("'", "''") + "'";
