@@ -45,9 +45,9 @@ namespace TimeTracker
                 return null;
             }
             Outlook._Application app  = Globals.ThisAddIn.Application.Application;
-            Outlook._Folders fld  = app.ActiveExplorer().Session.GetDefaultFolder(Outlook.OlDefaultFolders.olFolderTasks).Folders;
+            Outlook._Folders taskFolders  = app.ActiveExplorer().Session.GetDefaultFolder(Outlook.OlDefaultFolders.olFolderTasks).Folders;
 
-            Outlook.MAPIFolder folder = fld[FLD_NAME];
+            Outlook.MAPIFolder folder = taskFolders[FLD_NAME];
             //****************************** check if day off **************************
             if (schedFrom)
             {
@@ -78,25 +78,25 @@ namespace TimeTracker
                 }
             }
             //**************************************************************************
-            Outlook.TaskItem t = (Outlook.TaskItem)folder.Items.Add("IPM.Task.TTForm");
-            t.Subject = tsName;
-            t.UserProperties["PSAssnUID"].Value = Guid.NewGuid().ToString();
-            t.StartDate = date;
-            t.DueDate = date;
+            Outlook.TaskItem task = (Outlook.TaskItem)folder.Items.Add("IPM.Task.TTForm");
+            task.Subject = tsName;
+            task.UserProperties["PSAssnUID"].Value = Guid.NewGuid().ToString();
+            task.StartDate = date;
+            task.DueDate = date;
 
-            t.UserProperties["TTStartDate"].Value = appItem.Start;
-            t.UserProperties["TTFinishDate"].Value = appItem.End;
+            task.UserProperties["TTStartDate"].Value = appItem.Start;
+            task.UserProperties["TTFinishDate"].Value = appItem.End;
 
-            t.UserProperties["PSProjectStartDate"].Value = prjSD;
-            t.UserProperties["PSProjectFinishDate"].Value = prjFD;
-            t.UserProperties["PSProjectSchedFrom"].Value = schedFrom;
-            t.UserProperties["PSResCapacity"].Value = ResCapacity;
+            task.UserProperties["PSProjectStartDate"].Value = prjSD;
+            task.UserProperties["PSProjectFinishDate"].Value = prjFD;
+            task.UserProperties["PSProjectSchedFrom"].Value = schedFrom;
+            task.UserProperties["PSResCapacity"].Value = ResCapacity;
 
-            t.UserProperties["PSProjectName"].Value = prjName;
+            task.UserProperties["PSProjectName"].Value = prjName;
             // The task path adds this task's name to the parent path using "->".
-            t.UserProperties["PSTaskPath"].Value = path + "->" + tsName;
-            t.UserProperties["PSNoteAdd"].Value = comment;
-            t.UserProperties["PSAddAfterUID"].Value = AddAfterTaskUID.ToString();
+            task.UserProperties["PSTaskPath"].Value = path + "->" + tsName;
+            task.UserProperties["PSNoteAdd"].Value = comment;
+            task.UserProperties["PSAddAfterUID"].Value = AddAfterTaskUID.ToString();
 
             // add category for project 
             Outlook.Categories cats = app.Session.Categories;
@@ -107,21 +107,21 @@ namespace TimeTracker
                 cats.Add(prjName, Outlook.OlCategoryColor.olCategoryColorGreen, null);
             }
             Outlook.Category cat = cats[prjName];
-            t.Categories = prjName;
+            task.Categories = prjName;
 
-            if (t.Categories != null)
+            if (task.Categories != null)
             {
                 // The first category is the project. The status markers are appended after it,
                 // separated by ";".
-                t.Categories += ";" + Globals.ThisAddIn.TASK_CREATED_AND_ISNT_SENT_TO_PS;
+                task.Categories += ";" + Globals.ThisAddIn.TASK_CREATED_AND_ISNT_SENT_TO_PS;
 
             }
             // save PS project UID
-            t.UserProperties["PSPrjUID"].Value = PrjUID.ToString();
+            task.UserProperties["PSPrjUID"].Value = PrjUID.ToString();
 
             // track property
-            t.UserProperties["PSTrackInPS"].Value = true;
-            t.UserProperties["PSDeletedTask"].Value = false;
+            task.UserProperties["PSTrackInPS"].Value = true;
+            task.UserProperties["PSDeletedTask"].Value = false;
             
             //---------------- task days--------------
 
@@ -137,28 +137,28 @@ namespace TimeTracker
             taskDays.AppendFormat("</point>");
             taskDays.AppendFormat("</points>");
 
-            t.UserProperties["PSTaskDays"].Value = taskDays.ToString();
+            task.UserProperties["PSTaskDays"].Value = taskDays.ToString();
            
-            t.UserProperties["TTTotalWork"].Value = 0;
-            t.UserProperties["TTActualWork"].Value = 0;
-            t.UserProperties["TTRemainingWork"].Value = 0;
+            task.UserProperties["TTTotalWork"].Value = 0;
+            task.UserProperties["TTActualWork"].Value = 0;
+            task.UserProperties["TTRemainingWork"].Value = 0;
             // A task created from an appointment starts at 100 percent and Complete, with all work
             // totals at zero.
-            t.UserProperties["TTPercComplete"].Value = 100;
+            task.UserProperties["TTPercComplete"].Value = 100;
 
-            t.PercentComplete = 100 ;
-            t.Status = Outlook.OlTaskStatus.olTaskComplete;
-            if (t.Categories != String.Empty)
+            task.PercentComplete = 100 ;
+            task.Status = Outlook.OlTaskStatus.olTaskComplete;
+            if (task.Categories != String.Empty)
             {
-                t.Categories += ";" + Globals.ThisAddIn.TASK_ISNT_UPDATE_TO_PS;
+                task.Categories += ";" + Globals.ThisAddIn.TASK_ISNT_UPDATE_TO_PS;
             }
             
 
             // Nothing is written to the store until this Save, so every early return above leaves
             // no partial task.
-            t.Save();
+            task.Save();
             
-            return t;
+            return task;
         }//AppCreateNewTask
 
         /// <summary>
@@ -285,16 +285,16 @@ namespace TimeTracker
                     /* Now to add node which has parent for this element */
                     if (rootNode.ChildNodes.Count.Equals(0))
                     {
-                        StringBuilder pointXml_ = new StringBuilder();
-                        pointXml_.AppendFormat("<point>");
-                        pointXml_.AppendFormat("<date>{0}</date>", appItem.Start.Date.ToShortDateString());
+                        StringBuilder pointXml = new StringBuilder();
+                        pointXml.AppendFormat("<point>");
+                        pointXml.AppendFormat("<date>{0}</date>", appItem.Start.Date.ToShortDateString());
                         // Work is stored as hours times 60000, which is minutes times 1000. For
                         // example, a 90-minute appointment gives 1.5 hours, stored as 90000.
-                        pointXml_.AppendFormat("<work>{0}</work>", ((int)(AppHours * 60000)));
-                        pointXml_.AppendFormat("<actual_work>{0}</actual_work>", ((int)(AppHours * 60000)));
-                        pointXml_.AppendFormat("<app_list><eid>{0}</eid></app_list>", appItem.EntryID);
-                        pointXml_.AppendFormat("</point>");
-                        rootNode.InnerXml = pointXml_.ToString();
+                        pointXml.AppendFormat("<work>{0}</work>", ((int)(AppHours * 60000)));
+                        pointXml.AppendFormat("<actual_work>{0}</actual_work>", ((int)(AppHours * 60000)));
+                        pointXml.AppendFormat("<app_list><eid>{0}</eid></app_list>", appItem.EntryID);
+                        pointXml.AppendFormat("</point>");
+                        rootNode.InnerXml = pointXml.ToString();
                     }
                     else
                     {
@@ -334,21 +334,21 @@ namespace TimeTracker
                     }
                 }
                 // Serialize the document to a string.
-                TextWriter tw = new StringWriter();
-                xDoc.Save(tw);                    
-                taskItem.UserProperties["PSTaskDays"].Value = tw.ToString();
+                TextWriter writer = new StringWriter();
+                xDoc.Save(writer);                    
+                taskItem.UserProperties["PSTaskDays"].Value = writer.ToString();
             }
             else
             {
-                bool YESPlus = false;
+                bool totalRaised = false;
                 taskItem.UserProperties["TTActualWork"].Value = actualWork;
 
 
                 // If logged hours go beyond the planned total, the total is raised to match, and
-                // YESPlus tells TPAppActualWork that the task was extended.
+                // totalRaised tells TPAppActualWork that the task was extended.
                 if (totalWork < actualWork)
                 {
-                    YESPlus = true;
+                    totalRaised = true;
                     totalWork = actualWork;
                     taskItem.UserProperties["TTTotalWork"].Value = actualWork;
                 }
@@ -374,7 +374,7 @@ namespace TimeTracker
                     // Errors from the recalculation are shown but do not stop the category update
                     // and the saves below.
                     PSRecalculating.TPAppActualWork(taskItem, appItem.End.Date, 
-                        AppHours, appItem.EntryID, YESPlus);
+                        AppHours, appItem.EntryID, totalRaised);
                 }
                 catch (Exception e)
                 {
@@ -384,17 +384,17 @@ namespace TimeTracker
 
             // A rejected new task goes back to "created, not sent", so it will be offered for
             // sending again.
-            int sts = taskItem.Categories.IndexOf(Globals.ThisAddIn.TASK_CREATED_AND_REJECTED);
-            if (sts != -1)
+            int categoryIndex = taskItem.Categories.IndexOf(Globals.ThisAddIn.TASK_CREATED_AND_REJECTED);
+            if (categoryIndex != -1)
             {
                 taskItem.Categories = taskItem.Categories.Replace(
                     Globals.ThisAddIn.TASK_CREATED_AND_REJECTED,
                     Globals.ThisAddIn.TASK_CREATED_AND_ISNT_SENT_TO_PS);
             }
-            sts = taskItem.Categories.IndexOf(Globals.ThisAddIn.TASK_SUBMITTED_AND_REJECTED);
-            if (sts != -1)
+            categoryIndex = taskItem.Categories.IndexOf(Globals.ThisAddIn.TASK_SUBMITTED_AND_REJECTED);
+            if (categoryIndex != -1)
             {
-                taskItem.Categories = taskItem.Categories.Remove(sts, 
+                taskItem.Categories = taskItem.Categories.Remove(categoryIndex, 
                     Globals.ThisAddIn.TASK_SUBMITTED_AND_REJECTED.Length);
             }
             
@@ -457,14 +457,14 @@ namespace TimeTracker
         public void AttachAppToTask(string taskName, string prjName, string assnUidTask,
             Outlook.AppointmentItem app, bool openIns)
         {
-            Outlook.MAPIFolder fld = GetPSTasksFolder();            
+            Outlook.MAPIFolder psTasksFolder = GetPSTasksFolder();            
             // Single quotes are doubled so the UID cannot break out of the Find filter string. A
             // null UID becomes an empty string.
             string filter = "[PSAssnUID] = '" + (assnUidTask ?? "").Replace("'", "''") + "'";
-            object obj = fld.Items.Find(filter);
-            if (obj != null)
+            object foundItem = psTasksFolder.Items.Find(filter);
+            if (foundItem != null)
             {
-                Outlook.TaskItem task = obj as Outlook.TaskItem;
+                Outlook.TaskItem task = foundItem as Outlook.TaskItem;
                 Outlook.AppointmentItem appItem = null;
                 AppointmentInspector insp = null;
                 if (openIns==true)
@@ -574,10 +574,10 @@ namespace TimeTracker
 
             // If the To-Do folder has an item with the same UID, that item is deleted. Otherwise
             // the passed item is deleted.
-            Outlook.TaskItem ts = folder.Items.Find(filter) as Outlook.TaskItem;
-            if (ts != null)
+            Outlook.TaskItem toDoTask = folder.Items.Find(filter) as Outlook.TaskItem;
+            if (toDoTask != null)
             {
-                ts.Delete();
+                toDoTask.Delete();
             }
             else
             {
