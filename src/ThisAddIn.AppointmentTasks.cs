@@ -78,7 +78,7 @@ namespace TimeTracker
                 }
             }
             //**************************************************************************
-            Outlook.TaskItem task = (Outlook.TaskItem)folder.Items.Add("IPM.Task.TTForm");
+            Outlook.TaskItem task = (Outlook.TaskItem)folder.Items.Add(TTFORM_CLASS);
             task.Subject = tsName;
             task.UserProperties["PSAssnUID"].Value = Guid.NewGuid().ToString();
             task.StartDate = date;

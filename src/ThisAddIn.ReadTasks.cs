@@ -164,7 +164,7 @@ namespace TimeTracker
                                     continue;
                                 }
 
-                                olNewTask = (TaskItem)psTasksFolder.Items.Add("IPM.Task.TTForm");
+                                olNewTask = (TaskItem)psTasksFolder.Items.Add(TTFORM_CLASS);
 
                                 olNewTask.Subject = rAssignmentsRow.TASK_NAME;
                                 olNewTask.StartDate = rAssignmentsRow.ASSN_START_DATE;
