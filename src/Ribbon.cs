@@ -333,8 +333,8 @@ namespace TimeTracker
                             var _formPage = pages["Task"] as Microsoft.Vbe.Interop.Forms.UserForm;
                             if (_formPage != null)
                             {
-                                var schedTextBox = _formPage.Controls._GetItemByName("tbSubject") as Microsoft.Vbe.Interop.Forms.TextBox;
-                                inspector.SubjectText = schedTextBox.Value as string;
+                                var subjectTextBox = _formPage.Controls._GetItemByName("tbSubject") as Microsoft.Vbe.Interop.Forms.TextBox;
+                                inspector.SubjectText = subjectTextBox.Value as string;
                             }
                         }
                         else
@@ -720,14 +720,14 @@ namespace TimeTracker
                 {
                     return;
                 }
-                MAPIFolder f = Globals.ThisAddIn.GetPSTasksFolder();
+                MAPIFolder psTasksFolder = Globals.ThisAddIn.GetPSTasksFolder();
                 // The filter matches the task whose PSAssnUID user property equals this
                 // appointment's assignment GUID, using Outlook's bracketed property filter syntax.
                 string filter = "[PSAssnUID] = '" + _assnUID.ToString() + "'";
                 obj = null;
                 // Items.Find returns the first match or null. A non-task result is dropped by the
                 // 'as' cast, and nothing is displayed.
-                obj = f.Items.Find(filter);
+                obj = psTasksFolder.Items.Find(filter);
                 TaskItem _task = obj as TaskItem;
                 if (_task != null)
                 {
