@@ -672,8 +672,7 @@ namespace TimeTracker
                 AppointmentItem _app = inspector.CurrentItem;
                 // PSStop may be absent on appointments never tracked. In that case nothing is
                 // stopped and only the button is refreshed.
-                object obj = _app.UserProperties.Find("PSStop", true);
-                if (obj != null)
+                if (_app.UserProperties.Find("PSStop", true) != null)
                 {
                     bool stopped = (bool)_app.UserProperties["PSStop"].Value;
                     if (!stopped)
@@ -704,8 +703,7 @@ namespace TimeTracker
                     return;
                 }
                 AppointmentItem _app = inspector.CurrentItem;
-                object obj = _app.UserProperties.Find("PSAssnUID", true);
-                if (obj == null)
+                if (_app.UserProperties.Find("PSAssnUID", true) == null)
                 {
                     return;
                 }
@@ -724,11 +722,9 @@ namespace TimeTracker
                 // The filter matches the task whose PSAssnUID user property equals this
                 // appointment's assignment GUID, using Outlook's bracketed property filter syntax.
                 string filter = "[PSAssnUID] = '" + _assnUID.ToString() + "'";
-                obj = null;
                 // Items.Find returns the first match or null. A non-task result is dropped by the
                 // 'as' cast, and nothing is displayed.
-                obj = psTasksFolder.Items.Find(filter);
-                TaskItem _task = obj as TaskItem;
+                TaskItem _task = psTasksFolder.Items.Find(filter) as TaskItem;
                 if (_task != null)
                 {
                     // Display(false) opens the task non-modally.
