@@ -182,14 +182,14 @@ namespace TimeTracker
 
         private void btOK_Click(object sender, EventArgs e)
         {
-            bool actForm = true;
+            bool calendarEventActive = true;
 
             try
             {
-                // actForm turns false only once deactivation has returned, so the calendar change
-                // event is re-enabled at the end only if it was actually switched off.
+                // calendarEventActive turns false only once deactivation has returned, so the
+                // calendar change event is re-enabled at the end only if it was actually switched off.
                 Globals.ThisAddIn.Deactivate_CalendarItemsChangeEvent();
-                actForm = false;
+                calendarEventActive = false;
 
                 // With nothing selected, the first access to selectedNode throws, and the catch
                 // reports it to the user.
@@ -231,24 +231,24 @@ namespace TimeTracker
                     string _parentPrjUid = _uids[0];
                     string _taskUid = _uids[_uids.Length - 1];
                     Guid parentPrjUidguid = new Guid(_parentPrjUid);
-                    Guid selectedNodeUisguid = new Guid(_taskUid);
+                    Guid taskUidGuid = new Guid(_taskUid);
 
                     if (parentPrjUidguid.Equals(Guid.Empty))
                     {
                         throw (new Exception("For selected task project's uid is empty."));
                     }
-                    if (selectedNodeUisguid.Equals(Guid.Empty))
+                    if (taskUidGuid.Equals(Guid.Empty))
                     {
                         throw (new Exception("Selected task uid is empty."));
                     }
 
                     //Find a root of adding task
-                    int a = FindPrjList(parentPrjUidguid);
-                    if (a == -1)
+                    int prjIndex = FindPrjList(parentPrjUidguid);
+                    if (prjIndex == -1)
                     {
                         throw (new Exception("There is no info for selected task project's in projects information list."));
                     }
-                    prjSt _prj = (prjSt)_prjListInfo[a];
+                    prjSt _prj = (prjSt)_prjListInfo[prjIndex];
 
                     // Must be set before FullPath is read, so a path reads as
                     // "Project->Phase->Task".
@@ -256,7 +256,7 @@ namespace TimeTracker
                     string outlookTaskPath = selectedNode.FullPath;
                     string timeReportUrl = string.Empty;
 
-                    OS.TaskItem newTask = Globals.ThisAddIn.AppCreateNewTask(_appToTrack, parentPrjUidguid, selectedNodeUisguid,
+                    OS.TaskItem newTask = Globals.ThisAddIn.AppCreateNewTask(_appToTrack, parentPrjUidguid, taskUidGuid,
                                                                             _prj.prjSD, _prj.prjFD, _prj.scheduleFrom, _prj.prjName, outlookTaskPath, timeReportUrl);
                     if (newTask != null)
                     {
@@ -274,7 +274,7 @@ namespace TimeTracker
                 Log.AddLog(MethodBase.GetCurrentMethod().Name, ex.ToString());
             }
 
-            if (actForm == false) Globals.ThisAddIn.Activate_CalendarItemsChangeEvent();
+            if (calendarEventActive == false) Globals.ThisAddIn.Activate_CalendarItemsChangeEvent();
 
             // The form closes whether or not the operation succeeded.
             Close();
@@ -435,11 +435,11 @@ namespace TimeTracker
         /// </summary>
         private int FindPrjList(Guid prjUID)
         {
-            prjSt taskSt = new prjSt();
+            prjSt prjInfo = new prjSt();
             for (int i = 0; i < _prjListInfo.Count; i++)
             {
-                taskSt = (prjSt)_prjListInfo[i];
-                if (taskSt.prjUid.Equals(prjUID))
+                prjInfo = (prjSt)_prjListInfo[i];
+                if (prjInfo.prjUid.Equals(prjUID))
                 {
                     return i;
                 }
