@@ -206,9 +206,7 @@ namespace TimeTracker
                     OS.MAPIFolder psTaskFolder = Globals.ThisAddIn.GetPSTasksFolder();
                     // Node Name holds the PSAssnUID that Load_OutlookPSTasks used as the node key.
                     string queryMatchingTask = "[PSAssnUID] = '" + selectedNode.Name + "'";
-                    Object fnItem = null;
-                    fnItem = psTaskFolder.Items.Find(queryMatchingTask);
-                    OS.TaskItem tpsTask = fnItem as OS.TaskItem;
+                    OS.TaskItem tpsTask = psTaskFolder.Items.Find(queryMatchingTask) as OS.TaskItem;
                     string tpsProjectName = string.Empty;
                     if (tpsTask != null)
                     {
@@ -325,7 +323,7 @@ namespace TimeTracker
                             outputCategory.Name.Equals(Globals.ThisAddIn.TASK_NOT_HAVE_PROJECT)) continue;
 
                         //Add Category as Node
-                        TreeNode _tn = new TreeNode(outputCategory.Name);
+                        TreeNode categoryNode = new TreeNode(outputCategory.Name);
 
                         //find all tasks for category
                         string category_query = Globals.ThisAddIn.searchCategoryQuery + " = '" + outputCategory.Name.Replace("'", "''") + "'";
@@ -354,18 +352,16 @@ namespace TimeTracker
                             {
                                 // Tasks lacking the PSTrackInPS property are skipped rather than
                                 // read.
-                                object taskSearch = outputTask.UserProperties.Find("PSTrackInPS", true);
-                                if (taskSearch != null)
+                                if (outputTask.UserProperties.Find("PSTrackInPS", true) != null)
                                 {
                                     if (((bool)outputTask.UserProperties["PSTrackInPS"].Value) == true)
                                     {
                                         // The key is PSAssnUID, which btOK_Click later uses to
                                         // find this task again.
-                                        TreeNode tn_Task = _tn.Nodes.Add(outputTask.UserProperties["PSAssnUID"].Value.ToString(), outputTask.Subject);
-                                        object findTaskPath = outputTask.UserProperties.Find("PSTaskPath", true);
-                                        if (findTaskPath != null)
+                                        TreeNode taskNode = categoryNode.Nodes.Add(outputTask.UserProperties["PSAssnUID"].Value.ToString(), outputTask.Subject);
+                                        if (outputTask.UserProperties.Find("PSTaskPath", true) != null)
                                         {
-                                            tn_Task.ToolTipText = outputTask.UserProperties["PSTaskPath"].Value.ToString();
+                                            taskNode.ToolTipText = outputTask.UserProperties["PSTaskPath"].Value.ToString();
                                         }
                                     }
                                 }
@@ -377,9 +373,9 @@ namespace TimeTracker
                         }
 
                         //Add category node
-                        if (_tn.Nodes.Count > 0)
+                        if (categoryNode.Nodes.Count > 0)
                         {
-                            twTaskTree.Nodes.Add(_tn);
+                            twTaskTree.Nodes.Add(categoryNode);
                         }
 
                     }
@@ -413,9 +409,9 @@ namespace TimeTracker
                 twTaskTree.Nodes.Clear();
 
                 //Read PS Projects
-                foreach (TreeNode _tn in Globals.ThisAddIn.PSPrjList.Nodes)
+                foreach (TreeNode projectNode in Globals.ThisAddIn.PSPrjList.Nodes)
                 {
-                    twTaskTree.Nodes.Add(_tn);
+                    twTaskTree.Nodes.Add(projectNode);
                 }
                 twTaskTree.Sort();
                 twTaskTree.CollapseAll();
