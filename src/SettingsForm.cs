@@ -419,15 +419,15 @@ namespace TimeTracker
                 if (Settings.Default.PTT_UpdateMode == 2)
                     rbRelCustomUpdate.Checked = true;
 
-                double x = Settings.Default.PTT_RoundMultiple;
+                double storedMultiple = Settings.Default.PTT_RoundMultiple;
                 // SelectedItem only matches once the list is bound, so DataSource must be set
                 // first.
                 cbRoundMultiples.DataSource = roundMultiples;
                 // Items are boxed doubles, so only an exact stored value such as 0.5 matches. Any
                 // other value falls back to 0.25.
-                if (cbRoundMultiples.Items.Contains(x) == true)
+                if (cbRoundMultiples.Items.Contains(storedMultiple) == true)
                 {
-                    cbRoundMultiples.SelectedItem = x;
+                    cbRoundMultiples.SelectedItem = storedMultiple;
                 }
                 else
                 {
@@ -435,9 +435,8 @@ namespace TimeTracker
                 }
 
 
-                int y = Settings.Default.PTT_RoundMode;
                 // The index follows the item order: round up, round down, simple round.
-                cbRoundModes.SelectedIndex = y;
+                cbRoundModes.SelectedIndex = Settings.Default.PTT_RoundMode;
 
                 if (Settings.Default.PTT_NoRound == true)
                 {
@@ -554,9 +553,7 @@ namespace TimeTracker
 
                 Properties.Settings.Default.TimeTracker_ProjectServerURL = tbServerURL.Text;
                 {
-                    string path = Globals.ThisAddIn.CONFIG_FILE_PATH;
-
-                    IniFile config_settings = new IniFile(path);
+                    IniFile config_settings = new IniFile(Globals.ThisAddIn.CONFIG_FILE_PATH);
                     config_settings.IniWriteValue(config_settings.PS_SECTION, config_settings.PS_URL, tbServerURL.Text);
 
 
