@@ -182,14 +182,14 @@ namespace TimeTracker
 
         private void btOK_Click(object sender, EventArgs e)
         {
-            bool actForm = true;
+            bool calendarEventActive = true;
 
             try
             {
-                // actForm turns false only once deactivation has returned, so the calendar change
-                // event is re-enabled at the end only if it was actually switched off.
+                // calendarEventActive turns false only once deactivation has returned, so the
+                // calendar change event is re-enabled at the end only if it was actually switched off.
                 Globals.ThisAddIn.Deactivate_CalendarItemsChangeEvent();
-                actForm = false;
+                calendarEventActive = false;
 
                 // With nothing selected, the first access to selectedNode throws, and the catch
                 // reports it to the user.
@@ -206,9 +206,7 @@ namespace TimeTracker
                     OS.MAPIFolder psTaskFolder = Globals.ThisAddIn.GetPSTasksFolder();
                     // Node Name holds the PSAssnUID that Load_OutlookPSTasks used as the node key.
                     string queryMatchingTask = "[PSAssnUID] = '" + selectedNode.Name + "'";
-                    Object fnItem = null;
-                    fnItem = psTaskFolder.Items.Find(queryMatchingTask);
-                    OS.TaskItem tpsTask = fnItem as OS.TaskItem;
+                    OS.TaskItem tpsTask = psTaskFolder.Items.Find(queryMatchingTask) as OS.TaskItem;
                     string tpsProjectName = string.Empty;
                     if (tpsTask != null)
                     {
@@ -231,24 +229,24 @@ namespace TimeTracker
                     string _parentPrjUid = _uids[0];
                     string _taskUid = _uids[_uids.Length - 1];
                     Guid parentPrjUidguid = new Guid(_parentPrjUid);
-                    Guid selectedNodeUisguid = new Guid(_taskUid);
+                    Guid taskUidGuid = new Guid(_taskUid);
 
                     if (parentPrjUidguid.Equals(Guid.Empty))
                     {
                         throw (new Exception("For selected task project's uid is empty."));
                     }
-                    if (selectedNodeUisguid.Equals(Guid.Empty))
+                    if (taskUidGuid.Equals(Guid.Empty))
                     {
                         throw (new Exception("Selected task uid is empty."));
                     }
 
                     //Find a root of adding task
-                    int a = FindPrjList(parentPrjUidguid);
-                    if (a == -1)
+                    int prjIndex = FindPrjList(parentPrjUidguid);
+                    if (prjIndex == -1)
                     {
                         throw (new Exception("There is no info for selected task project's in projects information list."));
                     }
-                    prjSt _prj = (prjSt)_prjListInfo[a];
+                    prjSt _prj = (prjSt)_prjListInfo[prjIndex];
 
                     // Must be set before FullPath is read, so a path reads as
                     // "Project->Phase->Task".
@@ -256,7 +254,7 @@ namespace TimeTracker
                     string outlookTaskPath = selectedNode.FullPath;
                     string timeReportUrl = string.Empty;
 
-                    OS.TaskItem newTask = Globals.ThisAddIn.AppCreateNewTask(_appToTrack, parentPrjUidguid, selectedNodeUisguid,
+                    OS.TaskItem newTask = Globals.ThisAddIn.AppCreateNewTask(_appToTrack, parentPrjUidguid, taskUidGuid,
                                                                             _prj.prjSD, _prj.prjFD, _prj.scheduleFrom, _prj.prjName, outlookTaskPath, timeReportUrl);
                     if (newTask != null)
                     {
@@ -274,7 +272,7 @@ namespace TimeTracker
                 Log.AddLog(MethodBase.GetCurrentMethod().Name, ex.ToString());
             }
 
-            if (actForm == false) Globals.ThisAddIn.Activate_CalendarItemsChangeEvent();
+            if (calendarEventActive == false) Globals.ThisAddIn.Activate_CalendarItemsChangeEvent();
 
             // The form closes whether or not the operation succeeded.
             Close();
@@ -325,7 +323,7 @@ namespace TimeTracker
                             outputCategory.Name.Equals(Globals.ThisAddIn.TASK_NOT_HAVE_PROJECT)) continue;
 
                         //Add Category as Node
-                        TreeNode _tn = new TreeNode(outputCategory.Name);
+                        TreeNode categoryNode = new TreeNode(outputCategory.Name);
 
                         //find all tasks for category
                         string category_query = Globals.ThisAddIn.searchCategoryQuery + " = '" + outputCategory.Name.Replace("'", "''") + "'";
@@ -354,18 +352,16 @@ namespace TimeTracker
                             {
                                 // Tasks lacking the PSTrackInPS property are skipped rather than
                                 // read.
-                                object taskSearch = outputTask.UserProperties.Find("PSTrackInPS", true);
-                                if (taskSearch != null)
+                                if (outputTask.UserProperties.Find("PSTrackInPS", true) != null)
                                 {
                                     if (((bool)outputTask.UserProperties["PSTrackInPS"].Value) == true)
                                     {
                                         // The key is PSAssnUID, which btOK_Click later uses to
                                         // find this task again.
-                                        TreeNode tn_Task = _tn.Nodes.Add(outputTask.UserProperties["PSAssnUID"].Value.ToString(), outputTask.Subject);
-                                        object findTaskPath = outputTask.UserProperties.Find("PSTaskPath", true);
-                                        if (findTaskPath != null)
+                                        TreeNode taskNode = categoryNode.Nodes.Add(outputTask.UserProperties["PSAssnUID"].Value.ToString(), outputTask.Subject);
+                                        if (outputTask.UserProperties.Find("PSTaskPath", true) != null)
                                         {
-                                            tn_Task.ToolTipText = outputTask.UserProperties["PSTaskPath"].Value.ToString();
+                                            taskNode.ToolTipText = outputTask.UserProperties["PSTaskPath"].Value.ToString();
                                         }
                                     }
                                 }
@@ -377,9 +373,9 @@ namespace TimeTracker
                         }
 
                         //Add category node
-                        if (_tn.Nodes.Count > 0)
+                        if (categoryNode.Nodes.Count > 0)
                         {
-                            twTaskTree.Nodes.Add(_tn);
+                            twTaskTree.Nodes.Add(categoryNode);
                         }
 
                     }
@@ -413,9 +409,9 @@ namespace TimeTracker
                 twTaskTree.Nodes.Clear();
 
                 //Read PS Projects
-                foreach (TreeNode _tn in Globals.ThisAddIn.PSPrjList.Nodes)
+                foreach (TreeNode projectNode in Globals.ThisAddIn.PSPrjList.Nodes)
                 {
-                    twTaskTree.Nodes.Add(_tn);
+                    twTaskTree.Nodes.Add(projectNode);
                 }
                 twTaskTree.Sort();
                 twTaskTree.CollapseAll();
@@ -435,11 +431,11 @@ namespace TimeTracker
         /// </summary>
         private int FindPrjList(Guid prjUID)
         {
-            prjSt taskSt = new prjSt();
+            prjSt prjInfo = new prjSt();
             for (int i = 0; i < _prjListInfo.Count; i++)
             {
-                taskSt = (prjSt)_prjListInfo[i];
-                if (taskSt.prjUid.Equals(prjUID))
+                prjInfo = (prjSt)_prjListInfo[i];
+                if (prjInfo.prjUid.Equals(prjUID))
                 {
                     return i;
                 }

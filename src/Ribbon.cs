@@ -333,8 +333,8 @@ namespace TimeTracker
                             var _formPage = pages["Task"] as Microsoft.Vbe.Interop.Forms.UserForm;
                             if (_formPage != null)
                             {
-                                var schedTextBox = _formPage.Controls._GetItemByName("tbSubject") as Microsoft.Vbe.Interop.Forms.TextBox;
-                                inspector.SubjectText = schedTextBox.Value as string;
+                                var subjectTextBox = _formPage.Controls._GetItemByName("tbSubject") as Microsoft.Vbe.Interop.Forms.TextBox;
+                                inspector.SubjectText = subjectTextBox.Value as string;
                             }
                         }
                         else
@@ -672,8 +672,7 @@ namespace TimeTracker
                 AppointmentItem _app = inspector.CurrentItem;
                 // PSStop may be absent on appointments never tracked. In that case nothing is
                 // stopped and only the button is refreshed.
-                object obj = _app.UserProperties.Find("PSStop", true);
-                if (obj != null)
+                if (_app.UserProperties.Find("PSStop", true) != null)
                 {
                     bool stopped = (bool)_app.UserProperties["PSStop"].Value;
                     if (!stopped)
@@ -704,8 +703,7 @@ namespace TimeTracker
                     return;
                 }
                 AppointmentItem _app = inspector.CurrentItem;
-                object obj = _app.UserProperties.Find("PSAssnUID", true);
-                if (obj == null)
+                if (_app.UserProperties.Find("PSAssnUID", true) == null)
                 {
                     return;
                 }
@@ -720,15 +718,13 @@ namespace TimeTracker
                 {
                     return;
                 }
-                MAPIFolder f = Globals.ThisAddIn.GetPSTasksFolder();
+                MAPIFolder psTasksFolder = Globals.ThisAddIn.GetPSTasksFolder();
                 // The filter matches the task whose PSAssnUID user property equals this
                 // appointment's assignment GUID, using Outlook's bracketed property filter syntax.
                 string filter = "[PSAssnUID] = '" + _assnUID.ToString() + "'";
-                obj = null;
                 // Items.Find returns the first match or null. A non-task result is dropped by the
                 // 'as' cast, and nothing is displayed.
-                obj = f.Items.Find(filter);
-                TaskItem _task = obj as TaskItem;
+                TaskItem _task = psTasksFolder.Items.Find(filter) as TaskItem;
                 if (_task != null)
                 {
                     // Display(false) opens the task non-modally.
