@@ -265,31 +265,31 @@ namespace TimeTracker
         }
 
         //Change actual status of task. Recalculation selects on event task change
-        private void Status_Change(Office.TaskItem m_Task, double percComplete)
+        private void Status_Change(Office.TaskItem task, double percComplete)
         {
             try
             {
-                if (m_Task== null)
+                if (task== null)
                     return;
                 // Only exactly 0 and exactly 100 match; anything outside 0..100 leaves the status
                 // unchanged. When total equals actual, x / x * 100 is exactly 100, so that case
                 // does reach Complete.
                 if(percComplete.Equals(0))
                 {
-                    m_Task.Status = Microsoft.Office.Interop.Outlook.OlTaskStatus.olTaskNotStarted;
+                    task.Status = Microsoft.Office.Interop.Outlook.OlTaskStatus.olTaskNotStarted;
                 }
                 else
                     if( percComplete >0 && percComplete <100)
                     {
-                        m_Task.Status = Microsoft.Office.Interop.Outlook.OlTaskStatus.olTaskInProgress;
+                        task.Status = Microsoft.Office.Interop.Outlook.OlTaskStatus.olTaskInProgress;
                     }
                 else
                     if(percComplete.Equals(100))
                     {
-                        m_Task.Status = Microsoft.Office.Interop.Outlook.OlTaskStatus.olTaskComplete;
+                        task.Status = Microsoft.Office.Interop.Outlook.OlTaskStatus.olTaskComplete;
                         // MarkComplete is called only when the item is not already complete.
-                        if (!m_Task.Complete)
-                            m_Task.MarkComplete();
+                        if (!task.Complete)
+                            task.MarkComplete();
                     }
             }
             catch (Exception exp)
