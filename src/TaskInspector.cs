@@ -193,7 +193,7 @@ namespace TimeTracker
         {
             //new value for real work
             double current;
-            double fprev;
+            double actWorkChange;
             try
             {
                 //get new value for actwork
@@ -210,18 +210,18 @@ namespace TimeTracker
                 // recalculate error in MS Project Bugs
                 current = Globals.ThisAddIn.Round(current, "Task: " + _task.Subject + ". Project:" + _task.UserProperties["PSProjectName"].Value + ". Error: ");
                 // difference for realwork for recalculate after
-                fprev = current - Convert.ToDouble(_task.UserProperties["TTActualWork"].Value);
+                actWorkChange = current - Convert.ToDouble(_task.UserProperties["TTActualWork"].Value);
                 // if changes of actual work have zero value then try to get normal vals from
                 // from xml form
-                if (fprev.Equals(0))
+                if (actWorkChange.Equals(0))
                 {
                     // A zero change against the stored TTActualWork may still differ from the
                     // daily breakdown, so the sum of actual_work from PSTaskDays is used as the
                     // baseline instead; -1 means that XML had no root element. Example: typed 5,
                     // stored 5, daily sum 3 gives a change of 2.
-                    double fprev2 = GetTaskXmlInfo(1);
-                    if (fprev2 != -1)
-                        fprev = current - fprev2;
+                    double daysActualWork = GetTaskXmlInfo(1);
+                    if (daysActualWork != -1)
+                        actWorkChange = current - daysActualWork;
                 }
                 // error - string is not number
             }
@@ -234,7 +234,7 @@ namespace TimeTracker
                 return;
             }
             //cals total work for new values of actwork
-            double totalWork = Convert.ToDouble(((object)_task.UserProperties["TTTotalWork"].Value).ToString());
+            double totalWork = Convert.ToDouble(_task.UserProperties["TTTotalWork"].Value.ToString());
             // actext should be moreless fotal work, fix it if isn't => recalculate tottalwork as well
             if (totalWork < current)
             {
@@ -242,9 +242,9 @@ namespace TimeTracker
                 // increase goes to the plan. Example: total 8, actual 10 gives total 10, a plan
                 // change of 2, remaining 0 and 100 percent.
                 totalWork = current;
-                double oldtw = Convert.ToDouble(((object)_task.UserProperties["TTTotalWork"].Value).ToString());
+                double oldTotalWork = Convert.ToDouble(_task.UserProperties["TTTotalWork"].Value.ToString());
                 SetTotalWork(current);
-                PSRecalculating.TPTotalWork(_task, totalWork - oldtw);
+                PSRecalculating.TPTotalWork(_task, totalWork - oldTotalWork);
             }
             double fPerc;
             // With a zero total, 0/0 would give NaN, so percent is forced to 0. Example: actual 3,
@@ -258,7 +258,7 @@ namespace TimeTracker
             Status_Change(_task, fPerc);
 
             //recalculate project plan
-            PSRecalculating.TPActualWork(_task, fprev);
+            PSRecalculating.TPActualWork(_task, actWorkChange);
 
             //saving task
             _task.Save();
