@@ -412,14 +412,14 @@ namespace TimeTracker
                 }
                 else
                 {
-                    int x = -1;
+                    int markerIndex = -1;
                     // IndexOf is a substring search over the category string, so any category text
                     // that contains the marker also counts.
                     if (_task.Categories != null)
-                        x = _task.Categories.IndexOf(Globals.ThisAddIn.TASK_UNAVAILABLE_ON_PS);
+                        markerIndex = _task.Categories.IndexOf(Globals.ThisAddIn.TASK_UNAVAILABLE_ON_PS);
 
 
-                    if (x != -1)
+                    if (markerIndex != -1)
                         _pressTrackInPS = true;
                     else
                     {
@@ -448,7 +448,7 @@ namespace TimeTracker
         /// </summary>
         private double GetTaskXmlInfo(int infoID)
         {
-            double _ffirst = -1;
+            double info = -1;
             string _tasksxml = _task.UserProperties["PSTaskDays"].Value.ToString();
             XmlDocument _tasksxmldoc = new XmlDocument();
             // No external resolver, so DTDs or entities named in the stored XML are not fetched.
@@ -456,30 +456,30 @@ namespace TimeTracker
             _tasksxmldoc.LoadXml(_tasksxml);
             XmlNode _tasksroot = _tasksxmldoc.DocumentElement;
             if (_tasksroot == null)
-                return _ffirst;
-            double _ftatcur = 0, _ftotcur = 0;
+                return info;
+            double actualWork = 0, totalWork = 0;
             foreach (XmlNode _taskday in _tasksroot)
             {
                 // Every child of the root must have actual_work and work elements, or this line
                 // throws.
-                _ftatcur = _ftatcur + Convert.ToDouble(_taskday["actual_work"].InnerText) / 60000;
-                _ftotcur = _ftotcur + Convert.ToDouble(_taskday["work"].InnerText) / 60000;
+                actualWork = actualWork + Convert.ToDouble(_taskday["actual_work"].InnerText) / 60000;
+                totalWork = totalWork + Convert.ToDouble(_taskday["work"].InnerText) / 60000;
             }
             switch(infoID)
             {
                 // actual work
                 case 1:
-                    _ffirst = _ftatcur;
+                    info = actualWork;
                     break;
                 case 2:
-                    _ffirst = _ftotcur;
+                    info = totalWork;
                     // total work
                     break;
                 default:
-                    _ffirst = -1;
+                    info = -1;
                     break;
             }
-            return _ffirst;
+            return info;
         }
         #endregion
 
