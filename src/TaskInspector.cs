@@ -30,7 +30,7 @@ namespace TimeTracker
         private Office.OlkDateControl dcFinishDate;
         private DateTime _beforeFinishDate;
 
-        //G_PressTrackInPS = current variable of state "press trackInPS" for current Inspector
+        //current variables of state "press" for current Inspector
         private bool _pressTrackInPS;
         private bool _pressStartTask;
         private bool _pressStopTask;
@@ -38,7 +38,7 @@ namespace TimeTracker
         private bool _pressDelete;
         private bool _pressNotDelete;
 
-        //G_ShowTrackInPS = current variable of state "show trackInPS" for current Inspector
+        //current variables of state "show" for current Inspector
         private bool _showTrackInPS;
         private bool _showStartTask;
         private bool _showStopTask;
