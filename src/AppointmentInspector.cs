@@ -8,7 +8,7 @@ namespace TimeTracker
     internal class AppointmentInspector : OutlookInspector
     {
         private Office.Inspector _inspector;
-        private Office.AppointmentItem _app;
+        private Office.AppointmentItem _appointment;
 
         //current variables of state "press" for current Inspector
         private bool _pressTrackInPS;
@@ -35,7 +35,7 @@ namespace TimeTracker
         /// </summary>
         internal Office.AppointmentItem CurrentItem
         {
-            get { return _app; }
+            get { return _appointment; }
         }
 
         internal bool Press_TrackInPS
@@ -70,7 +70,7 @@ namespace TimeTracker
         public AppointmentInspector(Office.Inspector inspector)
         {
             _inspector = inspector;
-            _app = (Office.AppointmentItem)inspector.CurrentItem;
+            _appointment = (Office.AppointmentItem)inspector.CurrentItem;
             ((Office.InspectorEvents_10_Event)_inspector).Close += Inspector_Close;
             SetRibbonProperties();
         }
@@ -99,13 +99,13 @@ namespace TimeTracker
         //and it is running while PSStop is false
         private void SetRibbonProperties()
         {
-            Office.UserProperty assnUID = _app.UserProperties.Find("PSAssnUID", true);
+            Office.UserProperty assnUID = _appointment.UserProperties.Find("PSAssnUID", true);
             if (assnUID != null && assnUID.Value != null && assnUID.Value.ToString() != string.Empty)
             {
                 _pressTrackInPS = true;
                 _showStopTask = true;
                 _showPSTask = true;
-                _pressStopTask = (bool)_app.UserProperties["PSStop"].Value;
+                _pressStopTask = (bool)_appointment.UserProperties["PSStop"].Value;
             }
             else
             {
