@@ -115,12 +115,12 @@ namespace TimeTracker
                     throw (new Exception("For selected task project's uid is empty."));
                 }
 
-                int a = FindPrjList(prjUID);
-                if (a == -1)
+                int prjIndex = FindPrjList(prjUID);
+                if (prjIndex == -1)
                 {
                     throw (new Exception("There is no info for selected task project's in projects information list."));
                 }
-                prjSt prj = (prjSt)Globals.ThisAddIn.PSPrjInfoList[a];
+                prjSt prj = (prjSt)Globals.ThisAddIn.PSPrjInfoList[prjIndex];
 
                 // "Project->Summary->..."; CreateNewTask adds "->" and the task name.
                 twTaskTree.PathSeparator = "->";
@@ -156,9 +156,9 @@ namespace TimeTracker
 
                 if (Globals.ThisAddIn.PSPrjList != null)
                 {
-                    foreach (TreeNode _tn in Globals.ThisAddIn.PSPrjList.Nodes)
+                    foreach (TreeNode projectNode in Globals.ThisAddIn.PSPrjList.Nodes)
                     {
-                        twTaskTree.Nodes.Add((TreeNode)_tn.Clone());
+                        twTaskTree.Nodes.Add((TreeNode)projectNode.Clone());
                     }
                 }
                 twTaskTree.Sort();
