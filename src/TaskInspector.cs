@@ -30,7 +30,7 @@ namespace TimeTracker
         private Office.OlkDateControl dcFinishDate;
         private DateTime _beforeFinishDate;
 
-        //G_PressTrackInPS = current variable of state "press trackInPS" for current Inspector
+        //current variables of state "press" for current Inspector
         private bool _pressTrackInPS;
         private bool _pressStartTask;
         private bool _pressStopTask;
@@ -38,7 +38,7 @@ namespace TimeTracker
         private bool _pressDelete;
         private bool _pressNotDelete;
 
-        //G_ShowTrackInPS = current variable of state "show trackInPS" for current Inspector
+        //current variables of state "show" for current Inspector
         private bool _showTrackInPS;
         private bool _showStartTask;
         private bool _showStopTask;
@@ -193,7 +193,7 @@ namespace TimeTracker
         {
             //new value for real work
             double current;
-            double fprev;
+            double actWorkChange;
             try
             {
                 //get new value for actwork
@@ -210,18 +210,18 @@ namespace TimeTracker
                 // recalculate error in MS Project Bugs
                 current = Globals.ThisAddIn.Round(current, "Task: " + _task.Subject + ". Project:" + _task.UserProperties["PSProjectName"].Value + ". Error: ");
                 // difference for realwork for recalculate after
-                fprev = current - Convert.ToDouble(_task.UserProperties["TTActualWork"].Value);
+                actWorkChange = current - Convert.ToDouble(_task.UserProperties["TTActualWork"].Value);
                 // if changes of actual work have zero value then try to get normal vals from
                 // from xml form
-                if (fprev.Equals(0))
+                if (actWorkChange.Equals(0))
                 {
                     // A zero change against the stored TTActualWork may still differ from the
                     // daily breakdown, so the sum of actual_work from PSTaskDays is used as the
                     // baseline instead; -1 means that XML had no root element. Example: typed 5,
                     // stored 5, daily sum 3 gives a change of 2.
-                    double fprev2 = GetTaskXmlInfo(1);
-                    if (fprev2 != -1)
-                        fprev = current - fprev2;
+                    double daysActualWork = GetTaskXmlInfo(1);
+                    if (daysActualWork != -1)
+                        actWorkChange = current - daysActualWork;
                 }
                 // error - string is not number
             }
@@ -234,7 +234,7 @@ namespace TimeTracker
                 return;
             }
             //cals total work for new values of actwork
-            double totalWork = Convert.ToDouble(((object)_task.UserProperties["TTTotalWork"].Value).ToString());
+            double totalWork = Convert.ToDouble(_task.UserProperties["TTTotalWork"].Value.ToString());
             // actext should be moreless fotal work, fix it if isn't => recalculate tottalwork as well
             if (totalWork < current)
             {
@@ -242,9 +242,9 @@ namespace TimeTracker
                 // increase goes to the plan. Example: total 8, actual 10 gives total 10, a plan
                 // change of 2, remaining 0 and 100 percent.
                 totalWork = current;
-                double oldtw = Convert.ToDouble(((object)_task.UserProperties["TTTotalWork"].Value).ToString());
+                double oldTotalWork = Convert.ToDouble(_task.UserProperties["TTTotalWork"].Value.ToString());
                 SetTotalWork(current);
-                PSRecalculating.TPTotalWork(_task, totalWork - oldtw);
+                PSRecalculating.TPTotalWork(_task, totalWork - oldTotalWork);
             }
             double fPerc;
             // With a zero total, 0/0 would give NaN, so percent is forced to 0. Example: actual 3,
@@ -258,38 +258,38 @@ namespace TimeTracker
             Status_Change(_task, fPerc);
 
             //recalculate project plan
-            PSRecalculating.TPActualWork(_task, fprev);
+            PSRecalculating.TPActualWork(_task, actWorkChange);
 
             //saving task
             _task.Save();
         }
 
         //Change actual status of task. Recalculation selects on event task change
-        private void Status_Change(Office.TaskItem m_Task, double percComplete)
+        private void Status_Change(Office.TaskItem task, double percComplete)
         {
             try
             {
-                if (m_Task== null)
+                if (task== null)
                     return;
                 // Only exactly 0 and exactly 100 match; anything outside 0..100 leaves the status
                 // unchanged. When total equals actual, x / x * 100 is exactly 100, so that case
                 // does reach Complete.
                 if(percComplete.Equals(0))
                 {
-                    m_Task.Status = Microsoft.Office.Interop.Outlook.OlTaskStatus.olTaskNotStarted;
+                    task.Status = Microsoft.Office.Interop.Outlook.OlTaskStatus.olTaskNotStarted;
                 }
                 else
                     if( percComplete >0 && percComplete <100)
                     {
-                        m_Task.Status = Microsoft.Office.Interop.Outlook.OlTaskStatus.olTaskInProgress;
+                        task.Status = Microsoft.Office.Interop.Outlook.OlTaskStatus.olTaskInProgress;
                     }
                 else
                     if(percComplete.Equals(100))
                     {
-                        m_Task.Status = Microsoft.Office.Interop.Outlook.OlTaskStatus.olTaskComplete;
+                        task.Status = Microsoft.Office.Interop.Outlook.OlTaskStatus.olTaskComplete;
                         // MarkComplete is called only when the item is not already complete.
-                        if (!m_Task.Complete)
-                            m_Task.MarkComplete();
+                        if (!task.Complete)
+                            task.MarkComplete();
                     }
             }
             catch (Exception exp)
@@ -412,14 +412,14 @@ namespace TimeTracker
                 }
                 else
                 {
-                    int x = -1;
+                    int markerIndex = -1;
                     // IndexOf is a substring search over the category string, so any category text
                     // that contains the marker also counts.
                     if (_task.Categories != null)
-                        x = _task.Categories.IndexOf(Globals.ThisAddIn.TASK_UNAVAILABLE_ON_PS);
+                        markerIndex = _task.Categories.IndexOf(Globals.ThisAddIn.TASK_UNAVAILABLE_ON_PS);
 
 
-                    if (x != -1)
+                    if (markerIndex != -1)
                         _pressTrackInPS = true;
                     else
                     {
@@ -448,7 +448,7 @@ namespace TimeTracker
         /// </summary>
         private double GetTaskXmlInfo(int infoID)
         {
-            double _ffirst = -1;
+            double info = -1;
             string _tasksxml = _task.UserProperties["PSTaskDays"].Value.ToString();
             XmlDocument _tasksxmldoc = new XmlDocument();
             // No external resolver, so DTDs or entities named in the stored XML are not fetched.
@@ -456,30 +456,30 @@ namespace TimeTracker
             _tasksxmldoc.LoadXml(_tasksxml);
             XmlNode _tasksroot = _tasksxmldoc.DocumentElement;
             if (_tasksroot == null)
-                return _ffirst;
-            double _ftatcur = 0, _ftotcur = 0;
+                return info;
+            double actualWork = 0, totalWork = 0;
             foreach (XmlNode _taskday in _tasksroot)
             {
                 // Every child of the root must have actual_work and work elements, or this line
                 // throws.
-                _ftatcur = _ftatcur + Convert.ToDouble(_taskday["actual_work"].InnerText) / 60000;
-                _ftotcur = _ftotcur + Convert.ToDouble(_taskday["work"].InnerText) / 60000;
+                actualWork = actualWork + Convert.ToDouble(_taskday["actual_work"].InnerText) / 60000;
+                totalWork = totalWork + Convert.ToDouble(_taskday["work"].InnerText) / 60000;
             }
             switch(infoID)
             {
                 // actual work
                 case 1:
-                    _ffirst = _ftatcur;
+                    info = actualWork;
                     break;
                 case 2:
-                    _ffirst = _ftotcur;
+                    info = totalWork;
                     // total work
                     break;
                 default:
-                    _ffirst = -1;
+                    info = -1;
                     break;
             }
-            return _ffirst;
+            return info;
         }
         #endregion
 
