@@ -30,7 +30,7 @@ namespace TimeTracker.Tests
                 p.Press("Update PS Tasks");
                 TaskItem task = p.PSTask("Wireframes");
                 double actual = WorkEditTests.Num(task, "TTActualWork"), total = WorkEditTests.Num(task, "TTTotalWork");
-                AppointmentItem app = p.Appointments(WorkEditTests.Assn1).First(a => a.Duration == 240);
+                AppointmentItem app = p.Appointments(WorkEditTests.Wireframes).First(a => a.Duration == 240);
                 DateTime day = app.Start.Date;
                 p.Messages.Clear();
 
@@ -64,7 +64,7 @@ namespace TimeTracker.Tests
                     p.Press("Update PS Tasks");
                     TaskItem task = p.PSTask("Wireframes");
                     double actual = WorkEditTests.Num(task, "TTActualWork");
-                    List<AppointmentItem> apps = p.Appointments(WorkEditTests.Assn1);
+                    List<AppointmentItem> apps = p.Appointments(WorkEditTests.Wireframes);
                     AppointmentItem running = apps.First(a => a.Duration == 240);
                     AppointmentItem dayOff = apps.Single(a => a.Start.Date == DateTime.Today.AddDays(-5));
                     MAPIFolder archive = p.Calendar.Folders.Add("Archive");
@@ -143,7 +143,7 @@ namespace TimeTracker.Tests
                 {
                     p.Press("Update PS Tasks");
                     TaskItem task = p.PSTask("Wireframes");
-                    List<AppointmentItem> apps = p.Appointments(WorkEditTests.Assn1);
+                    List<AppointmentItem> apps = p.Appointments(WorkEditTests.Wireframes);
                     // the manager takes the assignment away
                     server.Edit(json => Regex.Replace(json, "\\{ \"uid\": \"40000000-0000-0000-0000-000000000001\".*?\\] \\] \\},", "", RegexOptions.Singleline));
                     p.Press("Update PS Tasks");
@@ -152,7 +152,7 @@ namespace TimeTracker.Tests
                     task.Delete();
                     Assert.DoesNotContain(task, Ptt.Items(p.PSTasks));
                     Assert.Contains(task, Ptt.Items(p.Session.GetDefaultFolder(OlDefaultFolders.olFolderDeletedItems)));
-                    Assert.Empty(p.Appointments(WorkEditTests.Assn1));
+                    Assert.Empty(p.Appointments(WorkEditTests.Wireframes));
                     Assert.All(apps, a =>
                     {
                         Assert.Contains(a, Ptt.Items(p.Calendar));

@@ -41,7 +41,7 @@ namespace TimeTracker.Tests
                 Assert.Equal(true, p.Host.RibbonPressed(inspector, "tbtTrackInPS"));
                 Assert.Empty(System.Windows.Forms.Application.OpenForms.OfType<TaskTrackForm>());
 
-                AppointmentItem app = p.Appointments(WorkEditTests.Assn1).First();
+                AppointmentItem app = p.Appointments(WorkEditTests.Wireframes).First();
                 Inspector appInspector = p.Host.Open(app);
                 Assert.Equal(true, p.Host.RibbonPressed(appInspector, "tbtTrackInPS"));
                 Assert.Equal(true, p.Host.RibbonVisible(appInspector, "tbtStopTask"));

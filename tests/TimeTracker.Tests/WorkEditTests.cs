@@ -42,7 +42,7 @@ namespace TimeTracker.Tests
                 Assert.Equal(percent, task.PercentComplete);
                 Assert.Equal("Website Relaunch;" + NotUpdated, task.Categories);
                 DateTime day = WorkDayFrom(DateTime.Today);
-                AppointmentItem logged = p.Appointments(Assn1).Single(a => a.Start.Date == day);
+                AppointmentItem logged = p.Appointments(Wireframes).Single(a => a.Start.Date == day);
                 Assert.Equal(day.AddHours(9), logged.Start);
                 Assert.Equal(120, logged.Duration);
                 Assert.Equal(new[] { 2.0, 2.0 }, Day(task, day).Take(2));
@@ -279,7 +279,7 @@ namespace TimeTracker.Tests
                 Assert.True(task.Complete);
                 Assert.Equal(total + 1, Points(task).Sum(d => d.Value[1]));
                 Assert.Equal(total + 1, Points(task).Sum(d => d.Value[0]));
-                Assert.Equal(total + 1, p.Appointments(Assn1).Sum(a => a.Duration) / 60.0);
+                Assert.Equal(total + 1, p.Appointments(Wireframes).Sum(a => a.Duration) / 60.0);
 
                 p.Messages.Clear();
                 p.Host.TypeInto(inspector, "tbActWork", "-3");
@@ -422,7 +422,7 @@ namespace TimeTracker.Tests
                 p.Press("Update PS Tasks");
                 TaskItem task = p.PSTask("Wireframes");
                 double actual = Num(task, "TTActualWork"), total = Num(task, "TTTotalWork");
-                AppointmentItem app = p.Appointments(Assn1).First(a => a.Duration == 240 && a.Start.Hour == 9);
+                AppointmentItem app = p.Appointments(Wireframes).First(a => a.Duration == 240 && a.Start.Hour == 9);
                 DateTime day = app.Start.Date;
 
                 app.End = app.End.AddHours(1);
@@ -468,7 +468,7 @@ namespace TimeTracker.Tests
                 TaskItem task = p.PSTask("Wireframes");
                 double actual = Num(task, "TTActualWork");
                 object days = Ptt.Prop(task, "PSTaskDays");
-                AppointmentItem app = p.Appointments(Assn1).First(a => a.Duration == 240 && a.Start.Hour == 9);
+                AppointmentItem app = p.Appointments(Wireframes).First(a => a.Duration == 240 && a.Start.Hour == 9);
                 DateTime start = app.Start;
                 p.Messages.Clear();
 
@@ -494,7 +494,7 @@ namespace TimeTracker.Tests
             });
         }
 
-        internal const string Assn1 = "40000000-0000-0000-0000-000000000001";
+        internal const string Wireframes = "40000000-0000-0000-0000-000000000001";
 
         internal static double Num(object item, string name)
         {
