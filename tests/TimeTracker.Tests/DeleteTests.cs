@@ -145,7 +145,7 @@ namespace TimeTracker.Tests
                     TaskItem task = p.PSTask("Wireframes");
                     List<AppointmentItem> apps = p.Appointments(WorkEditTests.Wireframes);
                     // the manager takes the assignment away
-                    server.Edit(json => Regex.Replace(json, "\\{ \"uid\": \"40000000-0000-0000-0000-000000000001\".*?\\] \\] \\},", "", RegexOptions.Singleline));
+                    server.Edit(json => Regex.Replace(json, "\\{ \"uid\": \"" + WorkEditTests.Wireframes + "\".*?\\] \\] \\},", "", RegexOptions.Singleline));
                     p.Press("Update PS Tasks");
                     Assert.Contains("Task unavailable on PS", task.Categories);
 
