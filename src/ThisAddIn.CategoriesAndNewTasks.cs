@@ -351,7 +351,7 @@ namespace TimeTracker
 			// have another message class are filled in as they are.
 			if (taskToAdd.MessageClass == "IPM.Task")
 			{
-				Task = (Microsoft.Office.Interop.Outlook.TaskItem)fld.Folders[FLD_NAME].Items.Add("IPM.Task.TTForm");
+				Task = (Microsoft.Office.Interop.Outlook.TaskItem)fld.Folders[FLD_NAME].Items.Add(TTFORM_CLASS);
 				createTask = true;
 			}
 			else

@@ -298,7 +298,7 @@ namespace TimeTracker
                 #region ReadPrjList
                 Log.AddLog(11, MethodBase.GetCurrentMethod().Name);
                 bool readOk=false;
-                // Чтение папки запуска в папки настроек
+                // The project list files lie in the PTT folder of the data folder
                 string file_path = Environment.GetEnvironmentVariable(ENV_VAR);
                 PSPrjList = new TreeView();
                 List<TreeNode> restoredPrjList = new List<TreeNode>();
