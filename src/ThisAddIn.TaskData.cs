@@ -112,7 +112,7 @@ namespace TimeTracker
 
                 //category "request for add" -------------------------------------------------------------------------------
                 int tasksChanged = 0;
-                Log.AddLog(2, "Update category 'Task request for addition'");
+                Log.AddLog(2, "Update category '" + TASK_CREATED_REQUEST + "'");
 
                 string filter = searchCategoryQuery + " = '" + TASK_CREATED_REQUEST + "'";
                 object foundItem = null;
