@@ -1317,7 +1317,7 @@ namespace TimeTracker
         /// Orders calendar entries by end time, from earliest to latest; the caller reverses the
         /// result so the latest ends come first.
         /// </summary>
-        private class AppointmentEndComparer : IComparer
+        internal class AppointmentEndComparer : IComparer
         {
             int IComparer.Compare(Object x, Object y)
             {

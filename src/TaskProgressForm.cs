@@ -614,7 +614,7 @@ namespace TimeTracker
                                 // Sorted by End and then reversed, so index 0 is the latest-ending
                                 // appointment. Any increase goes to it, and any decrease is taken
                                 // from it first.
-                                appFromCalendar.Sort(new AppointmentEndComparer());
+                                appFromCalendar.Sort(new PSRecalculating.AppointmentEndComparer());
                                 appFromCalendar.Reverse();
 
                                 // Example: the day has 3 h of actual work and its appointments sum
@@ -1396,26 +1396,6 @@ namespace TimeTracker
         }
         
         #endregion
-        #endregion
-
-        #region CLASSES
-        
-        /// <summary>
-        /// Orders appointments by End, earliest first; btOK_Click reverses the result.
-        /// </summary>
-        class AppointmentEndComparer : IComparer
-        {
-            int IComparer.Compare(Object x, Object y)
-            {
-                AppointmentItem ax = (AppointmentItem)x;
-                AppointmentItem ay = (AppointmentItem)y;
-                DateTime time1 = ax.End;
-                DateTime time2 = ay.End;
- 
-                return time1.CompareTo(time2);
-            }
-        } // AppointmentEndComparer
-
         #endregion
     }
 }
